@@ -1,0 +1,7 @@
+namespace Mivetro.SMS.Server.Interfaces
+{
+    public interface ICallerInfo
+    {
+		string GetExecutionFolder();
+    }
+}

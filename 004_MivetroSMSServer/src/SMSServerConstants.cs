@@ -1,0 +1,7 @@
+namespace Mivetro.SMS.Server
+{
+    public class SMSServerConstants
+    {
+        public const string ServerUri = "sms";
+    }
+}

@@ -1,0 +1,6 @@
+namespace Draroria.Empire.Utility.UI.Widgets
+{
+	public class WidgetConstants
+	{
+	}
+}

@@ -1,0 +1,78 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+using RalriNix.Attributes;
+using RalriNix.Exceptions;
+
+namespace RalriNix
+{
+    /// <summary>
+    /// Builds "field NOT IN (v1, v2, ...)". Each value is formatted into the SQL text.
+    /// </summary>
+    public class NotInFilter : Filter
+    {
+        private IList FieldsList ;
+
+        public NotInFilter(IList FieldsList, string Property)
+        {
+            this.FieldsList = FieldsList;
+            this.Property = Property;
+        }
+        
+        public override string GetCondition()
+        {
+            // The trailing ", " is removed after the loop. An empty FieldsList leaves just "(", so
+            // the Remove call throws.
+            string InStr = "(";
+
+            // The loop casts each item to string, so a non-string item throws
+            // InvalidCastException.
+            foreach (string val in FieldsList)
+                InStr =  InStr + GetFormattedValueForInFilters(this.EntityType, val, this.Property) + ", ";
+
+            InStr = InStr.Remove(InStr.Length -2 , 2) + ")";
+
+            return GetFieldName(this.Property) + " NOT IN " + InStr;
+        }
+
+        public override string GetConditionForView()
+        {
+            string InStr = "(";
+
+            foreach (string val in FieldsList)
+                InStr = InStr + GetFormattedValueForInFilters(this.EntityType, val, this.Property) + ", ";
+
+            InStr = InStr.Remove(InStr.Length - 2, 2) + ")";
+
+            return GetFieldNameForView(this.Property) + " NOT IN " + InStr;
+        }
+        
+        private string GetOutParamName(int ix)
+        {
+            return Session.Options.ParameterSymbol + "OutParam" + ix + "_" + this.AssignedIndex;
+        }
+
+        /// <summary>
+		/// Get Parameters for Filter
+		/// </summary>
+		public override IList<DbParameter> GetDbParameters()
+		{
+			IList<DbParameter> list = new List<DbParameter>();
+            int ix = 0;
+            DbParameter dbparam;
+            
+            // Creates one parameter per value, in list order. The condition text puts the values
+            // inline and does not refer to these names.
+            foreach (object val in FieldsList)
+            {
+                dbparam = Session.ProviderFactory.CreateParameter();
+                dbparam.ParameterName = GetOutParamName(ix);
+                dbparam.Value = val;
+                list.Add(dbparam);
+                ix++;
+            }
+			
+            return list;
+		}
+	}
+}

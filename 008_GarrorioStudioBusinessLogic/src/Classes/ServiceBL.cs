@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+
+using RalriNix;
+using Garrorio.Studio.Entity.Views;
+
+namespace Garrorio.Studio.BusinessLogic.Classes
+{
+    //////////////////////////////////////////////////////////////////////////////
+    ////                                                                      //////
+    ////    Class Name : ServiceBL                                            //////
+    ////    Purpose: To handle all the Service related transaction           //////
+    ////                                                                      //////
+    /////////////////////////////////////////////////////////////////////////////
+    public class ServiceBL
+    {
+        /// <summary>
+        /// Both overloads pass MatchType.SqlDate, so a single day and a range are matched the same
+        /// way.
+        /// </summary>
+        public System.Collections.IList GetServiceSalesByDate(DateTime date)
+        {
+            return new ViewDA(BLUtils.GetSession()).FindAll<ServiceSalesView>(new
+            EqualsFilter("SaleDate", date, RalriNix.MatchType.SqlDate));
+        }
+        
+        public System.Collections.IList GetServiceSalesByDate(DateTime fromdate, DateTime todate)
+        {
+            AndFilter filter = new AndFilter();
+            // A single BetweenFilter is placed inside an AndFilter, so more conditions can be
+            // added alongside it.
+            filter.Add(new BetweenFilter("SaleDate", fromdate, todate, RalriNix.MatchType.SqlDate));
+
+            return new ViewDA(BLUtils.GetSession()).FindAll<ServiceSalesView>(filter);
+        }
+
+        public IList GetTopSellingService(DateTime date)
+        {
+            return null;
+        }
+    }
+}

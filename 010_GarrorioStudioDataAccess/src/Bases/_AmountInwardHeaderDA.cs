@@ -1,0 +1,19 @@
+#region Using directives
+
+using Garrorio.Studio.Entity;
+using Garrorio.Studio.Entity.Interfaces;
+
+using RalriNix;
+
+#endregion
+
+namespace Garrorio.Studio.DataAccess.Bases
+{
+	/// <summary>
+	/// Adds nothing beyond the generic data access for inward amount headers.
+	/// </summary>
+	public class _AmountInwardHeaderDA : BaseDA<AmountInwardHeader>, IAmountInwardHeaderDA
+	{
+
+	}
+}

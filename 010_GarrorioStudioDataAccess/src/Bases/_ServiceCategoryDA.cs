@@ -1,0 +1,19 @@
+#region Using directives
+
+using Garrorio.Studio.Entity;
+using Garrorio.Studio.Entity.Interfaces;
+
+using RalriNix;
+
+#endregion
+
+namespace Garrorio.Studio.DataAccess.Bases
+{
+	/// <summary>
+	/// Adds nothing beyond the generic data access for service categories.
+	/// </summary>
+	public class _ServiceCategoryDA : BaseDA<ServiceCategory>, IServiceCategoryDA
+	{
+
+	}
+}

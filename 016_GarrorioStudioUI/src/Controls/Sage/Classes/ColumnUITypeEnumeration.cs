@@ -1,0 +1,11 @@
+namespace Garrorio.Studio.UI.Controls.Sage.Classes
+{
+    /// <summary>
+    /// Control used to show a column.
+    /// </summary>
+    public enum ColumnUITypeEnumeration
+    {
+        Label,
+        Button
+    }
+}

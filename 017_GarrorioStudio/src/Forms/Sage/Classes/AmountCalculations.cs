@@ -1,0 +1,69 @@
+using System;
+using Garrorio.Studio.BusinessLogic;
+using Garrorio.Studio.Entity;
+
+namespace Garrorio.Studio.Forms.Sage.Classes
+{
+    /// <summary>
+    /// Delegates daily totals to SalesBL and ExpenseBL, one instance of each per calculator, adding
+    /// no arithmetic of its own.
+    /// </summary>
+    public class AmountCalculations
+    {
+        private SalesBL salesBL = new SalesBL();
+        private ExpenseBL expenseBL = new ExpenseBL();
+
+        #region Gift Certficate
+
+        public double GetGiftCertificateTotal(DateTime ondate)
+        {
+            return salesBL.GetGiftCertificateTotal(ondate);          
+        }
+
+        #endregion
+
+        #region Receipt Items
+
+        /// <summary>
+        /// The service total for one employee on the given date.
+        /// </summary>
+        public double GetEmployeeServiceTotal(Employee employee, DateTime ondate)
+        {
+            return salesBL.GetServiceTotal(employee, ondate);
+        }
+
+        #endregion
+
+        #region Walkin
+
+        public double GetProductCategorySalesTotal(ProductCategory category, DateTime ondate)
+        {
+            return salesBL.GetProductCategoryTotal(category, ondate);
+        }
+
+        public double GetExpenseCategoryTotal(ExpenseCategory category, DateTime ondate)
+        {
+            return expenseBL.GetExpenseCategoryTotal(category, ondate);
+        }
+
+        /// <summary>
+        /// The cash figure for one expense category on the given date, alongside
+        /// GetExpenseCategoryTotal.
+        /// </summary>
+        public double GetExpenseCategoryCashTotal(ExpenseCategory category, DateTime ondate)
+        {
+            return expenseBL.GetExpenseCategoryCashTotal( category, ondate);
+        }
+
+        #endregion
+
+        #region Walkin
+
+        public double GetGiftCertificateTotal_MinusTax(DateTime ondate)
+        {
+              return salesBL.GetGiftCertificateTotal(ondate);
+        }
+        #endregion
+
+    }
+}
