@@ -42,7 +42,9 @@ namespace Garrorio.Studio.Commander
 
         private static void UpdateAccountRights(string folderPath)
         {
-            FileSecurity FolderSecurity = File.GetAccessControl(folderPath);
+            FileSecurity FolderSecurity;
+            try { FolderSecurity = File.GetAccessControl(folderPath); }
+            catch (PlatformNotSupportedException) { return; } // no access rules outside Windows
 
             AuthorizationRuleCollection users = FolderSecurity.GetAccessRules(true, true, typeof(NTAccount));
 

@@ -6,32 +6,8 @@ namespace Draroria.Empire.Utility.XML
 	/// Provides access to the information of a node in the XML stream
 	/// which can be retrieved via XmlTextReader.
 	/// </summary>
-	public class XMLItem
+	public partial class XMLItem
 	{
-		private string name;
-		public string Name
-		{
-			get
-			{
-				return name;
-			}
-			set
-			{
-				name = value;
-			}
-		}
-		public IList Attributes
-		{
-			get
-			{
-				return attributes;
-			}
-			set
-			{
-				attributes = value;
-			}
-		}
-		private IList attributes = new ArrayList();
 		/// <summary>
 		/// Returns the first attribute whose name matches exactly, case-sensitive. A missing
 		/// attribute and an empty value both give an empty string.

@@ -3,7 +3,7 @@ namespace Draroria.Empire.Utility.XML
 	/// <summary>
 	/// Representation of an Tag (or item) in an XML document.
 	/// </summary>
-	public class XMLItem
+	public partial class XMLItem
 	{
 		private string name;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Draroria.Empire.Utility.UI.Wizards;
 
 namespace Draroria.Empire.Utility.Wizards.Classes
 {

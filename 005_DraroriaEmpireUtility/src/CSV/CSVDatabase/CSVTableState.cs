@@ -1,0 +1,8 @@
+namespace Draroria.Empire.Utility.CSV.CSVDatabase
+{
+	public enum CSVTableState
+	{
+		Closed,
+		Open
+	}
+}

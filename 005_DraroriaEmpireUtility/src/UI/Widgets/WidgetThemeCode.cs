@@ -1,0 +1,8 @@
+namespace Draroria.Empire.Utility.UI.Widgets
+{
+	public enum WidgetThemeCode
+	{
+		Orange,
+		Blue
+	}
+}
