@@ -1,6 +1,14 @@
 using System;
+using System.Collections;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Http;
+using System.Runtime.Remoting.Channels.Ipc;
+using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 namespace Draroria.Empire.Utility
@@ -62,16 +70,225 @@ namespace Draroria.Empire.Utility
 		}
 		#endregion
 
+		#region Conversions
+		/// <summary>
+		/// The value as an integer, or 0 when it is null or not a whole number.
+		/// </summary>
+		public static int Int(object value)
+		{
+			int result;
+			if (value != null && int.TryParse(value.ToString(), out result))
+				return result;
+			return 0;
+		}
+
+		/// <summary>
+		/// The value as a double, or 0 when it is null or not a number.
+		/// </summary>
+		public static double Dbl(object value)
+		{
+			double result;
+			if (value != null && double.TryParse(value.ToString(), out result))
+				return result;
+			return 0;
+		}
+		#endregion
+
+		#region Configuration
+		/// <summary>
+		/// The named appSettings value of the program's config file, or defaultValue when it is missing.
+		/// </summary>
+		public static string GetAppSettingAsString(string key, string defaultValue)
+		{
+			string value = ConfigurationManager.AppSettings[key];
+			return value == null ? defaultValue : value;
+		}
+
+		public static int GetAppSettingAsInteger(string key, int defaultValue)
+		{
+			string value = ConfigurationManager.AppSettings[key];
+			return value == null ? defaultValue : Int(value);
+		}
+		#endregion
+
+		#region Remoting
+		/// <summary>
+		/// Registers a channel of the given type on the port and exposes type at objectUri, one new
+		/// object per call. url is the address clients call on this machine; channel is the
+		/// registered channel, for unregistering it.
+		/// </summary>
+		public static bool StartRemotingServer(RemotingChannelTypeEnum channelType, int port, string objectUri, Type type, out string url, out object channel)
+		{
+			IChannel serverChannel;
+			switch (channelType)
+			{
+				case RemotingChannelTypeEnum.Ipc:
+					serverChannel = new IpcChannel(port.ToString());
+					url = "ipc://" + port + "/" + objectUri;
+					break;
+				case RemotingChannelTypeEnum.Http:
+					serverChannel = new HttpChannel(port);
+					url = "http://localhost:" + port + "/" + objectUri;
+					break;
+				default:
+					serverChannel = new TcpChannel(port);
+					url = "tcp://localhost:" + port + "/" + objectUri;
+					break;
+			}
+			ChannelServices.RegisterChannel(serverChannel, false);
+			RemotingConfiguration.RegisterWellKnownServiceType(type, objectUri, WellKnownObjectMode.SingleCall);
+			channel = serverChannel;
+			return true;
+		}
+		#endregion
+
 		#region Reflection
 		/// <summary>
-		/// The value of the named public property, or null when obj has no such property.
+		/// The value of the named public property, or null when obj is null or has no such property.
 		/// </summary>
 		public static object GetPropertyValue(object obj, string property)
 		{
+			if (obj == null)
+				return null;
 			PropertyInfo info = obj.GetType().GetProperty(property);
 			if (info == null)
 				return null;
 			return info.GetValue(obj, null);
+		}
+
+		/// <summary>
+		/// Sets the named public property, converting the value to the property's type when they
+		/// differ. False when obj has no such writable property.
+		/// </summary>
+		public static bool SetPropertyValue(object obj, string property, object value)
+		{
+			PropertyInfo info = obj.GetType().GetProperty(property);
+			if (info == null || !info.CanWrite)
+				return false;
+			Type type = Nullable.GetUnderlyingType(info.PropertyType) ?? info.PropertyType;
+			if (value != null && !type.IsInstanceOfType(value) && value is IConvertible)
+				value = Convert.ChangeType(value, type);
+			info.SetValue(obj, value, null);
+			return true;
+		}
+
+		/// <summary>
+		/// A deep copy made by serializing the object; it must be serializable.
+		/// </summary>
+		public static object CreateClone(object obj)
+		{
+			using (MemoryStream stream = new MemoryStream())
+			{
+				BinaryFormatter formatter = new BinaryFormatter();
+				formatter.Serialize(stream, obj);
+				stream.Position = 0;
+				return formatter.Deserialize(stream);
+			}
+		}
+		#endregion
+
+		#region Controls
+		/// <summary>
+		/// Every control inside the given one, at any depth, parents before their children.
+		/// </summary>
+		public static IList GetControlsRecursively(Control control)
+		{
+			IList list = new ArrayList();
+			foreach (Control child in control.Controls)
+			{
+				list.Add(child);
+				foreach (Control grandchild in GetControlsRecursively(child))
+					list.Add(grandchild);
+			}
+			return list;
+		}
+
+		/// <summary>
+		/// Places the control in the middle of its parent.
+		/// </summary>
+		public static void CenterControl(Control control)
+		{
+			if (control.Parent == null)
+				return;
+			control.Left = (control.Parent.ClientSize.Width - control.Width) / 2;
+			control.Top = (control.Parent.ClientSize.Height - control.Height) / 2;
+		}
+
+		/// <summary>
+		/// Replaces the items with firstItems (such as "- Select -") followed by the list's items.
+		/// </summary>
+		public static void ComboBox_Fill(ComboBox combo, IList list, params string[] firstItems)
+		{
+			combo.Items.Clear();
+			foreach (string item in firstItems)
+				combo.Items.Add(item);
+			foreach (object item in list)
+				combo.Items.Add(item);
+		}
+
+		public static void ListBox_Fill(ListBox listBox, IList list, params string[] firstItems)
+		{
+			listBox.Items.Clear();
+			foreach (string item in firstItems)
+				listBox.Items.Add(item);
+			foreach (object item in list)
+				listBox.Items.Add(item);
+		}
+		#endregion
+
+		#region Formatting
+		/// <summary>
+		/// Two decimals, for example 12.5 gives "12.50".
+		/// </summary>
+		public static string FormatDouble(double value)
+		{
+			return value.ToString("0.00");
+		}
+
+		/// <summary>
+		/// Two decimals with the current culture's currency symbol.
+		/// </summary>
+		public static string FormatCurrency(double value)
+		{
+			return value.ToString("C2");
+		}
+
+		/// <summary>
+		/// Day, month and year, for example "05/03/2024".
+		/// </summary>
+		public static string FormatDate(DateTime date)
+		{
+			return date.ToString("dd/MM/yyyy");
+		}
+
+		/// <summary>
+		/// For example "Tuesday, 05 March 2024".
+		/// </summary>
+		public static string FormatDate_Long(DateTime date)
+		{
+			return date.ToString("dddd, dd MMMM yyyy");
+		}
+
+		public static bool AreDatesEqual(DateTime date1, DateTime date2)
+		{
+			return date1.Date == date2.Date;
+		}
+
+		/// <summary>
+		/// The non-empty parts joined by ", ".
+		/// </summary>
+		public static string GetCommaSeparated(params string[] parts)
+		{
+			string result = string.Empty;
+			foreach (string part in parts)
+			{
+				if (string.IsNullOrEmpty(part))
+					continue;
+				if (result != string.Empty)
+					result += ", ";
+				result += part;
+			}
+			return result;
 		}
 		#endregion
 	}

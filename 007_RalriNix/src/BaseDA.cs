@@ -59,8 +59,8 @@ namespace RalriNix {
         }
 
         /// <summary>
-        /// Returns 0 when no row or a NULL comes back. The cast to int is a direct unbox, so it
-        /// throws if the provider returns COUNT(*) as another numeric type such as a long.
+        /// Returns 0 when no row or a NULL comes back. The count is converted to int, so a
+        /// provider that returns COUNT(*) as a long (SQLite) gives the same result.
         /// </summary>
         public int GetCountOf(Filter filter) {
             this.SetFilterProperties(filter);
@@ -80,7 +80,7 @@ namespace RalriNix {
             if (o == null || o == DBNull.Value)
                 RecordCount = 0;
             else
-                RecordCount = (int)o;
+                RecordCount = Convert.ToInt32(o);
 
             r.Close();
             return RecordCount;

@@ -48,8 +48,8 @@ namespace Garrorio.Studio.DataAccess
         }
 		public IList GetAppointmentsByDate(DateTime date)
 		{
-			// Partial date match returns every appointment on that date whatever its time.
-			IList result =FindAll(new EqualsFilter("Date",date,MatchType.Partial));
+			// DateOnly match returns every appointment on that date whatever its time.
+			IList result =FindAll(new EqualsFilter("Date",date,MatchType.DateOnly));
 
 			return result;
 		}
@@ -62,9 +62,9 @@ namespace Garrorio.Studio.DataAccess
 
 			// Both bounds are inclusive and match on the date, so appointments on either end date
 			// are included and results are sorted by date.
-			filter.Add(new GreaterThanOrEqualsFilter("Date",FromDate,MatchType.Partial));
+			filter.Add(new GreaterThanOrEqualsFilter("Date",FromDate,MatchType.DateOnly));
 
-			filter.Add(new LesserThanOrEqualsFilter("Date",ToDate,MatchType.Partial));
+			filter.Add(new LesserThanOrEqualsFilter("Date",ToDate,MatchType.DateOnly));
 
 			IList result=FindAll(filter,new AscendingSorter("Date"));
 
@@ -97,7 +97,7 @@ namespace Garrorio.Studio.DataAccess
 			// appointment is checked.
 			if(hours==24)
 			{
-				filter.Add(new EqualsFilter("Date",today,MatchType.Partial));
+				filter.Add(new EqualsFilter("Date",today,MatchType.DateOnly));
 				
 			}
 				
@@ -106,11 +106,11 @@ namespace Garrorio.Studio.DataAccess
 			{
 				OrFilter orFilter =new OrFilter();
 						
-				orFilter.Add(new EqualsFilter("Date",today,MatchType.Partial));
+				orFilter.Add(new EqualsFilter("Date",today,MatchType.DateOnly));
 				
 				today=today.AddDays(1);
 				
-				orFilter.Add(new EqualsFilter("Date",today,MatchType.Partial));
+				orFilter.Add(new EqualsFilter("Date",today,MatchType.DateOnly));
 				
 				filter.Add(orFilter);
 
@@ -122,13 +122,13 @@ namespace Garrorio.Studio.DataAccess
 				OrFilter orFilter =new OrFilter();
 		
 	
-				orFilter.Add(new EqualsFilter("Date",today,MatchType.Partial));
+				orFilter.Add(new EqualsFilter("Date",today,MatchType.DateOnly));
 				
 				today=today.AddDays(1);
-				orFilter.Add(new EqualsFilter("Date",today,MatchType.Partial));
+				orFilter.Add(new EqualsFilter("Date",today,MatchType.DateOnly));
 	
 				today=today.AddDays(1);
-				orFilter.Add(new EqualsFilter("Date",today,MatchType.Partial));
+				orFilter.Add(new EqualsFilter("Date",today,MatchType.DateOnly));
 
 
 				filter.Add(orFilter);
@@ -168,7 +168,7 @@ namespace Garrorio.Studio.DataAccess
             OrFilter orFilter = new OrFilter();
             foreach (DateTime date in DateList)
             {
-                orFilter.Add(new EqualsFilter("Date", date, MatchType.Partial));
+                orFilter.Add(new EqualsFilter("Date", date, MatchType.DateOnly));
             }
             // The date list goes in as an OR filter; with an empty list the OR filter holds no
             // terms.

@@ -58,12 +58,12 @@ namespace Garrorio.Studio.DataAccess
 
 
 		/// <summary>
-		/// Matches on the date with a partial match, so rows with a different time on the same date
+		/// Matches on the date only, so rows with a different time on the same date
 		/// are found.
 		/// </summary>
 		private EodBankAmount FindItem(DateTime date)
 		{
-			return (EodBankAmount)Find(new EqualsFilter("Date",date,MatchType.Partial));
+			return (EodBankAmount)Find(new EqualsFilter("Date",date,MatchType.DateOnly));
 
 		}
 

@@ -46,7 +46,7 @@ namespace Garrorio.Studio.DataAccess
     {
         AndFilter filter = new AndFilter();
         // Both ends compared by date only, with results in ascending invoice date.
-        filter.Add(new BetweenFilter("InvoiceDate", fromdate, todate, MatchType.OnlyDate));
+        filter.Add(new BetweenFilter("InvoiceDate", fromdate, todate, MatchType.DateOnly));
 
 
         return FindAll(filter, new AscendingSorter("InvoiceDate"));

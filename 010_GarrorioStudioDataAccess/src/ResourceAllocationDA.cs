@@ -25,7 +25,7 @@ namespace Garrorio.Studio.DataAccess
             if(r.Id!=0)
                 aFilter.Add(new NotEqualsFilter("Id", r.Id));
             aFilter.Add(new EqualsFilter("ResourceId", r.ResourceId));
-            aFilter.Add(new EqualsFilter("Date", r.Date,MatchType.BeginsWith));
+            aFilter.Add(new EqualsFilter("Date", r.Date,MatchType.DateOnly));
             IList ra = new ResourceAllocationDA(this.session).FindAll(aFilter);
             foreach (ResourceAllocation r1 in ra)
             {

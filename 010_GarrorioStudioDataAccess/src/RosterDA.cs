@@ -38,9 +38,9 @@ namespace Garrorio.Studio.DataAccess
         roster.Date = date;
         AndFilter filter = new AndFilter();
         filter.Add(new EqualsFilter("EmployeeId", roster.EmployeeId));
-        // OnlyDate matches on the day alone, so a date carrying a time still finds that day's
+        // DateOnly matches on the day alone, so a date carrying a time still finds that day's
         // roster.
-        filter.Add(new EqualsFilter("Date", roster.Date, MatchType.OnlyDate));
+        filter.Add(new EqualsFilter("Date", roster.Date, MatchType.DateOnly));
         IList rosters = FindAll(filter);
         
         // When several rosters share the employee and day, the first one the query returns wins;
@@ -64,7 +64,7 @@ namespace Garrorio.Studio.DataAccess
         AndFilter filter = new AndFilter();
         filter.Add(new EqualsFilter("EmployeeId", employee.Id));
         
-        filter.Add(new EqualsFilter("Date", date, MatchType.OnlyDate));
+        filter.Add(new EqualsFilter("Date", date, MatchType.DateOnly));
         return base.Delete(filter);
     }
 
@@ -91,7 +91,7 @@ namespace Garrorio.Studio.DataAccess
     {
         AndFilter filter = new AndFilter();
         // Both ends are compared by date only.
-        filter.Add(new BetweenFilter("Date", f, t, MatchType.OnlyDate));
+        filter.Add(new BetweenFilter("Date", f, t, MatchType.DateOnly));
         return FindAll(filter);
     }
 	}

@@ -33,7 +33,7 @@ namespace Garrorio.Studio.DataAccess
     {
         // Six calendar months back by date only; for 31 Aug the cutoff is 29 Feb or 28 Feb, with
         // no upper bound.
-        return FindAll(new GreaterThanOrEqualsFilter("TakenOn", date.AddMonths(-6), MatchType.OnlyDate));
+        return FindAll(new GreaterThanOrEqualsFilter("TakenOn", date.AddMonths(-6), MatchType.DateOnly));
     }
 	}
 }

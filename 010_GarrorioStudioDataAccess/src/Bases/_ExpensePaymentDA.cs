@@ -34,8 +34,8 @@ namespace Garrorio.Studio.DataAccess
         {
             AndFilter filter  = new AndFilter ();
             filter.Add(new EqualsFilter ("Posted",false));
-            filter.Add(new GreaterThanOrEqualsFilter("Date", FromDate, MatchType.VALUE ));
-            filter.Add(new LesserThanOrEqualsFilter("Date", ToDate, MatchType.VALUE ));
+            filter.Add(new GreaterThanOrEqualsFilter("Date", FromDate, MatchType.None));
+            filter.Add(new LesserThanOrEqualsFilter("Date", ToDate, MatchType.None));
 
             return  this.FindAll (filter);
         }

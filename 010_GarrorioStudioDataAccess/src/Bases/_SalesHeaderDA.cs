@@ -51,12 +51,12 @@ namespace Garrorio.Studio.DataAccess
             return this.FindAll(new EqualsFilter("Status", oSalesHeader.Status));
         }
         /// <summary>
-        /// Same conversion as GetPendingList, using the Ended status.
+        /// Same conversion as GetPendingList, using the Completed status.
         /// </summary>
         public IList GetEndedList()
         {
             SalesHeader oSalesHeader = new SalesHeader();
-            oSalesHeader.StatusEnum = SalesHeader.StatusEnumeration.Ended;
+            oSalesHeader.StatusEnum = SalesHeader.StatusEnumeration.Completed;
 
             return this.FindAll(new EqualsFilter("Status", oSalesHeader.Status));
         }

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : AmountOutwardDetail
+    /// Inherits       : Garrorio.Studio.Entity.Bases._AmountOutwardDetail
+    /// </summary>
+    public class AmountOutwardDetail : Garrorio.Studio.Entity.Bases._AmountOutwardDetail
+    {
+    }
+}

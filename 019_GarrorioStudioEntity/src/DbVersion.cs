@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : DbVersion
+    /// Inherits       : Garrorio.Studio.Entity.Bases._DbVersion
+    /// </summary>
+    public class DbVersion : Garrorio.Studio.Entity.Bases._DbVersion
+    {
+    }
+}

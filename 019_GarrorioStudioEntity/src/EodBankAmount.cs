@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : EodBankAmount
+    /// Inherits       : Garrorio.Studio.Entity.Bases._EodBankAmount
+    /// </summary>
+    public class EodBankAmount : Garrorio.Studio.Entity.Bases._EodBankAmount
+    {
+    }
+}

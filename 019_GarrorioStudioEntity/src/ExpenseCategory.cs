@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ExpenseCategory
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ExpenseCategory
+    /// </summary>
+    public class ExpenseCategory : Garrorio.Studio.Entity.Bases._ExpenseCategory
+    {
+    }
+}

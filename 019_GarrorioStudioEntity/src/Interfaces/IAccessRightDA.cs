@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for AccessRight rows.
+    /// </summary>
+    public interface IAccessRightDA : IBaseDA<AccessRight>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for AmountInwardHeader rows.
+    /// </summary>
+    public interface IAmountInwardHeaderDA : IBaseDA<AmountInwardHeader>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for Employee rows.
+    /// </summary>
+    public interface IEmployeeDA : IBaseDA<Employee>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for ExpenseCategory rows.
+    /// </summary>
+    public interface IExpenseCategoryDA : IBaseDA<ExpenseCategory>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for ExpenseDetail rows.
+    /// </summary>
+    public interface IExpenseDetailDA : IBaseDA<ExpenseDetail>
+    {
+    }
+}

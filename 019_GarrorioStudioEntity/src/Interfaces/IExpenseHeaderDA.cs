@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for ExpenseHeader rows.
+    /// </summary>
+    public interface IExpenseHeaderDA : IBaseDA<ExpenseHeader>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for Occupation rows.
+    /// </summary>
+    public interface IOccupationDA : IBaseDA<Occupation>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for PackageService rows.
+    /// </summary>
+    public interface IPackageServiceDA : IBaseDA<PackageService>
+    {
+    }
+}

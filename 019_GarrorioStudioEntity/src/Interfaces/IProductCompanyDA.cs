@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for ProductCompany rows.
+    /// </summary>
+    public interface IProductCompanyDA : IBaseDA<ProductCompany>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using RalriNix;
+
+namespace Garrorio.Studio.Entity.Interfaces
+{
+    /// <summary>
+    /// Data access for StocktakeItem rows.
+    /// </summary>
+    public interface IStocktakeItemDA : IBaseDA<StocktakeItem>
+    {
+    }
+}

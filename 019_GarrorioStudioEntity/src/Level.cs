@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : Level
+    /// Inherits       : Garrorio.Studio.Entity.Bases._Level
+    /// </summary>
+    public class Level : Garrorio.Studio.Entity.Bases._Level
+    {
+    }
+}

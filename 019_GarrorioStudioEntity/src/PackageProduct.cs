@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : PackageProduct
+    /// Inherits       : Garrorio.Studio.Entity.Bases._PackageProduct
+    /// </summary>
+    public class PackageProduct : Garrorio.Studio.Entity.Bases._PackageProduct
+    {
+    }
+}

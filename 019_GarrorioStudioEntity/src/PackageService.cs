@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : PackageService
+    /// Inherits       : Garrorio.Studio.Entity.Bases._PackageService
+    /// </summary>
+    public class PackageService : Garrorio.Studio.Entity.Bases._PackageService
+    {
+    }
+}

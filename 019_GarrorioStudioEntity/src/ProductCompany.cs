@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ProductCompany
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ProductCompany
+    /// </summary>
+    public class ProductCompany : Garrorio.Studio.Entity.Bases._ProductCompany
+    {
+    }
+}

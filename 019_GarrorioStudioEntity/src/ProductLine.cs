@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ProductLine
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ProductLine
+    /// </summary>
+    public class ProductLine : Garrorio.Studio.Entity.Bases._ProductLine
+    {
+    }
+}

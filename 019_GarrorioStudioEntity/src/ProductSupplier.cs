@@ -1,0 +1,14 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ProductSupplier
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ProductSupplier
+    /// </summary>
+    public class ProductSupplier : Garrorio.Studio.Entity.Bases._ProductSupplier
+    {
+        public string CurrentBalanceFormatted
+        {
+            get { return CurrentBalance.ToString("0.00"); }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : Resource
+    /// Inherits       : Garrorio.Studio.Entity.Bases._Resource
+    /// </summary>
+    public class Resource : Garrorio.Studio.Entity.Bases._Resource
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ResourceAllocation
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ResourceAllocation
+    /// </summary>
+    public class ResourceAllocation : Garrorio.Studio.Entity.Bases._ResourceAllocation
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ServiceCategory
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ServiceCategory
+    /// </summary>
+    public class ServiceCategory : Garrorio.Studio.Entity.Bases._ServiceCategory
+    {
+    }
+}

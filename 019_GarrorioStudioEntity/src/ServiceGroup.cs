@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : ServiceGroup
+    /// Inherits       : Garrorio.Studio.Entity.Bases._ServiceGroup
+    /// </summary>
+    public class ServiceGroup : Garrorio.Studio.Entity.Bases._ServiceGroup
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : Settings_WorkingHours
+    /// Inherits       : Garrorio.Studio.Entity.Bases._Settings_WorkingHours
+    /// </summary>
+    public class Settings_WorkingHours : Garrorio.Studio.Entity.Bases._Settings_WorkingHours
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : StocktakeItem
+    /// Inherits       : Garrorio.Studio.Entity.Bases._StocktakeItem
+    /// </summary>
+    public class StocktakeItem : Garrorio.Studio.Entity.Bases._StocktakeItem
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : Tax
+    /// Inherits       : Garrorio.Studio.Entity.Bases._Tax
+    /// </summary>
+    public class Tax : Garrorio.Studio.Entity.Bases._Tax
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Garrorio.Studio.Entity
+{
+    /// <summary>
+    /// Class Name     : Visit
+    /// Inherits       : Garrorio.Studio.Entity.Bases._Visit
+    /// </summary>
+    public class Visit : Garrorio.Studio.Entity.Bases._Visit
+    {
+        /// <summary>
+        /// IdentifierType read as an IdentifierTypeEnum member.
+        /// </summary>
+        public IdentifierTypeEnum IdentifierTypeEnum
+        {
+            get { return (IdentifierTypeEnum)IdentifierType; }
+        }
+    }
+}
