@@ -48,6 +48,7 @@ namespace Accounting.Sage.Server{
                 string url=string.Empty;
                 object channel=null;
                 if(GeneralUtils.StartRemotingServer(GetChannelType(),GetPort(),"Sage",typeof(Server.Classes.SageManager),out url,out channel)){
+                    ServiceUtils.channel=(IChannel)channel;
                     WriteLog("Service started successfully! Type: SageManager exposed for incoming connections..."+Environment.NewLine+"Url: "+url);
                 }
             }catch(Exception ex){
@@ -82,7 +83,7 @@ namespace Accounting.Sage.Server{
             logger.Write(message);
         }
 
-        private static string GetLogFilePath(){
+        internal static string GetLogFilePath(){
             return GeneralUtils.GetExecutionFolder()+"\\Accounting.Sage.Server.log";
         }
 

@@ -167,7 +167,7 @@ namespace Accounting.Sage.Vb.Helper
 
             obj = bt.Header;
             param[0] = "TYPE";  //  交易类型
-            SetHeaderValue(obj, param, (journal.Type == EntryTypeEnum.CREDIT) ? (byte)15 : (byte)16); // 15: bank receipt
+            SetHeaderValue(obj, param, (journal.Type == EntryTypeEnum.Credit) ? (byte)15 : (byte)16); // 15: bank receipt
 
             obj = bt.Header;
             param[0] = "DETAILS"; //描述

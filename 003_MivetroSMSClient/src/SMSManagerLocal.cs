@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Remoting.Channels;
 using Mivetro.SMS.Client.Interfaces;
 using Mivetro.SMS.Server;
+using Mivetro.SMS.Server.Entity;
 
 namespace Mivetro.SMS.Client
 {
@@ -84,7 +85,7 @@ namespace Mivetro.SMS.Client
         private IChannel GetChannel()
         {
 
-            Draroria.Empire.Utility.RemotingChannelTypeEnum ctype = Draroria.Empire.Utility.RemotingChannelTypeEnum.HTTP;
+            Draroria.Empire.Utility.RemotingChannelTypeEnum ctype = Draroria.Empire.Utility.RemotingChannelTypeEnum.Http;
 
             int delim = smsinfo.GetUrl().IndexOf(":");
 
@@ -94,20 +95,20 @@ namespace Mivetro.SMS.Client
 
                 // Comparison is case-insensitive, so "TCP" and "Tcp" also select TCP; any other
                 // scheme falls back to HTTP.
-                if (protocol.ToLower().Equals("tcp")) ctype = Draroria.Empire.Utility.RemotingChannelTypeEnum.TCP;
+                if (protocol.ToLower().Equals("tcp")) ctype = Draroria.Empire.Utility.RemotingChannelTypeEnum.Tcp;
 
-                else if (protocol.ToLower().Equals("ipc")) ctype = Draroria.Empire.Utility.RemotingChannelTypeEnum.IPC;
+                else if (protocol.ToLower().Equals("ipc")) ctype = Draroria.Empire.Utility.RemotingChannelTypeEnum.Ipc;
 
             }
 
 
             switch (ctype)
             {
-                case Draroria.Empire.Utility.RemotingChannelTypeEnum.HTTP:
+                case Draroria.Empire.Utility.RemotingChannelTypeEnum.Http:
                     return new System.Runtime.Remoting.Channels.Http.HttpClientChannel();
-                case Draroria.Empire.Utility.RemotingChannelTypeEnum.TCP:
+                case Draroria.Empire.Utility.RemotingChannelTypeEnum.Tcp:
                     return new System.Runtime.Remoting.Channels.Tcp.TcpClientChannel();
-                case Draroria.Empire.Utility.RemotingChannelTypeEnum.IPC:
+                case Draroria.Empire.Utility.RemotingChannelTypeEnum.Ipc:
                     return new System.Runtime.Remoting.Channels.Ipc.IpcClientChannel();
                 // Reached only if the enum holds a value besides the three set above.
                 default:

@@ -55,7 +55,7 @@ namespace Mivetro.SMS.Server
             return logger;
         }
 
-        private string GetLogFilename()
+        internal string GetLogFilename()
         {
            return callerinfo.GetExecutionFolder() + "\\SMSServer.log";
         }
@@ -69,12 +69,12 @@ namespace Mivetro.SMS.Server
             string channelType = GeneralUtils.GetAppSettingAsString("Channel", "tcp");
 
             if (channelType.ToLower().Equals("tcp")) 
-				return RemotingChannelTypeEnum.TCP;
+				return RemotingChannelTypeEnum.Tcp;
 
             if (channelType.ToLower().Equals("ipc"))
-                return RemotingChannelTypeEnum.IPC;
+                return RemotingChannelTypeEnum.Ipc;
             else
-                return RemotingChannelTypeEnum.HTTP;
+                return RemotingChannelTypeEnum.Http;
         }
 
         public int GetPort()
@@ -101,6 +101,7 @@ namespace Mivetro.SMS.Server
 					out objectUri,
 					out objectInstance)) 
 				{				
+					channel = (IChannel)objectInstance;
 					WriteLog(@"Service started successfully! Type: " + typeof(SMSManager).Name + " exposed for incoming connections..." 
 						+ Environment.NewLine 
 						+ "Url: " + objectUri);

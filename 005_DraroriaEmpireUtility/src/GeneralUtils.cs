@@ -92,6 +92,14 @@ namespace Draroria.Empire.Utility
 				return result;
 			return 0;
 		}
+
+		/// <summary>
+		/// truePart when the condition holds, otherwise falsePart.
+		/// </summary>
+		public static object IIf(bool condition, object truePart, object falsePart)
+		{
+			return condition ? truePart : falsePart;
+		}
 		#endregion
 
 		#region Configuration
@@ -236,6 +244,32 @@ namespace Draroria.Empire.Utility
 		}
 		#endregion
 
+		#region Images
+		/// <summary>
+		/// The bitmap embedded under the resource name in any loaded assembly, or null.
+		/// </summary>
+		public static System.Drawing.Bitmap GetBitmapFromResource(string resourceName)
+		{
+			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Stream stream = assembly.IsDynamic ? null : assembly.GetManifestResourceStream(resourceName);
+				if (stream != null)
+					return new System.Drawing.Bitmap(stream);
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// A copy of the image with the colour of its bottom-left pixel made transparent.
+		/// </summary>
+		public static System.Drawing.Image GetTransparentImage(System.Drawing.Image image)
+		{
+			System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(image);
+			bitmap.MakeTransparent();
+			return bitmap;
+		}
+		#endregion
+
 		#region Formatting
 		/// <summary>
 		/// Two decimals, for example 12.5 gives "12.50".
@@ -269,9 +303,25 @@ namespace Draroria.Empire.Utility
 			return date.ToString("dddd, dd MMMM yyyy");
 		}
 
+		/// <summary>
+		/// Hours and minutes, for example "09:30".
+		/// </summary>
+		public static string FormatTime(DateTime time)
+		{
+			return time.ToString("HH:mm");
+		}
+
 		public static bool AreDatesEqual(DateTime date1, DateTime date2)
 		{
 			return date1.Date == date2.Date;
+		}
+
+		/// <summary>
+		/// Whether the time of day lies from fromTime to toTime, both ends included; dates play no part.
+		/// </summary>
+		public static bool IsTimeInPeriod(DateTime time, DateTime fromTime, DateTime toTime)
+		{
+			return time.TimeOfDay >= fromTime.TimeOfDay && time.TimeOfDay <= toTime.TimeOfDay;
 		}
 
 		/// <summary>

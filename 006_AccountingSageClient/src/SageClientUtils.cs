@@ -7,6 +7,7 @@ using System.Runtime.Remoting.Channels.Http;
 using System.Reflection;
 
 using Draroria.Empire.Utility;
+using Accounting.Sage.Entity;
 using Accounting.Sage.Server;
 using Accounting.Sage.Server.Interfaces;
 using Accounting.Sage.Server.Classes;

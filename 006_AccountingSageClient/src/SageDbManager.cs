@@ -22,7 +22,7 @@ namespace Accounting.Sage.Client
                 RalriNixOptions tro = new RalriNixOptions();
 
                 tro.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + GetFilePath();
-                tro.DbType = SLDbType.OleDB;
+                tro.DbType = SLDbType.OleDb;
 
                 tro.PrimaryKeyFieldName = "cId";
                 tro.PrimaryKeyPropertyName = "Id";

@@ -454,7 +454,7 @@ namespace Accounting.Sage.Client
         /// </summary>
         /// <param name="list">IList</param>
         /// <returns>bool</returns>
-        public bool SynchronizeSuppliers(IList list, out IList ReturnList)
+        public bool SynchronizeSuppliers(IList list, ref IList ReturnList)
         {
             // Stays null when Sage is disabled. Otherwise it takes the server's result list even
             // if Result is false.

@@ -1,3 +1,5 @@
+using Accounting.Sage.Entity;
+
 namespace Accounting.Sage.Server.Interfaces
 {
     /// <summary>

@@ -1,5 +1,6 @@
 namespace Mivetro.SMS.Server.Entity
 {
+	[System.Serializable]
 	public class SMSMessage
 	{
 		private string userId;
