@@ -21,8 +21,11 @@ namespace Accounting.Sage.Client
                 RalriNixManager manager = new RalriNixManager();
                 RalriNixOptions tro = new RalriNixOptions();
 
-                tro.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + GetFilePath();
-                tro.DbType = SLDbType.OleDb;
+                // The file is a SQLite database here, opened as DbManager opens the salon's.
+                tro.ConnectionString = "Data Source=" + GetFilePath();
+                tro.DbType = SLDbType.Custom;
+                tro.CustomProviderFactory = Mono.Data.Sqlite.SqliteFactory.Instance;
+                tro.Converter = new RalriNix.Utilities.Converters.SQLiteCommandConverter();
 
                 tro.PrimaryKeyFieldName = "cId";
                 tro.PrimaryKeyPropertyName = "Id";

@@ -67,6 +67,16 @@ namespace Garrorio.Studio.Tests.Sage
         }
 
         [Fact]
+        public void NominalCodeSetForAnEntityIsFoundOnlyForThatEntityType()
+        {
+            SageNominalCode rent = Insert("Rent", 7100);
+
+            Assert.True(sage.SetNominalCode<Uri>(3, rent));
+            Assert.Equal("7100", sage.GetNominalCode<Uri>(3).Code);
+            Assert.Null(sage.GetNominalCode<Version>(3));
+        }
+
+        [Fact]
         public void RangeCheckFailsWhenEveryCodeInTheRangeIsTaken()
         {
             Insert("Wages", 7000);
