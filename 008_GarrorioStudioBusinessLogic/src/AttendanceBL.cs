@@ -211,8 +211,8 @@ namespace Garrorio.Studio.BusinessLogic
 			AndFilter filter = new AndFilter();
 			// Both bounds compare by date only, so every entry on the from and to days is
 			// included.
-			filter.Add(new GreaterThanOrEqualsFilter("FromDate", from, MatchType.Date));
-			filter.Add(new LesserThanOrEqualsFilter("ToDate", to, MatchType.Date));
+			filter.Add(new GreaterThanOrEqualsFilter("LoginTime", from, MatchType.DateOnly));
+			filter.Add(new LesserThanOrEqualsFilter("LogoutTime", to, MatchType.DateOnly));
 			return da.FindAll(filter);
 		}
         #endregion
@@ -244,9 +244,19 @@ namespace Garrorio.Studio.BusinessLogic
             Listeners.Remove(listener);
         }
 
-        public double GetHoursWorked(Employee employee, int p, int p_3)
+        /// <summary>
+        /// Adds up the employee's login to logout spans of the given month, in hours.
+        /// </summary>
+        public double GetHoursWorked(Employee employee, int year, int month)
         {
-            return 0;
+            DateTime from = new DateTime(year, month, 1);
+            double hours = 0;
+            foreach (LoginLogout entry in GetLoginLogoutList(from, from.AddMonths(1).AddDays(-1)))
+            {
+                if (entry.EmployeeId == employee.Id)
+                    hours += (entry.LogoutTime - entry.LoginTime).TotalHours;
+            }
+            return hours;
         }
     }
 }

@@ -1,6 +1,6 @@
 using Draroria.Empire.Utility;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.Entity.AccessRight;
+using static Garrorio.Studio.Entity.AccessRight;
 
 namespace Garrorio.Studio.BusinessLogic
 {

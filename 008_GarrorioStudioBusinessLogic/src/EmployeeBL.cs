@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Data;
 using System.Collections;
+using System.Collections.Generic;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.DataAccess;
 using Draroria.Empire.Utility;
@@ -77,7 +78,7 @@ namespace Garrorio.Studio.BusinessLogic
         public bool IsAvailableforService(Employee employee, DateTime StartTime, DateTime EndTime, ref int WaitingTime)
         {
             AndFilter filter = new AndFilter();
-            filter.Add(new EqualsFilter("Date", BLUtils.GetCurrentDateTime().Date, MatchType.Exact));
+            filter.Add(new EqualsFilter("Date", BLUtils.GetCurrentDateTime().Date, MatchType.DateOnly));
             filter.Add(new EqualsFilter("Status", 1));
             filter.Add(new EqualsFilter("EmployeeId", employee.Id));
             VisitDA da = new VisitDA(BLUtils.GetSession());
@@ -104,16 +105,16 @@ namespace Garrorio.Studio.BusinessLogic
             EmployeeDA da = new EmployeeDA(BLUtils.GetSession());
             return da.GetActiveStylists();
         }
-        public IList GetSkilledStylists(Service s)
+        public List<Employee> GetSkilledStylists(Service s)
         {
             /* 1) Get EmployeeSkill from EmployeeSkill table
              * 2) Check the Employee is "Active"
              * 3) Check the Employee is "Stylist"
              * 4) Check in SkillServies , the employee can do this service */
-            IList employees = new ArrayList();
+            List<Employee> employees = new List<Employee>();
             EmployeeSkillDA employeeSkillDA = new EmployeeSkillDA(BLUtils.GetSession());
-            // Each skill row is checked separately, so an employee with two skills that both cover
-            // the service is added twice.
+            // Each skill row is checked separately; an employee with two skills that both cover
+            // the service is added once.
             foreach (EmployeeSkill employeeSkill in employeeSkillDA.GetAll())
             {
                 //Get employe
@@ -129,7 +130,7 @@ namespace Garrorio.Studio.BusinessLogic
                     filter.Add(new EqualsFilter("SkillId", skillService.SkillId));
                     filter.Add(new EqualsFilter("ServiceId", skillService.ServiceId));
                     SkillServiceDA skillServiceDA = new SkillServiceDA(BLUtils.GetSession());
-                    if (skillServiceDA.Exists(filter))
+                    if (skillServiceDA.Exists(filter) && !employees.Exists(e => e.Id == employee.Id))
                     {
                         employees.Add(employee);
                     }

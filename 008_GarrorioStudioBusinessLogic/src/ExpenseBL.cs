@@ -76,7 +76,7 @@ namespace Garrorio.Studio.BusinessLogic
             ExpensePaymentDA da = new ExpensePaymentDA(BLUtils.GetSession());
             AndFilter filter = new AndFilter();
             filter.Add(new EqualsFilter("ExpenseCategoryId", category.Id));            
-            filter.Add(new EqualsFilter("Date", ondate, MatchType.DATEONLY));
+            filter.Add(new EqualsFilter("Date", ondate, MatchType.DateOnly));
             // Only payments with PaymentType 0 are counted, for this category and the given day's
             // date part.
             filter.Add(new EqualsFilter("PaymentType", 0));            

@@ -109,9 +109,8 @@ namespace Garrorio.Studio.BusinessLogic {
 			        // When the last service of an appointment is removed, the now-empty
 			        // appointment itself is deleted.
 			        if (ad.FindAll(new EqualsFilter("AppointmentId", a.AppointmentId)).Count == 0) {
-					        Appointment b = new Appointment();
-					        b.Id = a.AppointmentId;
 					        AppointmentDA bd = new AppointmentDA(BLUtils.GetSession());
+					        Appointment b = bd.GetById(a.AppointmentId);
 					        bd.Delete(b);
 
 					        AppointmentCache.InvalidateCache(b.Date);
@@ -126,7 +125,7 @@ namespace Garrorio.Studio.BusinessLogic {
 	        IList list = new ArrayList();
 
 	        AppointmentDA ad = new AppointmentDA(BLUtils.GetSession());
-	        foreach (Appointment a in ad.FindAll(new EqualsFilter("Date", date, MatchType.Exact))) {
+	        foreach (Appointment a in ad.FindAll(new EqualsFilter("Date", date, MatchType.DateOnly))) {
 		        AppointmentServiceDA asd = new AppointmentServiceDA(BLUtils.GetSession());
 		        foreach (AppointmentService s in asd.FindAll(new EqualsFilter("AppointmentId", a.Id))) {
 			        list.Add(s);
@@ -139,7 +138,7 @@ namespace Garrorio.Studio.BusinessLogic {
 	        IList list = new ArrayList();
 	        AppointmentDA ad = new AppointmentDA(BLUtils.GetSession());
 	        ResourceAllocationDA rad = new ResourceAllocationDA(BLUtils.GetSession());
-	        foreach (Appointment a in ad.FindAll(new EqualsFilter("Date", date, MatchType.Exact))) {
+	        foreach (Appointment a in ad.FindAll(new EqualsFilter("Date", date, MatchType.DateOnly))) {
 		        AppointmentServiceDA asd = new AppointmentServiceDA(BLUtils.GetSession());
 		        foreach (AppointmentService s in asd.FindAll(new EqualsFilter("AppointmentId", a.Id))) {
 			        ScheduleItem si = new ScheduleItem();
@@ -207,7 +206,7 @@ namespace Garrorio.Studio.BusinessLogic {
 
 	        AndFilter filter = new AndFilter();
 	        filter.Add(new EqualsFilter("ClientId", a.ClientId));
-	        filter.Add(new EqualsFilter("Date", a.Date, MatchType.Exact));
+	        filter.Add(new EqualsFilter("Date", a.Date, MatchType.DateOnly));
 	        OrFilter ofilter = new OrFilter();
 	        ofilter.Add(new EqualsFilter("StatusId", 3));
 	        ofilter.Add(new EqualsFilter("StatusId", 0));
@@ -273,7 +272,7 @@ namespace Garrorio.Studio.BusinessLogic {
 	        v.ClientId = clientid;
 
 	        AndFilter af = new AndFilter();
-	        af.Add(new EqualsFilter("Date", BLUtils.GetCurrentDateTime().Date, MatchType.Exact));
+	        af.Add(new EqualsFilter("Date", BLUtils.GetCurrentDateTime().Date, MatchType.DateOnly));
 	        af.Add(new EqualsFilter("ClientId", clientid));
 	        af.Add(new EqualsFilter("AppointmentId", appointmentid));
 
@@ -288,9 +287,9 @@ namespace Garrorio.Studio.BusinessLogic {
 		        v.Status = (int)walkinstatus;
 		        v.Type = 0;
 		        v.StartTime = BLUtils.GetCurrentDateTime();
-		        EqualsFilter ef = new EqualsFilter("Date", v.Date, MatchType.Exact);
+		        EqualsFilter ef = new EqualsFilter("Date", v.Date, MatchType.DateOnly);
 		        // Places the visit after the highest queue position already used today.
-		        int newPosition = (int)vd.GetMaxOf("Position", ef);
+		        int newPosition = Convert.ToInt32(vd.GetMaxOf("Position", ef));
 		        v.Position = newPosition + 1;
 		
 		        vd.Insert(v);
@@ -372,7 +371,7 @@ namespace Garrorio.Studio.BusinessLogic {
         /// </summary>
         public System.Collections.IList GetResourceAllocationsBydate(DateTime date) {
 	        ViewDA vd = new ViewDA(BLUtils.GetSession());
-	        IList list = vd.FindAll<Garrorio.Studio.Entity.Views.ResourceAllocationView>(new EqualsFilter("AllocatedDate", date, MatchType.Exact));
+	        IList list = vd.FindAll<Garrorio.Studio.Entity.Views.ResourceAllocationView>(new EqualsFilter("AllocatedDate", date, MatchType.DateOnly));
 
 	        return list;
         }

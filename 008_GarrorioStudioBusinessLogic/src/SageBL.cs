@@ -19,7 +19,7 @@ namespace Garrorio.Studio.BusinessLogic
         {
             DAUtils dautils = new DAUtils(BLUtils.GetInteractBackInterface().GetSession());
 
-            IList invList = new AmountInwardHeaderDA(BLUtils.GetSession()).FindAll(new EqualsFilter("CreatedOn", date, MatchType.DATEONLY));
+            IList invList = new AmountInwardHeaderDA(BLUtils.GetSession()).FindAll(new EqualsFilter("CreatedOn", date, MatchType.DateOnly));
             IList saleList = new SalesHeaderDA(BLUtils.GetSession()).FindAll(new InFilter(dautils.GetInFilterIdList(invList, "Id"), "Id"));
 
             return 0;
@@ -39,7 +39,7 @@ namespace Garrorio.Studio.BusinessLogic
             SalesHeaderDA saleHeaderDA = new SalesHeaderDA(BLUtils.GetSession());
             AndFilter filt = new AndFilter();
             filt.Add(new EqualsFilter("Status", 1));            
-            filt.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DATEONLY));            
+            filt.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DateOnly));            
 
             double total = 0;
             foreach (SalesHeader sale in saleHeaderDA.FindAll(filt))
@@ -57,7 +57,7 @@ namespace Garrorio.Studio.BusinessLogic
             SalesHeaderDA saleHeaderDA = new SalesHeaderDA(BLUtils.GetSession());
             AndFilter filt = new AndFilter();
             filt.Add(new EqualsFilter("Status", 1));            
-            filt.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DATEONLY));
+            filt.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DateOnly));
 
             double total = 0;
             foreach (SalesHeader sale in saleHeaderDA.FindAll(filt))
@@ -130,15 +130,15 @@ namespace Garrorio.Studio.BusinessLogic
         }
 
         /// <summary>
-        /// Always valid before the first submission. After that the date must be strictly later
-        /// than the stored next date, time of day included, so a date equal to it is rejected.
+        /// Always valid before the first submission. After that the date must be on or after the
+        /// stored next date, time of day included.
         /// </summary>
         public bool IsFromDateValid(DateTime date)
         {
             if (!IsAnySubmissionDone())
                 return true;
             else
-                return date > GetNextValidFromDate();
+                return date >= GetNextValidFromDate();
         }
     }
 }

@@ -251,9 +251,8 @@ namespace Garrorio.Studio.BusinessLogic
        #region Get Totals
 
        /// <summary>
-       /// Only completed headers (status 1) whose end-of-sale date matches ondate exactly are
-       /// counted. EndSale stores the current date and time, so ondate has to carry the same value
-       /// to match.
+       /// Only completed headers (status 1) whose end-of-sale date falls on the day of ondate are
+       /// counted, comparing the date part only.
        /// </summary>
        public double GetServiceTotal(Employee employee, DateTime ondate)
        {
@@ -261,7 +260,7 @@ namespace Garrorio.Studio.BusinessLogic
 
            AndFilter headerFil = new AndFilter();
            headerFil.Add(new EqualsFilter("Status", 1));
-           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.EXACT));
+           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.None));
 
            IList headerlist = new SalesHeaderDA(session).FindAll(headerFil);
            IList headerids = new DAUtils(session).GetInFilterIdList(headerlist, "Id");
@@ -287,7 +286,7 @@ namespace Garrorio.Studio.BusinessLogic
 
            AndFilter headerFil = new AndFilter();
            headerFil.Add(new EqualsFilter("Status", 1));
-           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.EXACT));
+           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.None));
 
            IList headerlist = new SalesHeaderDA(session).FindAll(headerFil);
            IList headerids = new DAUtils(session).GetInFilterIdList(headerlist, "Id");
@@ -313,7 +312,7 @@ namespace Garrorio.Studio.BusinessLogic
 
            AndFilter headerFil = new AndFilter();
            headerFil.Add(new EqualsFilter("Status", 1));
-           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.EXACT));
+           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.None));
 
            IList headerlist = new SalesHeaderDA(session).FindAll(headerFil);
            IList headerids = new DAUtils(session).GetInFilterIdList(headerlist, "Id");

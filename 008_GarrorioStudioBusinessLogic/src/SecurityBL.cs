@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Resources;
 using System.Security.Cryptography;
 using Draroria.Empire.Utility;
-using Garrorio.Studio.Entity.AccessRight;
+using static Garrorio.Studio.Entity.AccessRight;
 using Garrorio.Studio.BusinessLogic.Others;
 
 using Garrorio.Studio.Entity;

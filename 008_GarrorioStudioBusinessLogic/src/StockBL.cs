@@ -139,7 +139,7 @@ namespace Garrorio.Studio.BusinessLogic
             AndFilter filter = new AndFilter();
             filter.Add(new EqualsFilter("Status", OrderConstants.Status_Received));
             // Received within the last six months, comparing the date part only.
-            filter.Add(new GreaterThanOrEqualsFilter("ReceivedDate", BLUtils.GetCurrentDateTime().AddMonths(-6), MatchType.DATEONLY));
+            filter.Add(new GreaterThanOrEqualsFilter("ReceivedDate", BLUtils.GetCurrentDateTime().AddMonths(-6), MatchType.DateOnly));
             return DA.FindAll(filter);
         }
 

@@ -158,13 +158,12 @@ namespace Garrorio.Studio.BusinessLogic
                        // Only the time of day is compared, so the date parts of both values play
                        // no part.
                        TimeSpan t = v2.EndTime.TimeOfDay - BLUtils.GetCurrentDateTime().TimeOfDay;
-                       // TimeSpan.Minutes is the minutes component, not the total. For example, 1
-                       // h 20 min left gives 20, and 20 min past the end gives -20, which is
-                       // clamped to 0.
-                       if (t.Minutes < 0)
+                       // Whole minutes left, for example 1 h 20 min left gives 80; a time past the
+                       // end is clamped to 0.
+                       if (t.TotalMinutes < 0)
                            v.WaitTime = 0;
                        else
-                           v.WaitTime = t.Minutes;
+                           v.WaitTime = (int)t.TotalMinutes;
                        return v.WaitTime;
                    }
                }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Themes;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Widgets.Docking;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.UI.Widgets.TreeListView;
 using Garrorio.Studio.Themes.Interfaces;
@@ -32,7 +31,7 @@ namespace Garrorio.Studio.Themes
         {
             Theme theme = new UI.Themes.Theme();
 
-            theme.BackgroundDrawingType = UI.Themes.ThemeDrawType.Gradient;
+            theme.BackgroundDrawingType = UI.Themes.ThemeDrawType.Color;
 
             // The chained Sel assignments are overwritten by SetSelectedProperties below, which
             // swaps the two background colours for selection.
@@ -102,7 +101,7 @@ namespace Garrorio.Studio.Themes
         {
 
             Theme theme = new Theme();
-            theme.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Solid;
+            theme.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             theme.BackColor1 = theme.BackColor2 = Color.FromArgb(193, 199, 211);
             theme.ForeColor = Color.Navy;
             theme.BorderColor = Color.FromArgb(205, 206, 212);

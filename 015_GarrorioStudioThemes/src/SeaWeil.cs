@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Themes;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Widgets.Docking;
 using System.Drawing;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.UI.Widgets.TreeListView;
@@ -96,7 +95,7 @@ namespace Garrorio.Studio.Themes
         {
 
             Theme theme = new Theme();
-            theme.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Solid;
+            theme.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             theme.BackColor1 = theme.BackColor2 = Color.White;
             theme.ForeColor = Color.Navy;
             theme.BorderColor = Color.FromArgb(205, 206, 212);

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 
+using Draroria.Empire.Utility;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Themes;
 using Garrorio.Studio.UI.Widgets;
@@ -44,6 +46,77 @@ namespace Garrorio.Studio.Themes
             get { if (currentTheme == null) currentTheme = DefaultTheme; return currentTheme; }
             // Assigning null restores the fallback: the next read returns DefaultTheme again.
             set { currentTheme = value; }
+        }
+
+        /// <summary>
+        /// Gives the control and every control inside it the scheme's theme for its kind, then
+        /// lets the scheme and the settings below adjust buttons, panels, grids, lists and trees.
+        /// </summary>
+        public void ApplyTheme(Control control, IThemeProvider theme)
+        {
+            ApplyThemeToControl(control, theme);
+            foreach (Control child in GeneralUtils.GetControlsRecursively(control))
+                ApplyThemeToControl(child, theme);
+            control.Invalidate(true);
+        }
+
+        /// <summary>
+        /// The more specific widget types are tested before the types they derive from. Log box
+        /// rows (ccCustomPanel) keep the colours of their entry type.
+        /// </summary>
+        private void ApplyThemeToControl(Control control, IThemeProvider theme)
+        {
+            if (control is ccCustomPanel)
+                return;
+            else if (control is ccTitlePanel)
+                (control as ccTitlePanel).Theme = theme.GetTitlePanelTheme();
+            else if (control is ccWorkAreaPanel)
+                (control as ccWorkAreaPanel).Theme = theme.GetWorkAreaTheme();
+            else if (control is ccLabelPanel)
+                (control as ccLabelPanel).Theme = theme.GetLabelPanelTheme();
+            else if (control is ccGradientPanel)
+            {
+                (control as ccGradientPanel).Theme = theme.GetPanelTheme();
+                theme.ApplyPanelSettings(control as ccGradientPanel);
+            }
+            else if (control is ccOutlookHeaderButton)
+                (control as ccButton).Theme = theme.GetCommandBarHeaderButtonTheme();
+            else if (control is ccOutlookButton)
+                (control as ccButton).Theme = theme.GetCommandBarButtonTheme();
+            else if (control is ccButton)
+            {
+                (control as ccButton).Theme = theme.GetButtonTheme();
+                theme.ApplyButtonSettings(control as ccButton);
+            }
+            else if (control is ccGridView)
+            {
+                (control as ccGridView).Theme = theme.GetGridTheme();
+                ApplyGridSettings(control as ccGridView);
+                theme.ApplyGridSettings(control as ccGridView);
+            }
+            else if (control is ccTreeListView)
+            {
+                (control as ccTreeListView).Theme = theme.GetGridTheme();
+                ApplyTreeViewSettings(control as ccTreeListView);
+            }
+            else if (control is ccTreeView)
+                (control as ccTreeView).Theme = theme.GetGridTheme();
+            else if (control is ccListBox)
+            {
+                (control as ccListBox).Theme = theme.GetWorkAreaTheme();
+                ApplyListBoxSettings(control as ccListBox);
+            }
+            else if (control is ccComboBox)
+            {
+                (control as ccComboBox).Theme = theme.GetWorkAreaTheme();
+                ApplyComboBoxSettings(control as ccComboBox);
+            }
+            else if (control is ccTabControl)
+                (control as ccTabControl).Theme = theme.GetTabTheme();
+            else if (control is ccPanelThemedLabel)
+                (control as ccPanelThemedLabel).Theme = theme.GetPanelTheme();
+            else if (control is ccTextBox)
+                (control as ccTextBox).Theme = theme.GetWorkAreaTheme();
         }
 
         private void ApplyListBoxSettings(ccListBox lbx)

@@ -2,7 +2,6 @@ using System;
 
 using Garrorio.Studio.UI.Widgets;
 using System.Windows.Forms;
-using Garrorio.Studio.UI.Widgets.Docking;
 using Garrorio.Studio.UI.Forms;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.UI.Widgets.TreeListView;

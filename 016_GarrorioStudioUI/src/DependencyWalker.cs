@@ -107,7 +107,7 @@ namespace Garrorio.Studio.UI
                     if (form is frmBase)
                     {
                         if (!object.ReferenceEquals(form, caller))
-                            ((form as frmBase).DataChangedGlobally(null));
+                            (form as frmBase).DataChangedGlobally(null);
                     }
                 }
             }

@@ -46,9 +46,10 @@ namespace Garrorio.Studio.BusinessLogic.Cache
 
             if (loaded)
             {
-                // For a date before the cached range, the load is stretched up to the old start so
-                // the range stays unbroken.
+                // For a date outside the cached range, the load is stretched up to the old start or
+                // back to the old end so the range stays unbroken.
                 if (todate < FromDate) todate = FromDate;
+                if (fromdate > ToDate) fromdate = ToDate;
             }
 
             foreach (Roster roster in GetRosterDA().GetBetweenDates(fromdate, todate))

@@ -16,13 +16,13 @@ namespace Garrorio.Studio.BusinessLogic.Classes
     public class ServiceBL
     {
         /// <summary>
-        /// Both overloads pass MatchType.SqlDate, so a single day and a range are matched the same
+        /// Both overloads pass MatchType.DateOnly, so a single day and a range are matched the same
         /// way.
         /// </summary>
         public System.Collections.IList GetServiceSalesByDate(DateTime date)
         {
             return new ViewDA(BLUtils.GetSession()).FindAll<ServiceSalesView>(new
-            EqualsFilter("SaleDate", date, RalriNix.MatchType.SqlDate));
+            EqualsFilter("SaleDate", date, RalriNix.MatchType.DateOnly));
         }
         
         public System.Collections.IList GetServiceSalesByDate(DateTime fromdate, DateTime todate)
@@ -30,7 +30,7 @@ namespace Garrorio.Studio.BusinessLogic.Classes
             AndFilter filter = new AndFilter();
             // A single BetweenFilter is placed inside an AndFilter, so more conditions can be
             // added alongside it.
-            filter.Add(new BetweenFilter("SaleDate", fromdate, todate, RalriNix.MatchType.SqlDate));
+            filter.Add(new BetweenFilter("SaleDate", fromdate, todate, RalriNix.MatchType.DateOnly));
 
             return new ViewDA(BLUtils.GetSession()).FindAll<ServiceSalesView>(filter);
         }

@@ -1,4 +1,3 @@
-using Garrorio.Studio.UI.Controls.Core;
 using Garrorio.Studio.UI.Themes;
 using Garrorio.Studio.UI.Properties;
 using Garrorio.Studio.UI.Widgets;

@@ -4,16 +4,13 @@ using Draroria.Empire.Utility;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.UI.Validators;
 using Garrorio.Studio.UI.Dialogs;
-using Garrorio.Studio.Entity.Sage;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Controls.RosterMVC.Classes;
-using Garrorio.Studio.UI.Controls.RosterMVC.Views;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Widgets.Core;
 using Garrorio.Studio.UI.Widgets.Resources;
 using Garrorio.Studio.UI.Widgets.Classes;
 using Garrorio.Studio.UI.Themes;
-using Garrorio.Studio.Entity.SaaS;
 using Draroria.Empire.Biometrics;
 
 namespace Garrorio.Studio.UI.Controls

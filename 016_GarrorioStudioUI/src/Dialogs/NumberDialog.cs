@@ -435,7 +435,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btn1.BorderColor = System.Drawing.Color.DarkBlue;
             this.btn1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btn1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btn1.BorderWidth = ((uint)(4u));
+            this.btn1.BorderWidth = 4;
             this.btn1.Caption = "1";
             this.btn1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btn1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -463,7 +463,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton1.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton1.BorderWidth = ((uint)(4u));
+            this.ccButton1.BorderWidth = 4;
             this.ccButton1.Caption = "2";
             this.ccButton1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -491,7 +491,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton2.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton2.BorderWidth = ((uint)(4u));
+            this.ccButton2.BorderWidth = 4;
             this.ccButton2.Caption = "3";
             this.ccButton2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton2.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -519,7 +519,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton3.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton3.BorderWidth = ((uint)(4u));
+            this.ccButton3.BorderWidth = 4;
             this.ccButton3.Caption = "6";
             this.ccButton3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton3.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -547,7 +547,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton4.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton4.BorderWidth = ((uint)(4u));
+            this.ccButton4.BorderWidth = 4;
             this.ccButton4.Caption = "9";
             this.ccButton4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton4.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -575,7 +575,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnMinus.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnMinus.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnMinus.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnMinus.BorderWidth = ((uint)(4u));
+            this.btnMinus.BorderWidth = 4;
             this.btnMinus.Caption = "-";
             this.btnMinus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnMinus.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -604,7 +604,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnDot.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnDot.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnDot.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnDot.BorderWidth = ((uint)(4u));
+            this.btnDot.BorderWidth = 4;
             this.btnDot.Caption = ".";
             this.btnDot.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnDot.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -632,7 +632,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton7.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton7.BorderWidth = ((uint)(4u));
+            this.ccButton7.BorderWidth = 4;
             this.ccButton7.Caption = "5";
             this.ccButton7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton7.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -660,7 +660,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton8.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton8.BorderWidth = ((uint)(4u));
+            this.ccButton8.BorderWidth = 4;
             this.ccButton8.Caption = "8";
             this.ccButton8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton8.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -688,7 +688,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton9.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton9.BorderWidth = ((uint)(4u));
+            this.ccButton9.BorderWidth = 4;
             this.ccButton9.Caption = "4";
             this.ccButton9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton9.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -716,7 +716,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton10.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton10.BorderWidth = ((uint)(4u));
+            this.ccButton10.BorderWidth = 4;
             this.ccButton10.Caption = "7";
             this.ccButton10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton10.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -744,7 +744,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton11.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ccButton11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccButton11.BorderWidth = ((uint)(4u));
+            this.ccButton11.BorderWidth = 4;
             this.ccButton11.Caption = "0";
             this.ccButton11.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ccButton11.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -770,7 +770,7 @@ namespace Garrorio.Studio.UI.Dialogs
             // ccGradientPanel1
             // 
             this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccGradientPanel1.BorderWidth = ((uint)(4u));
+            this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "";
             this.ccGradientPanel1.Controls.Add(this.btnDone);
             this.ccGradientPanel1.Controls.Add(this.btnCancel);
@@ -794,7 +794,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnDone.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnDone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnDone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnDone.BorderWidth = ((uint)(2u));
+            this.btnDone.BorderWidth = 2;
             this.btnDone.Caption = "Done";
             this.btnDone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnDone.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -828,7 +828,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnCancel.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCancel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnCancel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnCancel.BorderWidth = ((uint)(2u));
+            this.btnCancel.BorderWidth = 2;
             this.btnCancel.Caption = "Cancel";
             this.btnCancel.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCancel.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -861,7 +861,7 @@ namespace Garrorio.Studio.UI.Dialogs
             // 
             this.ccGradientPanel2.AutoSize = true;
             this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.ccGradientPanel2.BorderWidth = ((uint)(4u));
+            this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "";
             this.ccGradientPanel2.Controls.Add(this.btnBackspace);
             this.ccGradientPanel2.Controls.Add(this.btnClear);
@@ -887,7 +887,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnBackspace.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnBackspace.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnBackspace.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnBackspace.BorderWidth = ((uint)(4u));
+            this.btnBackspace.BorderWidth = 4;
             this.btnBackspace.Caption = "Bs";
             this.btnBackspace.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnBackspace.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -918,7 +918,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnClear.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnClear.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnClear.BorderWidth = ((uint)(4u));
+            this.btnClear.BorderWidth = 4;
             this.btnClear.Caption = "C";
             this.btnClear.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnClear.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
@@ -967,7 +967,7 @@ namespace Garrorio.Studio.UI.Dialogs
             // TitlePanel
             // 
             this.TitlePanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
-            this.TitlePanel.BorderWidth = ((uint)(4u));
+            this.TitlePanel.BorderWidth = 4;
             this.TitlePanel.Caption = "Enter the Value";
             this.TitlePanel.Controls.Add(this.btnClose);
             this.TitlePanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -991,7 +991,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.btnClose.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClose.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnClose.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
-            this.btnClose.BorderWidth = ((uint)(4u));
+            this.btnClose.BorderWidth = 4;
             this.btnClose.Caption = "X";
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;

@@ -10,6 +10,7 @@ namespace Garrorio.Studio.UI.Forms
     public class frmBaseConfigContent : frmBaseContent
     {
         public Panel ClientPanel;
+        private bool savePromptRequired;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -23,6 +24,15 @@ namespace Garrorio.Studio.UI.Forms
             this.FormType = Constants.FormType.ConfigContent ;
         }
       
+        /// <summary>
+        /// Marks a config screen whose changes are to be saved before leaving it.
+        /// </summary>
+        public bool SavePromptRequired
+        {
+            get { return savePromptRequired; }
+            set { savePromptRequired = value; }
+        }
+
         /// <summary>
         /// Config screens host their content in ClientPanel rather than the shared client panel.
         /// </summary>

@@ -5,7 +5,6 @@ using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Widgets.Core;
 using Garrorio.Studio.BusinessLogic;
-using Acct.BusinessLogic;
 using Draroria.Empire.Biometrics;
 
 namespace Garrorio.Studio.UI.Forms

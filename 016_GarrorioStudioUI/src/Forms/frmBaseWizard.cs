@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Garrorio.Studio.BusinessLogic;
 using Draroria.Empire.Utility.Wizards.Classes;
-using Garrorio.Studio.Entity.Wizards;
 using Garrorio.Studio.UI.Widgets;
 
 namespace Garrorio.Studio.UI.Forms

@@ -56,6 +56,7 @@ namespace Garrorio.Studio.UI.Themes
         private Bitmap backTexture;
         private Bitmap selBackTexture;
         private Bitmap hoverBackTexture;
+        private Bitmap mask;
 
         /// <summary>
         /// Angle for the BackColor1-to-BackColor2 gradient; 0 by default.
@@ -177,6 +178,16 @@ namespace Garrorio.Studio.UI.Themes
         {
             get { return hoverBackTexture; }
             set { hoverBackTexture = value; }
+        }
+
+        /// <summary>
+        /// Drawn over the gradient by the Norton drawing type; its top-left pixel's colour is
+        /// transparent.
+        /// </summary>
+        public Bitmap Mask
+        {
+            get { return mask; }
+            set { mask = value; }
         }
 
         public int GradientAngle

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.UI.Themes
 	{
 		Color    = 0, // Draw a simple color (or two)
 		Texture  = 1, // Placeholder for another type of backing
-        Glassy   = 2
+        Glassy   = 2,
+        Norton   = 3  // Colour gradient shaped by the theme's Mask bitmap
 	}
 }

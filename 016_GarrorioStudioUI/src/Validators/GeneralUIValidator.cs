@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.Entity.Popo;
 using Draroria.Empire.Utility;
 
 namespace Garrorio.Studio.UI.Validators

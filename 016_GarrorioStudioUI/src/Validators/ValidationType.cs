@@ -9,6 +9,7 @@ namespace Garrorio.Studio.UI.Validators
 	{
 		NonEmpty     = 0,
 		NonZeroInteger = 1,
-        NonZeroFloat = 2
+        NonZeroFloat = 2,
+        PositiveDecimalNumber = 3
 	}
 }

@@ -4,15 +4,11 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.UI.Converters;
 using Garrorio.Studio.UI.Widgets.Core;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.UI.Exceptions;
 using Garrorio.Studio.UI.Widgets.Resources;
 using Garrorio.Studio.UI.Dialogs;
-using Garrorio.Studio.UI.ColorProviders;
-using Garrorio.Studio.UI.Widgets.Constants;
-using Garrorio.Studio.UI.StartUp;
 using Garrorio.Studio.UI.Themes;
 
 

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Security.Permissions;
-using Garrorio.Studio.UI.Containers;
 using Garrorio.Studio.UI.Widgets.Core;
 using Garrorio.Studio.UI.Themes;
 namespace Garrorio.Studio.UI.Widgets

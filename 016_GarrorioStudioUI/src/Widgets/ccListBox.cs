@@ -6,7 +6,6 @@ using Draroria.Empire.Utility;
 using System.Collections;
 using Garrorio.Studio.UI.Widgets.Core;
 using Garrorio.Studio.UI.Themes;
-using Draroria.Empire.Utility.BaseClasses;
 using System.ComponentModel;
 
 namespace Garrorio.Studio.UI.Widgets

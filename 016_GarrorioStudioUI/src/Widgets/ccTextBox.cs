@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Themes;
-using Garrorio.Studio.UI.Designer;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Dialogs;
 using Draroria.Empire.Utility;

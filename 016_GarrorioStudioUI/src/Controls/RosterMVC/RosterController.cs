@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.UI.Controls.RosterMVC.Constants;
 using Garrorio.Studio.UI.Controls.RosterMVC.Model.Classes;
-using Garrorio.Studio.UI.Controls.RosterMVC.Model.Provider;
 using Garrorio.Studio.UI.Controls.RosterMVC.View.Classes;
 using Draroria.Empire.Utility;
 

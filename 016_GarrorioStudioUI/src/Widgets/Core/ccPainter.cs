@@ -997,8 +997,8 @@ namespace Garrorio.Studio.UI.Widgets.Core
         }
 
         /// <summary>
-        /// Only the Texture, Color and Glassy drawing types paint anything; any other value leaves
-        /// the background untouched.
+        /// Only the Texture, Color, Glassy and Norton drawing types paint anything; any other value
+        /// leaves the background untouched.
         /// </summary>
         public void PaintBackground(Control control, Graphics graphics, Rectangle rectangle, Themes.Theme theme, WidgetState state,int Angle)
         {
@@ -1015,6 +1015,12 @@ namespace Garrorio.Studio.UI.Widgets.Core
                      if (theme.BackgroundDrawingType == Themes.ThemeDrawType.Glassy)
                 {
                     PaintGlassy(control, graphics, rectangle, theme, state,Angle);
+                }
+                else
+                     if (theme.BackgroundDrawingType == Themes.ThemeDrawType.Norton)
+                {
+                    PaintGradient(control, graphics, rectangle, theme, state,Angle);
+                    DrawImageStretched(graphics, rectangle, theme.Mask, true);
                 }
         }
 

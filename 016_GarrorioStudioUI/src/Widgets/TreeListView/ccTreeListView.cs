@@ -155,7 +155,7 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
             set { _ShowIndent = value; }
         }
 
-        public Garrorio.Studio.UI.Widgets.HeaderDrawStyle HeaderStyle
+        public HeaderDrawStyle HeaderStyle
         {
             get { return _HeaderStyle; }
             set { _HeaderStyle = value; }

@@ -1,9 +1,7 @@
 using System;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Controls.RosterMVC.Classes;
-using Garrorio.Studio.UI.Controls.RosterMVC.Views;
 using Garrorio.Studio.UI.Themes;
-using Garrorio.Studio.UI.Controls.Core;
 
 namespace Garrorio.Studio.UI.Controls.Sage.Classes
 {

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.Entity.SaaS;
-using Garrorio.Studio.Entity.Sage;
-using Garrorio.Studio.UI.Controls.Samples;
 using Garrorio.Studio.UI.Widgets;
 
 namespace Garrorio.Studio.UI.Controls.Sage.Classes

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.UI.Controls.RosterMVC.Constants;
 using Garrorio.Studio.UI.Controls.RosterMVC.View.Classes;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.DataAccess;

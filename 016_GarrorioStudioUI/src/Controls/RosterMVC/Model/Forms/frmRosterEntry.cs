@@ -152,7 +152,7 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC.Model.Forms
             {
                 // Index 0 is the "- Select -" item, which has no Shift object, so it is skipped
                 // before the cast. Returns -1 when the roster's shift is no longer in the list.
-                if ((index > 0) && ((item.InternalObject as Shift).Id == roster.ShiftId))
+                if ((index > 0) && ((item.InternalObject as Shift).Id == roster.ShiftTypeId))
                     return index;
 
                 index++;
@@ -177,7 +177,7 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC.Model.Forms
             Shift shift = (cmbShift.SelectedItem as ImageComboBoxItem).InternalObject as Shift;
             // Entries that are not work shifts need a description. Work shifts need From Time no
             // later than To Time; equal times pass.
-            if (shift.ShiftTypeEnumeration != Shift.ShiftTypeEnum.Work)
+            if (shift.ShiftTypeEnumeration != Shift.ShiftTypeEnum.Working)
             {
                 if (txtDesc.Text.Length == 0)
                 {
@@ -187,7 +187,7 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC.Model.Forms
                 }
             }
 
-            if (shift.ShiftTypeEnumeration == Shift.ShiftTypeEnum.Work)
+            if (shift.ShiftTypeEnumeration == Shift.ShiftTypeEnum.Working)
             {
                 if (dteFromTime.Value > dteToTime.Value)
                 {

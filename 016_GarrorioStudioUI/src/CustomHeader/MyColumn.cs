@@ -1,0 +1,9 @@
+namespace CustomHeader
+{
+    /// <summary>
+    /// A column held by MyHeaderCollection.
+    /// </summary>
+    public class MyColumn
+    {
+    }
+}
