@@ -16,7 +16,7 @@ namespace Draroria.Empire.Utility
 	/// <summary>
 	/// Helpers shared by every part: messages, files and folders, and property access by name.
 	/// </summary>
-	public class GeneralUtils
+	public static class GeneralUtils
 	{
 		public enum SortEnum
 		{
@@ -99,6 +99,33 @@ namespace Draroria.Empire.Utility
 		public static object IIf(bool condition, object truePart, object falsePart)
 		{
 			return condition ? truePart : falsePart;
+		}
+
+		/// <summary>
+		/// The value as a bool, or false when it is null or not "True"/"False".
+		/// </summary>
+		public static bool Bool(object value)
+		{
+			bool result;
+			if (value != null && bool.TryParse(value.ToString(), out result))
+				return result;
+			return false;
+		}
+
+		/// <summary>
+		/// "1" for true, "0" for false; StringToBool reads it back.
+		/// </summary>
+		public static string BoolToString(bool value)
+		{
+			return value ? "1" : "0";
+		}
+
+		/// <summary>
+		/// True only for "1".
+		/// </summary>
+		public static bool StringToBool(string value)
+		{
+			return value == "1";
 		}
 		#endregion
 
@@ -193,13 +220,27 @@ namespace Draroria.Empire.Utility
 				return formatter.Deserialize(stream);
 			}
 		}
+
+		/// <summary>
+		/// Calls the named parameterless instance method, public or not, and returns its result; null
+		/// when obj is null or has no such method.
+		/// </summary>
+		public static object InvokeMethod(object obj, string method)
+		{
+			if (obj == null)
+				return null;
+			MethodInfo mi = obj.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			if (mi == null)
+				return null;
+			return mi.Invoke(obj, null);
+		}
 		#endregion
 
 		#region Controls
 		/// <summary>
 		/// Every control inside the given one, at any depth, parents before their children.
 		/// </summary>
-		public static IList GetControlsRecursively(Control control)
+		public static IList GetControlsRecursively(this Control control)
 		{
 			IList list = new ArrayList();
 			foreach (Control child in control.Controls)
@@ -268,9 +309,39 @@ namespace Draroria.Empire.Utility
 			bitmap.MakeTransparent();
 			return bitmap;
 		}
+
+		/// <summary>
+		/// The image as PNG bytes, or null for no image.
+		/// </summary>
+		public static byte[] GetBytesFromImage(System.Drawing.Image image)
+		{
+			if (image == null)
+				return null;
+			using (MemoryStream stream = new MemoryStream())
+			{
+				image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+				return stream.ToArray();
+			}
+		}
+
+		/// <summary>
+		/// The image stored in the bytes, or null for none.
+		/// </summary>
+		public static System.Drawing.Image GetImageFromBytes(byte[] bytes)
+		{
+			if (bytes == null || bytes.Length == 0)
+				return null;
+			// The image keeps reading its stream, so the stream is left open.
+			return System.Drawing.Image.FromStream(new MemoryStream(bytes));
+		}
 		#endregion
 
 		#region Formatting
+		/// <summary>
+		/// The currency symbol reports print; the program sets it from the current culture at start.
+		/// </summary>
+		public static string CurrencySymbol = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
+
 		/// <summary>
 		/// Two decimals, for example 12.5 gives "12.50".
 		/// </summary>
@@ -311,6 +382,22 @@ namespace Draroria.Empire.Utility
 			return time.ToString("HH:mm");
 		}
 
+		/// <summary>
+		/// Date and time together, for example "05/03/2024 09:30".
+		/// </summary>
+		public static string FormatDateTime(DateTime dateTime)
+		{
+			return FormatDate(dateTime) + " " + FormatTime(dateTime);
+		}
+
+		/// <summary>
+		/// The current culture's name of a month numbered 1 to 12, for example 3 gives "March".
+		/// </summary>
+		public static string GetMonthName(int month)
+		{
+			return System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(month);
+		}
+
 		public static bool AreDatesEqual(DateTime date1, DateTime date2)
 		{
 			return date1.Date == date2.Date;
@@ -339,6 +426,14 @@ namespace Draroria.Empire.Utility
 				result += part;
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Whether the text has the form name@domain.tld, with no spaces.
+		/// </summary>
+		public static bool IsEmailValid(string email)
+		{
+			return email != null && System.Text.RegularExpressions.Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
 		}
 		#endregion
 	}

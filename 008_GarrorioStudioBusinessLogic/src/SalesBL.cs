@@ -260,7 +260,7 @@ namespace Garrorio.Studio.BusinessLogic
 
            AndFilter headerFil = new AndFilter();
            headerFil.Add(new EqualsFilter("Status", 1));
-           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.None));
+           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DateOnly));
 
            IList headerlist = new SalesHeaderDA(session).FindAll(headerFil);
            IList headerids = new DAUtils(session).GetInFilterIdList(headerlist, "Id");
@@ -286,7 +286,7 @@ namespace Garrorio.Studio.BusinessLogic
 
            AndFilter headerFil = new AndFilter();
            headerFil.Add(new EqualsFilter("Status", 1));
-           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.None));
+           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DateOnly));
 
            IList headerlist = new SalesHeaderDA(session).FindAll(headerFil);
            IList headerids = new DAUtils(session).GetInFilterIdList(headerlist, "Id");
@@ -312,7 +312,7 @@ namespace Garrorio.Studio.BusinessLogic
 
            AndFilter headerFil = new AndFilter();
            headerFil.Add(new EqualsFilter("Status", 1));
-           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.None));
+           headerFil.Add(new EqualsFilter("EndOfSaleDate", ondate, MatchType.DateOnly));
 
            IList headerlist = new SalesHeaderDA(session).FindAll(headerFil);
            IList headerids = new DAUtils(session).GetInFilterIdList(headerlist, "Id");
