@@ -44,6 +44,34 @@ namespace Draroria.Empire.Utility
 		{
 			return MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 		}
+
+		/// <summary>
+		/// Whether the program runs under a debugger, as it does while being developed.
+		/// </summary>
+		public static bool InDevelopment()
+		{
+			return System.Diagnostics.Debugger.IsAttached;
+		}
+
+		/// <summary>
+		/// Sends a plain text mail through the SMTP host, signed in as from with the password; to may
+		/// hold several addresses separated by commas.
+		/// </summary>
+		public static void SendEmail(string subject, string body, string from, string smtpHost, string to, string password)
+		{
+			System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(smtpHost);
+			client.Credentials = new System.Net.NetworkCredential(from, password);
+			client.Send(new System.Net.Mail.MailMessage(from, to, subject, body));
+		}
+
+		/// <summary>
+		/// The body of the answer to a GET of the url.
+		/// </summary>
+		public static string GetHttpResponse(string url)
+		{
+			using (System.Net.WebClient client = new System.Net.WebClient())
+				return client.DownloadString(url);
+		}
 		#endregion
 
 		#region Files and folders
@@ -181,7 +209,7 @@ namespace Draroria.Empire.Utility
 		/// <summary>
 		/// The value of the named public property, or null when obj is null or has no such property.
 		/// </summary>
-		public static object GetPropertyValue(object obj, string property)
+		public static object GetPropertyValue(this object obj, string property)
 		{
 			if (obj == null)
 				return null;
@@ -264,13 +292,24 @@ namespace Draroria.Empire.Utility
 		}
 
 		/// <summary>
+		/// Places the form in the middle of the primary screen's working area.
+		/// </summary>
+		public static void CenterScreen(this Form form)
+		{
+			System.Drawing.Rectangle area = Screen.PrimaryScreen.WorkingArea;
+			form.Location = new System.Drawing.Point(area.Left + (area.Width - form.Width) / 2, area.Top + (area.Height - form.Height) / 2);
+		}
+
+		/// <summary>
 		/// Replaces the items with firstItems (such as "- Select -") followed by the list's items.
 		/// </summary>
-		public static void ComboBox_Fill(ComboBox combo, IList list, params string[] firstItems)
+		public static void ComboBox_Fill(this ComboBox combo, IList list, params string[] firstItems)
 		{
 			combo.Items.Clear();
-			foreach (string item in firstItems)
-				combo.Items.Add(item);
+			// Callers pass null for no first items.
+			if (firstItems != null)
+				foreach (string item in firstItems)
+					combo.Items.Add(item);
 			foreach (object item in list)
 				combo.Items.Add(item);
 		}
@@ -327,7 +366,7 @@ namespace Draroria.Empire.Utility
 		/// <summary>
 		/// The image stored in the bytes, or null for none.
 		/// </summary>
-		public static System.Drawing.Image GetImageFromBytes(byte[] bytes)
+		public static System.Drawing.Image GetImageFromBytes(this byte[] bytes)
 		{
 			if (bytes == null || bytes.Length == 0)
 				return null;
@@ -343,9 +382,15 @@ namespace Draroria.Empire.Utility
 		public static string CurrencySymbol = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
 
 		/// <summary>
+		/// The current culture's date patterns; the program sets them at start.
+		/// </summary>
+		public static string ShortDatePattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+		public static string LongDatePattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern;
+
+		/// <summary>
 		/// Two decimals, for example 12.5 gives "12.50".
 		/// </summary>
-		public static string FormatDouble(double value)
+		public static string FormatDouble(this double value)
 		{
 			return value.ToString("0.00");
 		}
@@ -353,7 +398,7 @@ namespace Draroria.Empire.Utility
 		/// <summary>
 		/// Two decimals with the current culture's currency symbol.
 		/// </summary>
-		public static string FormatCurrency(double value)
+		public static string FormatCurrency(this double value)
 		{
 			return value.ToString("C2");
 		}
@@ -396,6 +441,39 @@ namespace Draroria.Empire.Utility
 		public static string GetMonthName(int month)
 		{
 			return System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(month);
+		}
+
+		/// <summary>
+		/// The date, or today when it lies before the earliest date a date picker takes (an unset
+		/// date).
+		/// </summary>
+		public static DateTime GetValidDate(this DateTime date)
+		{
+			return date < DateTimePicker.MinimumDateTime ? DateTime.Today : date;
+		}
+
+		/// <summary>
+		/// The tax contained in a tax-inclusive amount, for example 115 at 15 percent gives 15.
+		/// </summary>
+		public static double GetTaxAmountEx(double grossAmount, double taxPercentage)
+		{
+			return grossAmount * taxPercentage / (100 + taxPercentage);
+		}
+
+		/// <summary>
+		/// The text between the first start marker and the end marker after it, or empty when either
+		/// is missing.
+		/// </summary>
+		public static string GetStringBetween(string text, string start, string end)
+		{
+			int from = text.IndexOf(start);
+			if (from < 0)
+				return string.Empty;
+			from += start.Length;
+			int to = text.IndexOf(end, from);
+			if (to < 0)
+				return string.Empty;
+			return text.Substring(from, to - from);
 		}
 
 		public static bool AreDatesEqual(DateTime date1, DateTime date2)

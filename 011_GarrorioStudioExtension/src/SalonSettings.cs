@@ -130,12 +130,12 @@ namespace Garrorio.Studio.Extension
 
         /// <summary>
         /// The GUID keeps each file name unique, so a file that is still in use is never
-        /// overwritten. The name has the form "&lt;execution
-        /// folder&gt;\Temp_ReportLogo&lt;guid&gt;.bmp".
+        /// overwritten. The name has the form "Temp_ReportLogo&lt;guid&gt;.bmp" in the execution
+        /// folder, joined by Path.Combine because Image.Save hands its path to GDI+ as it is.
         /// </summary>
         private void SaveToFile()
         {
-            this.reportLogoPath = Draroria.Empire.Utility.GeneralUtils.GetExecutionFolder() + "\\Temp_ReportLogo" + Guid.NewGuid().ToString() + ".bmp";
+            this.reportLogoPath = System.IO.Path.Combine(Draroria.Empire.Utility.GeneralUtils.GetExecutionFolder(), "Temp_ReportLogo" + Guid.NewGuid().ToString() + ".bmp");
             reportLogo.Save(this.reportLogoPath);
         }
 

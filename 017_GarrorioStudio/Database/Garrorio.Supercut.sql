@@ -235,3 +235,28 @@ INSERT INTO tShift (cId, cName, cShiftType, cBackColorArgb, cTextColorArgb) VALU
 INSERT INTO tShift (cId, cName, cShiftType, cBackColorArgb, cTextColorArgb) VALUES (2, 'Annual Leave', 2, -256, -16777216);
 INSERT INTO tShift (cId, cName, cShiftType, cBackColorArgb, cTextColorArgb) VALUES (3, 'Sick Leave', 3, -32640, -16777216);
 INSERT INTO tDbVersion (cId, cVersion) VALUES (1, 1);
+-- Settings groups (011 Extension: SettingsUtils.LoadFromDb), one row per SettingsKey with the
+-- group's default, so a new database opens with settings. Booleans written through
+-- GeneralUtils.BoolToString are '1'/'0'; the printout reminder is bool text. SMS is off and its
+-- Url empty until configured. Sage settings are not kept here but in the Sage.settings file
+-- (SageSettingsManager); the link is off until enabled there.
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (2, 'AutoLogoutEnabledAsString', '0');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (3, 'AutoLogoutTimeoutMinutesAsString', '10');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (4, 'AppointmentCellHeightAsString', '26');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (5, 'AppointmentPrintoutReminderAsString', 'False');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (6, 'SMS_IsEnabledAsString', '0');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (7, 'SMS_Url', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (8, 'SMS_PeriodAsString', '24');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (9, 'SMS_CountryCode', '44');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (10, 'SMS_Text', '<ClientTitle> <ClientFirstName>, You have got an appointment in <SalonName> on <AppointmentDate> at <AppointmentTime>.  Please reply (Yes or No) to this message.');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (11, 'SMS_User', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (12, 'SMS_Password', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (13, 'SMS_ApiId', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (14, 'Salon_Name', '<Salon Name>');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (15, 'Salon_Address_Line1', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (16, 'Salon_Address_Line2', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (17, 'Salon_Phone', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (18, 'Salon_VATNumber', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (19, 'Salon_RegistrationNumber', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (20, 'Salon_Email', '');
+INSERT INTO tSettings (cId, cKey, cValue) VALUES (21, 'Salon_Website', '');

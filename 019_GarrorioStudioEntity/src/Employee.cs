@@ -2,6 +2,7 @@ using System.Collections;
 using System.Drawing;
 using System.IO;
 using RalriNix;
+using Draroria.Empire.Biometrics.Fingerprint.Classes;
 
 namespace Garrorio.Studio.Entity
 {
@@ -9,6 +10,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Employee
     /// Inherits       : Garrorio.Studio.Entity.Bases._Employee
     /// </summary>
+    [System.Serializable]
     public class Employee : Garrorio.Studio.Entity.Bases._Employee
     {
         /// <summary>
@@ -73,6 +75,34 @@ namespace Garrorio.Studio.Entity
         public string PositionFormatted
         {
             get { return Position == 0 ? string.Empty : Position.ToString(); }
+        }
+
+        private Image _FingerprintImage;
+        /// <summary>
+        /// The image of the finger last scanned for this employee; not stored.
+        /// </summary>
+        public Image FingerprintImage
+        {
+            get { return _FingerprintImage; }
+            set { _FingerprintImage = value; }
+        }
+
+        private FingerprintTemplate _FingerprintTemplate;
+        /// <summary>
+        /// The template the reader made of that finger, matched at login; not stored.
+        /// </summary>
+        public FingerprintTemplate FingerprintTemplate
+        {
+            get { return _FingerprintTemplate; }
+            set { _FingerprintTemplate = value; }
+        }
+
+        /// <summary>
+        /// True when a fingerprint template is set.
+        /// </summary>
+        public bool HasFingerprint()
+        {
+            return FingerprintTemplate != null;
         }
     }
 }

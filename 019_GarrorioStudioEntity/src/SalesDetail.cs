@@ -38,7 +38,14 @@ namespace Garrorio.Studio.Entity
             Product = 1,
             Service = 2,
             GiftCertificate = 3,
-            Package = 4
+            Package = 4,
+            /// <summary>
+            /// Names the point of sale uses for Product, Service and GiftCertificate.
+            /// </summary>
+            PRODUCT = Product,
+            SERVICE = Service,
+            GIFT_CERTIFICATE = GiftCertificate,
+            GiftVoucher = GiftCertificate
         }
 
         public ItemTypeEnum ItemType

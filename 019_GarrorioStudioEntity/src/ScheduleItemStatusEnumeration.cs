@@ -13,6 +13,12 @@ namespace Garrorio.Studio.Entity
         NoShow = 4,
         Cancelled = 5,
         Deleted = 6,
-        UndoCheckOut = 7
+        UndoCheckOut = 7,
+        /// <summary>
+        /// Names the appointment book uses for Pending, CheckedOut and NoShow.
+        /// </summary>
+        Appointment = Pending,
+        CheckOut = CheckedOut,
+        NotCome = NoShow
     }
 }

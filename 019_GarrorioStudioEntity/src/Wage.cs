@@ -8,6 +8,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Wage
     /// Inherits       : Garrorio.Studio.Entity.Bases._Wage
     /// </summary>
+    [Serializable]
     public class Wage : Garrorio.Studio.Entity.Bases._Wage
     {
         private Employee _Employee;
@@ -30,14 +31,22 @@ namespace Garrorio.Studio.Entity
             }
         }
 
-        private bool _CanPrepare;
+        private bool _CanPrepare = true;
         /// <summary>
-        /// Ticked when the wage is to be prepared; not stored.
+        /// Ticked when the wage is to be prepared, as a new wage is; not stored.
         /// </summary>
         public bool CanPrepare
         {
             get { return _CanPrepare; }
             set { _CanPrepare = value; }
+        }
+
+        /// <summary>
+        /// The employee's full name, as the wages list shows it.
+        /// </summary>
+        public string EmployeeName
+        {
+            get { return Employee.GetFullName(); }
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace Garrorio.Studio.UI.Forms
     {
         public Panel ClientPanel;
         private bool savePromptRequired;
+        private bool changesExists;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -31,6 +32,40 @@ namespace Garrorio.Studio.UI.Forms
         {
             get { return savePromptRequired; }
             set { savePromptRequired = value; }
+        }
+
+        /// <summary>
+        /// Set by a config screen while it holds edits that are not saved yet.
+        /// </summary>
+        public bool ChangesExists
+        {
+            get { return changesExists; }
+            set { changesExists = value; }
+        }
+
+        /// <summary>
+        /// Asked before the configuration window closes. A screen with unsaved edits that wants the
+        /// prompt offers to save them; it stays open only when that save leaves edits unsaved.
+        /// </summary>
+        public bool CanClose()
+        {
+            if (SavePromptRequired && ChangesExists)
+            {
+                if (UIUtils.GetInteractBackInterface().Confirm("Do you want to save the changes?"))
+                {
+                    Save();
+                    return !ChangesExists;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Lets the configuration window close a screen it hosts.
+        /// </summary>
+        public new void CloseForm()
+        {
+            base.CloseForm();
         }
 
         /// <summary>

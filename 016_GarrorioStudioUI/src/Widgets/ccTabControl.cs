@@ -34,6 +34,15 @@ namespace Garrorio.Studio.UI.Widgets
             }
         }
 
+        /// <summary>
+        /// Shares the control's width out evenly among the tab headers, keeping their height.
+        /// </summary>
+        public void ResizeTabHeaders()
+        {
+            if (TabCount > 0)
+                ItemSize = new Size((Width - 5) / TabCount, ItemSize.Height);
+        }
+
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             bool selected = (e.Index == SelectedIndex);

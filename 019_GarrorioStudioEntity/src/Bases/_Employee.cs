@@ -10,6 +10,7 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tEmployee
     /// </summary>
+    [Serializable]
     [TableAttribute("tEmployee")]
     public class _Employee : BaseEntity
     {

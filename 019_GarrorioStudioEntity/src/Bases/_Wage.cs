@@ -10,6 +10,7 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tWage
     /// </summary>
+    [Serializable]
     [TableAttribute("tWage")]
     public class _Wage : BaseEntity
     {

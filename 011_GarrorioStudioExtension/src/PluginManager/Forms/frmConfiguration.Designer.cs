@@ -39,7 +39,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
             // 
             // TitlePanel
             // 
-            this.TitlePanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.TitlePanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.TitlePanel.BorderWidth = 4;
             this.TitlePanel.Caption = "Configuration";
             this.TitlePanel.Controls.Add(this.btnClose);
@@ -61,11 +61,11 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
             // 
             this.btnClose.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClose.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnClose.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.btnClose.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnClose.BorderWidth = 4;
             this.btnClose.Caption = "X";
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+            this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnClose.Font = new System.Drawing.Font("Verdana", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnClose.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnClose.GradientAngle = 45;
@@ -82,7 +82,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
             this.btnClose.Size = new System.Drawing.Size(32, 32);
             this.btnClose.SmartClick = false;
             this.btnClose.SmartClickInterval = 200;
-            this.btnClose.State = Garrorio.Studio.UI.Widgets.WidgetState.Enable;
+            this.btnClose.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnClose.StretchedDrawing = false;
             this.btnClose.TabIndex = 1;
             this.btnClose.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -92,7 +92,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
             // 
             // barMain
             // 
-            this.barMain.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.barMain.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.barMain.BorderWidth = 4;
             this.barMain.Caption = null;
             this.barMain.Dock = System.Windows.Forms.DockStyle.Left;
@@ -111,7 +111,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
             // 
             // FooterPanel
             // 
-            this.FooterPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.FooterPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.FooterPanel.BorderWidth = 4;
             this.FooterPanel.Caption = "[Status]";
             this.FooterPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -130,7 +130,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
             // 
             // pnlClient
             // 
-            this.pnlClient.BorderType = Garrorio.Studio.UI.Widgets.BorderType.HotRound;
+            this.pnlClient.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlClient.BorderWidth = 4;
             this.pnlClient.Caption = "";
             this.pnlClient.Dock = System.Windows.Forms.DockStyle.Fill;

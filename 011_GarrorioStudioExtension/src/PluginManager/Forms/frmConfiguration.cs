@@ -31,7 +31,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
 
         protected override void FormInit()
         {
-            this.FormType = UI.Constants.FormType.MainUI;
+            this.FormType = UI.Constants.FormType.Content;
 
             base.FormInit();
 
@@ -107,7 +107,7 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
                     newOne.ForeColor = Color.Black;
                     newOne.GradientColor1 = barMain.GradientColor1;
                     newOne.GradientColor2 = barMain.GradientColor2;
-                    newOne.BorderType = BorderType.RoundSingle;
+                    newOne.BorderType = BorderType.Simple;
                     newOne.Click += new EventHandler(ButtonClickEvent);
 
                     Plugins.Add(ip.GetId(), ip);

@@ -174,7 +174,7 @@ namespace Garrorio.Studio.Plugin.Others.Forms
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = false;
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.DramaScript;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(208)))), ((int)(((byte)(190)))));
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(218)))), ((int)(((byte)(200)))));

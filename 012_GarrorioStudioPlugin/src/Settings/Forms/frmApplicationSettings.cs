@@ -110,16 +110,16 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			numDlg.IsPassword = true;
 
 			if ( numDlg.Execute ( "Please enter the new PIN", 
-				InputType.IntegerType, 
+				InputType.Integer, 
 				string.Empty, 
-				ref newPassword ) )
+				out newPassword ) )
 			{
 				numDlg = new NumberDialog ();
 				numDlg.IsPassword = true;
 				if ( numDlg.Execute ( "Please re-enter the new PIN", 
-					InputType.IntegerType, 
+					InputType.Integer, 
 					string.Empty, 
-					ref confirmPassword ) )
+					out confirmPassword ) )
 				{
 					// An empty first entry is refused even when both entries match, so the PIN can
 					// never be cleared here. Cancelling either dialog leaves the PIN unchanged
@@ -215,7 +215,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			// ccGradientPanel1
 			// 
-			this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Fixed3D;
+			this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel1.BorderWidth = 4;
 			this.ccGradientPanel1.Caption = "Administrative PIN";
 			this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -235,7 +235,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			this.txtAdminPIN.BindingProperty = null;
 			this.txtAdminPIN.DoubleValue = 0;
-			this.txtAdminPIN.InputType = Garrorio.Studio.UI.Constants.InputType.TextType;
+			this.txtAdminPIN.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtAdminPIN.IntegerValue = 0;
 			this.txtAdminPIN.KeyboardAssistanceRequired = true;
 			this.txtAdminPIN.LabelCaption = null;
@@ -253,10 +253,10 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			this.btnChangeAdminPIN.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnChangeAdminPIN.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnChangeAdminPIN.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+			this.btnChangeAdminPIN.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnChangeAdminPIN.BorderWidth = 4;
 			this.btnChangeAdminPIN.Caption = "Change";
-			this.btnChangeAdminPIN.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+			this.btnChangeAdminPIN.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnChangeAdminPIN.GradientAngle = 0;
 			this.btnChangeAdminPIN.GradientColor1 = System.Drawing.Color.FromArgb(((System.Byte)(250)), ((System.Byte)(250)), ((System.Byte)(254)));
 			this.btnChangeAdminPIN.GradientColor2 = System.Drawing.Color.FromArgb(((System.Byte)(210)), ((System.Byte)(210)), ((System.Byte)(214)));
@@ -266,7 +266,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			this.btnChangeAdminPIN.Size = new System.Drawing.Size(113, 25);
 			this.btnChangeAdminPIN.SmartClick = false;
 			this.btnChangeAdminPIN.SmartClickInterval = 200;
-			this.btnChangeAdminPIN.State = Garrorio.Studio.UI.Widgets.WidgetState.Enabled;
+			this.btnChangeAdminPIN.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
 			this.btnChangeAdminPIN.TabIndex = 2;
 			this.btnChangeAdminPIN.Text = "ccButton1";
 			this.btnChangeAdminPIN.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -278,7 +278,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			// ccGradientPanel2
 			// 
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Fixed3D;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Auto Logout";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -335,7 +335,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			this.txtTimeout.BindingProperty = null;
 			this.txtTimeout.DoubleValue = 10;
-			this.txtTimeout.InputType = Garrorio.Studio.UI.Constants.InputType.IntegerType;
+			this.txtTimeout.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
 			this.txtTimeout.IntegerValue = 10;
 			this.txtTimeout.KeyboardAssistanceRequired = true;
 			this.txtTimeout.LabelCaption = null;
@@ -350,7 +350,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			// ccGradientPanel3
 			// 
-			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Fixed3D;
+			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel3.BorderWidth = 4;
 			this.ccGradientPanel3.Caption = "Appointment";
 			this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -370,7 +370,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 			// 
 			this.txtAppCellHeight.BindingProperty = null;
 			this.txtAppCellHeight.DoubleValue = 18;
-			this.txtAppCellHeight.InputType = Garrorio.Studio.UI.Constants.InputType.IntegerType;
+			this.txtAppCellHeight.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
 			this.txtAppCellHeight.IntegerValue = 18;
 			this.txtAppCellHeight.KeyboardAssistanceRequired = true;
 			this.txtAppCellHeight.LabelCaption = null;

@@ -111,7 +111,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtAmount.BindingProperty = "Amount";
             this.txtAmount.Font = new System.Drawing.Font("Calibri", 14.25F);
             this.txtAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Numbers;
+            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
             this.txtAmount.KeyboardAssistanceRequired = true;
             this.txtAmount.LabelCaption = null;
             this.txtAmount.Location = new System.Drawing.Point(158, 151);
@@ -128,7 +128,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtName.BindingProperty = "Name";
             this.txtName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtName.ForeColor = System.Drawing.Color.Black;
-            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.None;
+            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtName.KeyboardAssistanceRequired = true;
             this.txtName.LabelCaption = null;
             this.txtName.Location = new System.Drawing.Point(158, 9);
@@ -141,7 +141,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // lblTax
             // 
-            this.lblTax.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.lblTax.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblTax.BorderWidth = 2;
             this.lblTax.Caption = "Tax";
             this.lblTax.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -159,7 +159,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // lblName
             // 
-            this.lblName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.lblName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblName.BorderWidth = 2;
             this.lblName.Caption = "Name";
             this.lblName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -177,7 +177,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // lblAmount
             // 
-            this.lblAmount.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.lblAmount.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblAmount.BorderWidth = 2;
             this.lblAmount.Caption = "Amount";
             this.lblAmount.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -195,7 +195,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // lblDescription
             // 
-            this.lblDescription.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.lblDescription.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblDescription.BorderWidth = 2;
             this.lblDescription.Caption = "Description";
             this.lblDescription.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -217,7 +217,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtDescription.BindingProperty = "Description";
             this.txtDescription.Font = new System.Drawing.Font("Calibri", 14.25F);
             this.txtDescription.ForeColor = System.Drawing.Color.Black;
-            this.txtDescription.InputType = Garrorio.Studio.UI.Constants.InputType.None;
+            this.txtDescription.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtDescription.KeyboardAssistanceRequired = true;
             this.txtDescription.LabelCaption = null;
             this.txtDescription.Location = new System.Drawing.Point(158, 47);
@@ -262,7 +262,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 2;
             this.ccGradientPanel1.Caption = "Range Start";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -284,7 +284,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtRangeStart.BindingProperty = "RangeStart";
             this.txtRangeStart.Font = new System.Drawing.Font("Calibri", 14.25F);
             this.txtRangeStart.ForeColor = System.Drawing.Color.Black;
-            this.txtRangeStart.InputType = Garrorio.Studio.UI.Constants.InputType.Alpha;
+            this.txtRangeStart.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtRangeStart.KeyboardAssistanceRequired = true;
             this.txtRangeStart.LabelCaption = null;
             this.txtRangeStart.Location = new System.Drawing.Point(158, 275);
@@ -301,7 +301,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtRangeEnd.BindingProperty = "RangeEnd";
             this.txtRangeEnd.Font = new System.Drawing.Font("Calibri", 14.25F);
             this.txtRangeEnd.ForeColor = System.Drawing.Color.Black;
-            this.txtRangeEnd.InputType = Garrorio.Studio.UI.Constants.InputType.Alpha;
+            this.txtRangeEnd.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtRangeEnd.KeyboardAssistanceRequired = true;
             this.txtRangeEnd.LabelCaption = null;
             this.txtRangeEnd.Location = new System.Drawing.Point(407, 275);
@@ -314,7 +314,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 2;
             this.ccGradientPanel2.Caption = "Range End";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

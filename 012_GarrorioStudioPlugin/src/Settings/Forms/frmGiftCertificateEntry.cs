@@ -4,11 +4,8 @@ using Garrorio.Studio.Extension.PluginManager;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.BusinessLogic.IBLogic.Interfaces;
-using Garrorio.Studio.BusinessLogic.BLogic;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Controllers.Validators;
 using Garrorio.Studio.BusinessLogic.Utils;
 
 namespace Garrorio.Studio.Plugin.Settings.Forms
@@ -27,16 +24,16 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
         protected override void FormInit()
         {
             SetTitle("Gift Voucher");
-            // In Modify mode the caller's voucher object becomes the one edited and saved; in
-            // AddNew mode a new one is used.
-            if (Mode == FormMode.Modify)
+            // In Edit mode the caller's voucher object becomes the one edited and saved; in
+            // New mode a new one is used.
+            if (Mode == FormMode.Edit)
                 giftcert = (GiftCertificate)InputParameter;
             cutils.RefreshCombo(cmbTax);
         }
 
         protected override void RefreshData()
         {
-            if (Mode == FormMode.Modify)
+            if (Mode == FormMode.Edit)
             {
                 SetEntityToUI(giftcert);
                 chkReqTrackingNumber.Checked = giftcert.TrackingNumberRequired;
@@ -94,15 +91,15 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
 
         protected override bool Save()
         {
-            if (Mode == FormMode.AddNew)
+            if (Mode == FormMode.New)
                 return (new GiftCertificateDA(ConfigUtils.GetSession())).Insert(giftcert);
 
-            if (Mode == FormMode.Modify)
+            if (Mode == FormMode.Edit)
             {
                 return (new GiftCertificateDA(ConfigUtils.GetSession())).Update(giftcert);
             }
 
-            // Any mode other than AddNew or Modify saves nothing.
+            // Any mode other than New or Edit saves nothing.
             return false;
         }
 

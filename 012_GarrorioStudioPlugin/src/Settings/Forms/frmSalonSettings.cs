@@ -176,7 +176,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = BorderType.Rounded;
+            this.ccGradientPanel1.BorderType = BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Working Time";
             this.ccGradientPanel1.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -220,7 +220,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             dataGridViewCellStyle2.WrapMode = DataGridViewTriState.False;
             this.grdWorkingHours.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdWorkingHours.EmptyRowRequired = false;
-            this.grdWorkingHours.GridMode = GridMode.Normal;
+            this.grdWorkingHours.GridMode = GridMode.Edit;
             this.grdWorkingHours.HeaderGradientAngle = 90;
             this.grdWorkingHours.HeaderGradientColor1 = Color.FromArgb(132, 150, 165);
             this.grdWorkingHours.HeaderGradientColor2 = Color.FromArgb(198, 199, 214);
@@ -259,10 +259,10 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             this.btnReset.BorderColor = Color.DarkBlue;
             this.btnReset.BorderStyle = BorderStyle.FixedSingle;
-            this.btnReset.BorderType = BorderType.Rounded;
+            this.btnReset.BorderType = BorderType.Simple;
             this.btnReset.BorderWidth = 4;
             this.btnReset.Caption = "Reset";
-            this.btnReset.DrawingType = DrawingType.Gradient;
+            this.btnReset.DrawingType = DrawingType.Simple;
             this.btnReset.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.btnReset.ForeColor = Color.WhiteSmoke;
             this.btnReset.GradientAngle = 45;
@@ -284,7 +284,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = BorderType.Rounded;
+            this.ccGradientPanel2.BorderType = BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Name";
             this.ccGradientPanel2.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -302,7 +302,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = BorderType.Rounded;
+            this.ccGradientPanel3.BorderType = BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Address";
             this.ccGradientPanel3.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -320,7 +320,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = BorderType.Rounded;
+            this.ccGradientPanel4.BorderType = BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Line 1";
             this.ccGradientPanel4.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -338,7 +338,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel5
             // 
-            this.ccGradientPanel5.BorderType = BorderType.Rounded;
+            this.ccGradientPanel5.BorderType = BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Line 2";
             this.ccGradientPanel5.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -356,7 +356,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel6
             // 
-            this.ccGradientPanel6.BorderType = BorderType.Rounded;
+            this.ccGradientPanel6.BorderType = BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Phone Number";
             this.ccGradientPanel6.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -377,7 +377,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.NameText.BindingProperty = "Name";
             this.NameText.DoubleValue = 0D;
             this.NameText.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.NameText.InputType = InputType.Text;
+            this.NameText.InputType = InputType.String;
             this.NameText.IntegerValue = 0D;
             this.NameText.KeyboardAssistanceRequired = true;
             this.NameText.LabelCaption = null;
@@ -396,7 +396,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.ccTextBox2.BindingProperty = "Address_Line1";
             this.ccTextBox2.DoubleValue = 0D;
             this.ccTextBox2.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.ccTextBox2.InputType = InputType.Text;
+            this.ccTextBox2.InputType = InputType.String;
             this.ccTextBox2.IntegerValue = 0D;
             this.ccTextBox2.KeyboardAssistanceRequired = true;
             this.ccTextBox2.LabelCaption = null;
@@ -414,7 +414,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.ccTextBox3.BindingProperty = "Address_Line2";
             this.ccTextBox3.DoubleValue = 0D;
             this.ccTextBox3.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.ccTextBox3.InputType = InputType.Text;
+            this.ccTextBox3.InputType = InputType.String;
             this.ccTextBox3.IntegerValue = 0D;
             this.ccTextBox3.KeyboardAssistanceRequired = true;
             this.ccTextBox3.LabelCaption = null;
@@ -432,7 +432,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.ccTextBox4.BindingProperty = "Phone";
             this.ccTextBox4.DoubleValue = 0D;
             this.ccTextBox4.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.ccTextBox4.InputType = InputType.Text;
+            this.ccTextBox4.InputType = InputType.String;
             this.ccTextBox4.IntegerValue = 0D;
             this.ccTextBox4.KeyboardAssistanceRequired = true;
             this.ccTextBox4.LabelCaption = null;
@@ -447,7 +447,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel7
             // 
-            this.ccGradientPanel7.BorderType = BorderType.Rounded;
+            this.ccGradientPanel7.BorderType = BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Email";
             this.ccGradientPanel7.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -468,7 +468,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.EmailText.BindingProperty = "Email";
             this.EmailText.DoubleValue = 0D;
             this.EmailText.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.EmailText.InputType = InputType.Text;
+            this.EmailText.InputType = InputType.String;
             this.EmailText.IntegerValue = 0D;
             this.EmailText.KeyboardAssistanceRequired = true;
             this.EmailText.LabelCaption = null;
@@ -483,7 +483,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel8
             // 
-            this.ccGradientPanel8.BorderType = BorderType.Rounded;
+            this.ccGradientPanel8.BorderType = BorderType.Simple;
             this.ccGradientPanel8.BorderWidth = 4;
             this.ccGradientPanel8.Caption = "Website";
             this.ccGradientPanel8.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -504,7 +504,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.ccTextBox6.BindingProperty = "Website";
             this.ccTextBox6.DoubleValue = 0D;
             this.ccTextBox6.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.ccTextBox6.InputType = InputType.Text;
+            this.ccTextBox6.InputType = InputType.String;
             this.ccTextBox6.IntegerValue = 0D;
             this.ccTextBox6.KeyboardAssistanceRequired = true;
             this.ccTextBox6.LabelCaption = null;
@@ -519,7 +519,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel9
             // 
-            this.ccGradientPanel9.BorderType = BorderType.Rounded;
+            this.ccGradientPanel9.BorderType = BorderType.Simple;
             this.ccGradientPanel9.BorderWidth = 4;
             this.ccGradientPanel9.Caption = "VAT Number";
             this.ccGradientPanel9.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -537,7 +537,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // 
             // ccGradientPanel10
             // 
-            this.ccGradientPanel10.BorderType = BorderType.Rounded;
+            this.ccGradientPanel10.BorderType = BorderType.Simple;
             this.ccGradientPanel10.BorderWidth = 4;
             this.ccGradientPanel10.Caption = "Registration Number";
             this.ccGradientPanel10.Font = new Font("Verdana", 10F, FontStyle.Bold);
@@ -558,7 +558,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.ccTextBox7.BindingProperty = "VATNumber";
             this.ccTextBox7.DoubleValue = 0D;
             this.ccTextBox7.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.ccTextBox7.InputType = InputType.Text;
+            this.ccTextBox7.InputType = InputType.String;
             this.ccTextBox7.IntegerValue = 0D;
             this.ccTextBox7.KeyboardAssistanceRequired = true;
             this.ccTextBox7.LabelCaption = null;
@@ -576,7 +576,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.ccTextBox8.BindingProperty = "RegistrationNumber";
             this.ccTextBox8.DoubleValue = 0D;
             this.ccTextBox8.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.ccTextBox8.InputType = InputType.Text;
+            this.ccTextBox8.InputType = InputType.String;
             this.ccTextBox8.IntegerValue = 0D;
             this.ccTextBox8.KeyboardAssistanceRequired = true;
             this.ccTextBox8.LabelCaption = null;
@@ -646,7 +646,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.GetNameButton.BorderType = BorderType.None;
             this.GetNameButton.BorderWidth = 4;
             this.GetNameButton.Caption = "Get";
-            this.GetNameButton.DrawingType = DrawingType.Gradient;
+            this.GetNameButton.DrawingType = DrawingType.Simple;
             this.GetNameButton.GradientAngle = 0;
             this.GetNameButton.GradientColor1 = Color.FromArgb(250, 250, 254);
             this.GetNameButton.GradientColor2 = Color.FromArgb(210, 210, 214);

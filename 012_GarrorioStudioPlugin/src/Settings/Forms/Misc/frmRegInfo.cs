@@ -6,7 +6,6 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.BusinessLogic;
-using Garrorio.Studio.BusinessLogic.SageInterface;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.Extension;
 
@@ -138,7 +137,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             // 
             // ccWorkAreaPanel6
             // 
-            this.ccWorkAreaPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.ccWorkAreaPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel6.BorderWidth = 4;
             this.ccWorkAreaPanel6.Caption = " Serial Number";
             this.ccWorkAreaPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -160,7 +159,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             this.txtSerialNumber.BindingProperty = null;
             this.txtSerialNumber.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSerialNumber.ForeColor = System.Drawing.Color.Black;
-            this.txtSerialNumber.InputType = Garrorio.Studio.UI.Constants.InputType.NormalText;
+            this.txtSerialNumber.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtSerialNumber.KeyboardAssistanceRequired = true;
             this.txtSerialNumber.LabelCaption = null;
             this.txtSerialNumber.Location = new System.Drawing.Point(162, 13);
@@ -178,7 +177,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             this.txtKey.BindingProperty = null;
             this.txtKey.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtKey.ForeColor = System.Drawing.Color.Black;
-            this.txtKey.InputType = Garrorio.Studio.UI.Constants.InputType.NormalText;
+            this.txtKey.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtKey.KeyboardAssistanceRequired = true;
             this.txtKey.LabelCaption = null;
             this.txtKey.Location = new System.Drawing.Point(162, 54);
@@ -192,7 +191,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             // 
             // ccWorkAreaPanel1
             // 
-            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel1.BorderWidth = 4;
             this.ccWorkAreaPanel1.Caption = " Key";
             this.ccWorkAreaPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -214,7 +213,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             this.txtProduct.BindingProperty = null;
             this.txtProduct.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtProduct.ForeColor = System.Drawing.Color.Black;
-            this.txtProduct.InputType = Garrorio.Studio.UI.Constants.InputType.NormalText;
+            this.txtProduct.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtProduct.KeyboardAssistanceRequired = true;
             this.txtProduct.LabelCaption = null;
             this.txtProduct.Location = new System.Drawing.Point(162, 94);
@@ -232,7 +231,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             this.txtCompany.BindingProperty = null;
             this.txtCompany.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCompany.ForeColor = System.Drawing.Color.Black;
-            this.txtCompany.InputType = Garrorio.Studio.UI.Constants.InputType.NormalText;
+            this.txtCompany.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtCompany.KeyboardAssistanceRequired = true;
             this.txtCompany.LabelCaption = null;
             this.txtCompany.Location = new System.Drawing.Point(162, 135);
@@ -246,7 +245,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             // 
             // ccWorkAreaPanel2
             // 
-            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel2.BorderWidth = 4;
             this.ccWorkAreaPanel2.Caption = " Product";
             this.ccWorkAreaPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -264,7 +263,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms.Misc
             // 
             // ccWorkAreaPanel3
             // 
-            this.ccWorkAreaPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.ccWorkAreaPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel3.BorderWidth = 4;
             this.ccWorkAreaPanel3.Caption = " Company";
             this.ccWorkAreaPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
