@@ -122,7 +122,7 @@ namespace Garrorio.Studio.Reports
             // 
             // ccTitlePanel1
             // 
-            this.ccTitlePanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.ccTitlePanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccTitlePanel1.BorderWidth = 4;
             this.ccTitlePanel1.Caption = "Report";
             this.ccTitlePanel1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -141,7 +141,7 @@ namespace Garrorio.Studio.Reports
             // 
             // ccWorkAreaPanel1
             // 
-            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rectangle;
+            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel1.BorderWidth = 4;
             this.ccWorkAreaPanel1.Caption = "";
             this.ccWorkAreaPanel1.Controls.Add(this.dropDownButton1);
@@ -192,7 +192,7 @@ namespace Garrorio.Studio.Reports
             this.btnClose.BorderWidth = 4;
             this.btnClose.Caption = "";
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnClose.GradientAngle = 0;
             this.btnClose.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnClose.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -232,7 +232,7 @@ namespace Garrorio.Studio.Reports
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Zoom";
             this.ccGradientPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -282,11 +282,11 @@ namespace Garrorio.Studio.Reports
             // 
             this.btnPrint.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPrint.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPrint.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnPrint.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnPrint.BorderWidth = 4;
             this.btnPrint.Caption = "";
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnPrint.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnPrint.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPrint.GradientAngle = 0;
             this.btnPrint.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnPrint.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -318,12 +318,12 @@ namespace Garrorio.Studio.Reports
             // 
             this.btnPrintLayout.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPrintLayout.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPrintLayout.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnPrintLayout.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnPrintLayout.BorderWidth = 4;
             this.btnPrintLayout.Caption = "";
             this.btnPrintLayout.Dock = System.Windows.Forms.DockStyle.Left;
             this.btnPrintLayout.Down = false;
-            this.btnPrintLayout.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnPrintLayout.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPrintLayout.GradientAngle = 0;
             this.btnPrintLayout.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnPrintLayout.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -355,11 +355,11 @@ namespace Garrorio.Studio.Reports
             // 
             this.btnLast.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnLast.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnLast.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnLast.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnLast.BorderWidth = 4;
             this.btnLast.Caption = "";
             this.btnLast.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnLast.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnLast.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnLast.GradientAngle = 0;
             this.btnLast.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnLast.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -391,11 +391,11 @@ namespace Garrorio.Studio.Reports
             // 
             this.btnNext.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNext.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNext.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnNext.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnNext.BorderWidth = 4;
             this.btnNext.Caption = "";
             this.btnNext.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnNext.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnNext.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNext.GradientAngle = 0;
             this.btnNext.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnNext.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -426,7 +426,7 @@ namespace Garrorio.Studio.Reports
             // ccWorkAreaPanel2
             // 
             this.ccWorkAreaPanel2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Sunken;
+            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccWorkAreaPanel2.BorderWidth = 0;
             this.ccWorkAreaPanel2.Caption = "";
             this.ccWorkAreaPanel2.Controls.Add(this.lblCurrentPage);
@@ -463,11 +463,11 @@ namespace Garrorio.Studio.Reports
             // 
             this.btnPrev.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPrev.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPrev.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnPrev.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnPrev.BorderWidth = 4;
             this.btnPrev.Caption = "";
             this.btnPrev.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnPrev.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnPrev.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPrev.GradientAngle = 0;
             this.btnPrev.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnPrev.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -499,11 +499,11 @@ namespace Garrorio.Studio.Reports
             // 
             this.btnFirst.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnFirst.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnFirst.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnFirst.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnFirst.BorderWidth = 4;
             this.btnFirst.Caption = "";
             this.btnFirst.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnFirst.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnFirst.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnFirst.GradientAngle = 0;
             this.btnFirst.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnFirst.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);

@@ -38,7 +38,7 @@ namespace Garrorio.Studio.Reports.Appointment
             
             // The report is built and shown only when the date dialog is confirmed; either way the
             // base result is returned.
-            if ( dd.Execute( SelectionMode.DateRange, out ddr ))
+            if ( dd.Execute( SelectionMode.FromDateToDate, out ddr ))
             {
                 appointmentlist = appointmentda.GetAppointmentsByDate(dd.FromDate, dd.ToDate);
                 SetDataAndShowReport(dd.FromDate, dd.ToDate, appointmentlist);
@@ -87,7 +87,7 @@ namespace Garrorio.Studio.Reports.Appointment
                     // ScheduleItemStatusEnumeration value to show as a name.
                     appointment.Status = ((ScheduleItemStatusEnumeration)a.StatusId).ToString();
 
-                    Service service = serviceDA.GetById(a.AppointmentService.ServiceId);
+                    Service service = serviceDA.GetById(appointmentService.ServiceId);
 
                     appointment.Description = service.Name;
                     

@@ -17,7 +17,7 @@ namespace Garrorio.Studio.Reports.Appointment
             DateDialogReturn inputs = null;
 
             // On cancel no data is loaded and no report is shown, but the base Execute still runs.
-            if (System.Windows.Forms.DialogResult.Cancel != dateDialog.Execute(Constants.SelectionMode.DateRange, ref inputs))
+            if (dateDialog.Execute(SelectionMode.FromDateToDate, out inputs))
             {
                 // Clears the old list before the new one from the date range replaces it.
                 ReportList.Clear();

@@ -156,9 +156,9 @@ namespace Garrorio.Studio.Reports.POS
 
             //Sales Detail
             Entity.SalesDetail detail = new Entity.SalesDetail();
-            // MatchType.ShortDate matches on the calendar day, so any time of day in the date
+            // MatchType.DateOnly matches on the calendar day, so any time of day in the date
             // argument is disregarded.
-            foreach (Entity.SalesHeader item in headerdal.FindAll(new RalriNix.EqualsFilter("Date", header.CreatedDate, MatchType.ShortDate)))
+            foreach (Entity.SalesHeader item in headerdal.FindAll(new RalriNix.EqualsFilter("Date", header.CreatedDate, MatchType.DateOnly)))
             {
                 // One detail object is reused as the filter holder; its SalesHeaderId is
                 // overwritten for each header before the inner query.
@@ -222,8 +222,8 @@ namespace Garrorio.Studio.Reports.POS
             Entity.SalesDetail detail = new Entity.SalesDetail();
             // Both conditions must hold for a header to be included.
             AndFilter filter = new AndFilter();
-            filter.Add(new GreaterThanOrEqualsFilter("Date", header.CreatedDate, RalriNix.MatchType.ShortDate));
-            filter.Add(new LesserThanOrEqualsFilter("Date", salesHeader.CreatedDate, RalriNix.MatchType.ShortDate));
+            filter.Add(new GreaterThanOrEqualsFilter("Date", header.CreatedDate, RalriNix.MatchType.DateOnly));
+            filter.Add(new LesserThanOrEqualsFilter("Date", salesHeader.CreatedDate, RalriNix.MatchType.DateOnly));
             foreach (Entity.SalesHeader item in headerdal.FindAll(filter))
             {
                 detail.SalesHeaderId = item.Id;

@@ -18,7 +18,7 @@ namespace Garrorio.Studio.Reports.Services
             DateDialogReturn Result = null;
             // Nothing is loaded or shown when the dialog is not confirmed; the base Execute result
             // is returned either way.
-            if (Dialog.Execute(SelectionMode.UserDisplay, out Result))
+            if (Dialog.Execute(SelectionMode.FromDateToDate, out Result))
             {
                 ReportList = new BusinessLogic.Classes.ServiceBL().GetServiceSalesByDate(Dialog.FromDate, Dialog.ToDate);
                 // The range goes in as one display string, for example "01/03 to 31/03" in

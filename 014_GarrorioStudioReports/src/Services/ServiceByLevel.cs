@@ -1,6 +1,5 @@
 using System;
 using Garrorio.Studio.BusinessLogic.Classes;
-using Garrorio.Studio.Reports.Helpers;
 using Garrorio.Studio.UI.Dialogs;
 using Garrorio.Studio.Entity.Views ;
 using Microsoft.Reporting.WinForms;
@@ -21,7 +20,7 @@ namespace Garrorio.Studio.Reports.Services
             DateDialogReturn returnValue = null;
             // The list and parameters are only built when the dialog returns true; otherwise the
             // base result is returned with nothing shown.
-            if (dateDialog.Execute(SelectionMode.Range, out returnValue))
+            if (dateDialog.Execute(SelectionMode.FromDateToDate, out returnValue))
             {
                 this.ReportList = new ServiceBL().GetServiceSalesByDate(dateDialog.FromDate, dateDialog.ToDate);
                 // The whole range goes into one "FromDate" string, shaped as FormatDate(from) + "

@@ -23,7 +23,7 @@ namespace Garrorio.Studio.Reports.Stocks
             SelectCompanyDialog dialog = new SelectCompanyDialog();
             object outputValue = null;
 
-            if (dialog.Execute(FormMode.Close, null, out outputValue))
+            if (dialog.Execute(FormMode.Select, null, out outputValue))
             {
                 // Because of the "as" cast, a selection that is not an IList reaches
                 // GetProductsByCompany as null.

@@ -18,7 +18,7 @@ namespace Garrorio.Studio.Reports.Stocks
             DateDialog dateDialog = new DateDialog();
             DateDialogReturn returnValue = null;
             // The report is built and shown only when the dialog returns true.
-            if (dateDialog.Execute(SelectionMode.Range, out returnValue))
+            if (dateDialog.Execute(Garrorio.Studio.UI.Dialogs.SelectionMode.FromDateToDate, out returnValue))
             {
                 ReportList = new ReportBL().GetProductSales(dateDialog.FromDate, dateDialog.ToDate);
                 ReportParameter parameter_FromDate = new ReportParameter("FromDate", GeneralUtils.FormatDate(dateDialog.FromDate) + " to " + GeneralUtils.FormatDate(dateDialog.ToDate));
@@ -50,7 +50,7 @@ namespace Garrorio.Studio.Reports.Stocks
         {
             DateDialog dateDialog = new DateDialog();
             DateDialogReturn returnValue = null;
-            if (dateDialog.Execute(SelectionMode.Range, out returnValue))
+            if (dateDialog.Execute(Garrorio.Studio.UI.Dialogs.SelectionMode.FromDateToDate, out returnValue))
             {
 
                 // Filtering to outstanding orders in the range happens in ReportBL, not here.

@@ -23,7 +23,7 @@ namespace Garrorio.Studio.Reports.Stocks
             StockTakeDialog Dialog = new StockTakeDialog();
             System.Object Result = null;
 
-            if (Dialog.Execute(FormMode.ViewOnly, null, out Result))
+            if (Dialog.Execute(FormMode.View, null, out Result))
             {
                 // A confirmed dialog that returns null shows nothing; Execute returns true in
                 // every case.

@@ -18,7 +18,7 @@ namespace Garrorio.Studio.Reports.Transactions
             DateDialogReturn returnValue = null;
             // Nothing is queried or shown unless the dialog returns true; the base result is
             // returned either way.
-            if (dateDialog.Execute(SelectionMode.Range, out returnValue))
+            if (dateDialog.Execute(SelectionMode.FromDateToDate, out returnValue))
             {
                 this.ReportList = new ReportBL().GetDailyTransactionsBetweenDates(dateDialog.FromDate, dateDialog.ToDate);
                 this.ReportFilename = "DailyTransaction.rdlc";

@@ -19,7 +19,7 @@ namespace Garrorio.Studio.Reports.Transactions
             DateDialogReturn returnValue = new DateDialogReturn();
 
             // Cancelling returns false directly instead of the base result.
-            if (dialog.Execute(SelectionMode.Range, out returnValue))
+            if (dialog.Execute(SelectionMode.FromDateToDate, out returnValue))
             {
                 this.ReportList = new ReportBL().GetTipsCollectedBetweenDates(dialog.FromDate, dialog.ToDate);
                 this.ReportFilename = "TipsCollected.rdlc";

@@ -79,7 +79,7 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinFlat;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Employee";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -117,10 +117,10 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             this.btnCommand.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCommand.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCommand.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+            this.btnCommand.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnCommand.BorderWidth = 4;
             this.btnCommand.Caption = "Sign In";
-            this.btnCommand.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+            this.btnCommand.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCommand.GradientAngle = 0;
             this.btnCommand.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnCommand.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -135,7 +135,7 @@ namespace Garrorio.Studio.Employees.Attendances
             this.btnCommand.Size = new System.Drawing.Size(81, 100);
             this.btnCommand.SmartClick = false;
             this.btnCommand.SmartClickInterval = 200;
-            this.btnCommand.State = Garrorio.Studio.UI.Widgets.WidgetState.Enabled;
+            this.btnCommand.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnCommand.StretchedDrawing = false;
             this.btnCommand.TabIndex = 8;
             this.btnCommand.Text = "ccButton1";
@@ -147,7 +147,7 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinFlat;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "PIN";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -168,7 +168,7 @@ namespace Garrorio.Studio.Employees.Attendances
             this.txtPIN.BindingProperty = null;
             this.txtPIN.Font = new System.Drawing.Font("Verdana", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPIN.ForeColor = System.Drawing.Color.Black;
-            this.txtPIN.InputType = Garrorio.Studio.UI.Constants.InputType.Numeric;
+            this.txtPIN.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
             this.txtPIN.KeyboardAssistanceRequired = false;
             this.txtPIN.LabelCaption = null;
             this.txtPIN.Location = new System.Drawing.Point(18, 263);
@@ -182,7 +182,7 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinFlat;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = " Sign In Time";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -199,7 +199,7 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             // ccGradientPanel5
             // 
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinFlat;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = " Sign Out Time";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -240,10 +240,10 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             this.btnXtraCommand.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnXtraCommand.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnXtraCommand.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+            this.btnXtraCommand.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnXtraCommand.BorderWidth = 4;
             this.btnXtraCommand.Caption = "Away";
-            this.btnXtraCommand.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+            this.btnXtraCommand.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnXtraCommand.GradientAngle = 0;
             this.btnXtraCommand.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnXtraCommand.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -258,7 +258,7 @@ namespace Garrorio.Studio.Employees.Attendances
             this.btnXtraCommand.Size = new System.Drawing.Size(81, 100);
             this.btnXtraCommand.SmartClick = false;
             this.btnXtraCommand.SmartClickInterval = 200;
-            this.btnXtraCommand.State = Garrorio.Studio.UI.Widgets.WidgetState.Enabled;
+            this.btnXtraCommand.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnXtraCommand.StretchedDrawing = false;
             this.btnXtraCommand.TabIndex = 8;
             this.btnXtraCommand.Text = "ccButton1";
@@ -270,7 +270,7 @@ namespace Garrorio.Studio.Employees.Attendances
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinFlat;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "";
             this.ccGradientPanel3.Controls.Add(this.lblStatus);

@@ -202,11 +202,11 @@ namespace Garrorio.Studio.Employees.Attendances
             cmbEmployee.Items.Clear();
             // The placeholder has no photo and no InternalObject, so it must stay at index 0 for
             // the index checks to hold.
-            cmbEmployee.Items.Add(new ImageComboBoxItem("- Select Employee -", null, ImageTextPositioning.CaptionBelow));
+            cmbEmployee.Items.Add(new ImageComboBoxItem("- Select Employee -", null, ImageTextPositioning.ImageThenText));
 
             foreach (Employee employee in eBL.GetActiveStylists())
             {
-                ImageComboBoxItem item = new ImageComboBoxItem(employee.GetFullName(), eBL.GetEmployeePhoto(employee), ImageTextPositioning.CaptionBelow);
+                ImageComboBoxItem item = new ImageComboBoxItem(employee.GetFullName(), eBL.GetEmployeePhoto(employee), ImageTextPositioning.ImageThenText);
                 item.InternalObject = employee;
                 cmbEmployee.Items.Add(item);
             }

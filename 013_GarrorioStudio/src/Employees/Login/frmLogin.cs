@@ -50,7 +50,7 @@ namespace Garrorio.Studio.Employees.Login
                 Employee employee = new Employee
                 {
                     FirstName = "Administrator",
-                    PIN = Settings.GetInstance().ApplicationSettings.AdministrativePIN,
+                    PIN = Garrorio.Studio.Extension.Settings.GetInstance().ApplicationSettings.AdministrativePIN,
                     IsAdministrator = true
                 };
                 return employee;
@@ -127,7 +127,7 @@ namespace Garrorio.Studio.Employees.Login
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = BorderType.Raised;
+            this.ccGradientPanel1.BorderType = BorderType.Style3D;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Employee";
             this.ccGradientPanel1.Font = new Font("Verdana", 10f, FontStyle.Bold);
@@ -156,7 +156,7 @@ namespace Garrorio.Studio.Employees.Login
             // 
             // pnlFingerprintStatus
             // 
-            this.pnlFingerprintStatus.BorderType = BorderType.Raised;
+            this.pnlFingerprintStatus.BorderType = BorderType.Style3D;
             this.pnlFingerprintStatus.BorderWidth = 4;
             this.pnlFingerprintStatus.Caption = "Fingerprint Status: No entries";
             this.pnlFingerprintStatus.Font = new Font("Verdana", 10f, FontStyle.Bold);
@@ -218,7 +218,7 @@ namespace Garrorio.Studio.Employees.Login
                         NumberDialog dialog = new NumberDialog(this.cmbEmployee) {
                             IsPassword = true
                         };
-                        if (dialog.Execute("Enter the PIN", InputType.Positive, string.Empty, ref this.pin) == false)
+                        if (dialog.Execute("Enter the PIN", InputType.Integer, string.Empty, out this.pin) == false)
                         {
                             this.Cancel();
                         }
@@ -243,16 +243,16 @@ namespace Garrorio.Studio.Employees.Login
         private void FillCombo()
         {
             this.cmbEmployee.Items.Clear();
-            this.cmbEmployee.Items.Add(new ImageComboBoxItem("- Select Employee -", null, ImageTextPositioning.TopLeft));
+            this.cmbEmployee.Items.Add(new ImageComboBoxItem("- Select Employee -", null, ImageTextPositioning.ImageThenText));
             this.ActiveStylists = this.employeeBL.GetActiveStylists();
             foreach (Employee employee in this.ActiveStylists)
             {
-                ImageComboBoxItem item = new ImageComboBoxItem(employee.GetFullName(), this.employeeBL.GetEmployeePhoto(employee), ImageTextPositioning.TopLeft) {
+                ImageComboBoxItem item = new ImageComboBoxItem(employee.GetFullName(), this.employeeBL.GetEmployeePhoto(employee), ImageTextPositioning.ImageThenText) {
                     InternalObject = employee
                 };
                 this.cmbEmployee.Items.Add(item);
             }
-            this.cmbEmployee.Items.Add(new ImageComboBoxItem("Administrator", null, ImageTextPositioning.TopLeft));
+            this.cmbEmployee.Items.Add(new ImageComboBoxItem("Administrator", null, ImageTextPositioning.ImageThenText));
             this.cmbEmployee.SelectedIndex = 0;
         }
 

@@ -9,9 +9,9 @@ using Product = global::Garrorio.Studio.Entity.Product;
 using ProductSupplier = global::Garrorio.Studio.Entity.ProductSupplier;
 using OrderDA = global::Garrorio.Studio.DataAccess.OrderDA;
 using OrderItemDA = global::Garrorio.Studio.DataAccess.OrderItemDA;
-using StockUtils = global::Garrorio.Studio.Stock.Utilities.StockUtils;
+using StockUtils = global::Garrorio.Studio.Stock.StockUtils;
 using OrderUtils = global::Garrorio.Studio.Stock.Ordering.Classes.OrderUtils;
-using UserCommand = global::Garrorio.Studio.Stock.Ordering.Classes.UserCommand;
+using UserCommand = global::Garrorio.Studio.Stock.Ordering.UserCommand;
 using frmSupplierSelection = global::Garrorio.Studio.Stock.Utilities.frmSupplierSelection;
 using frmProductSelection = global::Garrorio.Studio.Stock.Utilities.frmProductSelection;
 using frmOrderProducts = global::Garrorio.Studio.Stock.Ordering.frmOrderProducts;
@@ -129,7 +129,7 @@ namespace Garrorio.Studio.Stock.Ordering
 		private void btnSupplier_Click(object sender, System.EventArgs e) {
 			if (ReadOnly()) return;
 			using(frmSupplierSelection frm = new frmSupplierSelection()) {
-				if (frm.Execute(Constants.FormMode.Pick, null)) {
+				if (frm.Execute(Constants.FormMode.Select, null)) {
 					order.ProductSupplier = frm.OutputParameter as ProductSupplier;
 					txtSupplier.Text = order.ProductSupplier.Name;
 				}
@@ -147,7 +147,7 @@ namespace Garrorio.Studio.Stock.Ordering
 				// The product list is filtered by the chosen supplier. This is null if no supplier
 				// has been picked yet.
 				frm.FilterBySupplier = order.ProductSupplier;
-				frm.Execute(Constants.FormMode.Pick, null);
+				frm.Execute(Constants.FormMode.Select, null);
 			}
 		}
 
@@ -201,10 +201,10 @@ namespace Garrorio.Studio.Stock.Ordering
 			// editor.
 			if (e.ColumnIndex == gcolQuantity.Index) {
 				e.Cancel = false;
-				e.EditorType = Constants.InputType.Numeric;
+				e.EditorType = Constants.InputType.Double;
 			} else if (e.ColumnIndex == gcolBuyingPrice.Index) {
 				e.Cancel = false;
-				e.EditorType = Constants.InputType.Numeric;
+				e.EditorType = Constants.InputType.Double;
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			// ccWorkAreaPanel1
 			// 
-			this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+			this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccWorkAreaPanel1.BorderWidth = 4;
 			this.ccWorkAreaPanel1.Caption = "";
 			this.ccWorkAreaPanel1.Controls.Add(this.ccGradientPanel4);
@@ -464,7 +464,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			// ccGradientPanel4
 			// 
-			this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel4.BorderWidth = 4;
 			this.ccGradientPanel4.Caption = "Notes";
 			this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -488,7 +488,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			this.txtNotes.DoubleValue = 0;
 			this.txtNotes.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtNotes.ForeColor = System.Drawing.Color.Black;
-			this.txtNotes.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+			this.txtNotes.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtNotes.IntegerValue = 0;
 			this.txtNotes.KeyboardAssistanceRequired = true;
 			this.txtNotes.LabelCaption = null;
@@ -502,7 +502,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			// ccGradientPanel3
 			// 
-			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel3.BorderWidth = 4;
 			this.ccGradientPanel3.Caption = "Delivery Note Number";
 			this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -526,7 +526,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			this.txtInvoiceNumber.DoubleValue = 0;
 			this.txtInvoiceNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtInvoiceNumber.ForeColor = System.Drawing.Color.Black;
-			this.txtInvoiceNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+			this.txtInvoiceNumber.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtInvoiceNumber.IntegerValue = 0;
 			this.txtInvoiceNumber.KeyboardAssistanceRequired = true;
 			this.txtInvoiceNumber.LabelCaption = null;
@@ -540,7 +540,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			// ccGradientPanel2
 			// 
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Order Number";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -564,7 +564,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			this.txtOrderNumber.DoubleValue = 0;
 			this.txtOrderNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtOrderNumber.ForeColor = System.Drawing.Color.Black;
-			this.txtOrderNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+			this.txtOrderNumber.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtOrderNumber.IntegerValue = 0;
 			this.txtOrderNumber.KeyboardAssistanceRequired = true;
 			this.txtOrderNumber.LabelCaption = null;
@@ -584,7 +584,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			this.txtSupplier.DoubleValue = 0;
 			this.txtSupplier.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtSupplier.ForeColor = System.Drawing.Color.Black;
-			this.txtSupplier.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+			this.txtSupplier.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtSupplier.IntegerValue = 0;
 			this.txtSupplier.KeyboardAssistanceRequired = true;
 			this.txtSupplier.LabelCaption = null;
@@ -601,10 +601,10 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			this.btnSupplier.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnSupplier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnSupplier.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.btnSupplier.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnSupplier.BorderWidth = 4;
 			this.btnSupplier.Caption = "Supplier";
-			this.btnSupplier.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.SolidColor;
+			this.btnSupplier.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnSupplier.GradientAngle = 0;
 			this.btnSupplier.GradientColor1 = System.Drawing.Color.FromArgb(((System.Byte)(250)), ((System.Byte)(250)), ((System.Byte)(254)));
 			this.btnSupplier.GradientColor2 = System.Drawing.Color.FromArgb(((System.Byte)(210)), ((System.Byte)(210)), ((System.Byte)(214)));
@@ -636,11 +636,11 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			this.btnAddProducts.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnAddProducts.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnAddProducts.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.btnAddProducts.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnAddProducts.BorderWidth = 2;
 			this.btnAddProducts.Caption = "Add Products";
 			this.btnAddProducts.Dock = System.Windows.Forms.DockStyle.Left;
-			this.btnAddProducts.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.SolidColor;
+			this.btnAddProducts.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnAddProducts.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
 			this.btnAddProducts.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnAddProducts.GradientAngle = 45;
@@ -700,7 +700,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			this.grdProducts.DefaultCellStyle = dataGridViewCellStyle2;
 			this.grdProducts.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.grdProducts.EmptyRowRequired = true;
-			this.grdProducts.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Stock;
+			this.grdProducts.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
 			this.grdProducts.HeaderGradientAngle = 90;
 			this.grdProducts.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((System.Byte)(132)), ((System.Byte)(150)), ((System.Byte)(165)));
 			this.grdProducts.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((System.Byte)(198)), ((System.Byte)(199)), ((System.Byte)(214)));
@@ -766,7 +766,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			// ccWorkAreaPanel2
 			// 
-			this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+			this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccWorkAreaPanel2.BorderWidth = 4;
 			this.ccWorkAreaPanel2.Caption = "";
 			this.ccWorkAreaPanel2.Dock = System.Windows.Forms.DockStyle.Left;
@@ -788,11 +788,11 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			this.btnReceived.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnReceived.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnReceived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.btnReceived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnReceived.BorderWidth = 2;
 			this.btnReceived.Caption = "Received";
 			this.btnReceived.Dock = System.Windows.Forms.DockStyle.Left;
-			this.btnReceived.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.SolidColor;
+			this.btnReceived.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnReceived.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
 			this.btnReceived.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnReceived.GradientAngle = 45;
@@ -825,11 +825,11 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			this.btnOrder.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnOrder.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnOrder.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.btnOrder.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnOrder.BorderWidth = 2;
 			this.btnOrder.Caption = "Order";
 			this.btnOrder.Dock = System.Windows.Forms.DockStyle.Left;
-			this.btnOrder.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.SolidColor;
+			this.btnOrder.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnOrder.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
 			this.btnOrder.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnOrder.GradientAngle = 45;
@@ -862,11 +862,11 @@ namespace Garrorio.Studio.Stock.Ordering
 			// 
 			this.btnSave.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnSave.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnSave.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Inlay;
+			this.btnSave.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnSave.BorderWidth = 2;
 			this.btnSave.Caption = "Save";
 			this.btnSave.Dock = System.Windows.Forms.DockStyle.Left;
-			this.btnSave.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.SolidColor;
+			this.btnSave.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnSave.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
 			this.btnSave.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnSave.GradientAngle = 45;

@@ -172,7 +172,7 @@ namespace Garrorio.Studio.Stock.Ordering
             this.grdSaved.DefaultCellStyle = dataGridViewCellStyle5;
             this.grdSaved.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdSaved.EmptyRowRequired = true;
-            this.grdSaved.GridMode = Garrorio.Studio.UI.Widgets.GridMode.GridMode_1;
+            this.grdSaved.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdSaved.HeaderGradientAngle = 90;
             this.grdSaved.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.grdSaved.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -263,7 +263,7 @@ namespace Garrorio.Studio.Stock.Ordering
             this.grdOutstanding.DefaultCellStyle = dataGridViewCellStyle9;
             this.grdOutstanding.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdOutstanding.EmptyRowRequired = true;
-            this.grdOutstanding.GridMode = Garrorio.Studio.UI.Widgets.GridMode.GridMode_1;
+            this.grdOutstanding.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdOutstanding.HeaderGradientAngle = 90;
             this.grdOutstanding.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.grdOutstanding.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -325,7 +325,7 @@ namespace Garrorio.Studio.Stock.Ordering
             // 
             // pnlReceived
             // 
-            this.pnlReceived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BorderType_3D;
+            this.pnlReceived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlReceived.BorderWidth = 4;
             this.pnlReceived.Caption = "";
             this.pnlReceived.Controls.Add(this.grdReceived);
@@ -377,7 +377,7 @@ namespace Garrorio.Studio.Stock.Ordering
             this.grdReceived.DefaultCellStyle = dataGridViewCellStyle13;
             this.grdReceived.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdReceived.EmptyRowRequired = true;
-            this.grdReceived.GridMode = Garrorio.Studio.UI.Widgets.GridMode.GridMode_1;
+            this.grdReceived.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdReceived.HeaderGradientAngle = 90;
             this.grdReceived.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.grdReceived.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -448,7 +448,7 @@ namespace Garrorio.Studio.Stock.Ordering
             // 
             // ccWorkAreaPanel1
             // 
-            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BorderType_3D;
+            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccWorkAreaPanel1.BorderWidth = 4;
             this.ccWorkAreaPanel1.Caption = "";
             this.ccWorkAreaPanel1.Controls.Add(this.chkReceivedShowAll);
@@ -481,7 +481,7 @@ namespace Garrorio.Studio.Stock.Ordering
             // 
             // ccWorkAreaPanel2
             // 
-            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BorderType_3D;
+            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccWorkAreaPanel2.BorderWidth = 4;
             this.ccWorkAreaPanel2.Caption = "";
             this.ccWorkAreaPanel2.Dock = System.Windows.Forms.DockStyle.Left;
@@ -503,11 +503,11 @@ namespace Garrorio.Studio.Stock.Ordering
             // 
             this.btnReceived.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnReceived.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnReceived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BorderType_Thin;
+            this.btnReceived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnReceived.BorderWidth = 2;
             this.btnReceived.Caption = "Received";
             this.btnReceived.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnReceived.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.GradientDraw;
+            this.btnReceived.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnReceived.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnReceived.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnReceived.GradientAngle = 45;
@@ -526,7 +526,7 @@ namespace Garrorio.Studio.Stock.Ordering
             this.btnReceived.Size = new System.Drawing.Size(82, 114);
             this.btnReceived.SmartClick = false;
             this.btnReceived.SmartClickInterval = 200;
-            this.btnReceived.State = Garrorio.Studio.UI.Widgets.WidgetState.WidgetState_Normal;
+            this.btnReceived.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnReceived.StretchedDrawing = false;
             this.btnReceived.TabIndex = 21;
             this.btnReceived.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -540,11 +540,11 @@ namespace Garrorio.Studio.Stock.Ordering
             // 
             this.btnOrder.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnOrder.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnOrder.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BorderType_Thin;
+            this.btnOrder.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnOrder.BorderWidth = 2;
             this.btnOrder.Caption = "Order";
             this.btnOrder.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnOrder.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.GradientDraw;
+            this.btnOrder.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnOrder.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnOrder.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnOrder.GradientAngle = 45;
@@ -563,7 +563,7 @@ namespace Garrorio.Studio.Stock.Ordering
             this.btnOrder.Size = new System.Drawing.Size(82, 114);
             this.btnOrder.SmartClick = false;
             this.btnOrder.SmartClickInterval = 200;
-            this.btnOrder.State = Garrorio.Studio.UI.Widgets.WidgetState.WidgetState_Normal;
+            this.btnOrder.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnOrder.StretchedDrawing = false;
             this.btnOrder.TabIndex = 20;
             this.btnOrder.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -4,9 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.UI.Grid;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Util;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.BusinessLogic;
@@ -56,7 +54,7 @@ namespace Garrorio.Studio.Stock.Ordering
             using (frmOrderEntry screenOrderEntry = new frmOrderEntry())
             {
                 screenOrderEntry.Caller = this;
-                screenOrderEntry.Execute(FormMode.Add, null);
+                screenOrderEntry.Execute(FormMode.New, null);
             }
         }
 
@@ -241,7 +239,7 @@ namespace Garrorio.Studio.Stock.Ordering
             if (e.ColumnIndex == gcolRecInvoiceNumber.Index)
             {
                 e.Cancel = false;
-                e.EditorType = InputType.InputType_Text;
+                e.EditorType = InputType.String;
             }
         }
 

@@ -171,11 +171,11 @@ namespace Garrorio.Studio.Stock.Utilities
             // 
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).BorderColor = System.Drawing.Color.DarkBlue;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.PopUp;
+            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).Caption = "Find";
             ((System.Windows.Forms.Control)(this.btnFind)).Dock = System.Windows.Forms.DockStyle.Top;
-            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.ByGradientColors;
+            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).GradientAngle = 0;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnFind)).GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -247,7 +247,7 @@ namespace Garrorio.Studio.Stock.Utilities
             // 
             // ccGradientPanel4
             // 
-            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel4)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.PopUp;
+            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel4)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel4)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel4)).Caption = "By Category";
             ((System.Windows.Forms.Control)(this.ccGradientPanel4)).Dock = System.Windows.Forms.DockStyle.Top;
@@ -287,7 +287,7 @@ namespace Garrorio.Studio.Stock.Utilities
             // 
             // ccGradientPanel3
             // 
-            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel3)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.PopUp;
+            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel3)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel3)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel3)).Caption = "By Name";
             ((System.Windows.Forms.Control)(this.ccGradientPanel3)).Dock = System.Windows.Forms.DockStyle.Top;
@@ -307,7 +307,7 @@ namespace Garrorio.Studio.Stock.Utilities
             // 
             // ccGradientPanel2
             // 
-            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel2)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.PopUp;
+            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel2)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel2)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccGradientPanel2)).Caption = "Filter Products";
             ((System.Windows.Forms.Control)(this.ccGradientPanel2)).Dock = System.Windows.Forms.DockStyle.Top;
@@ -329,11 +329,11 @@ namespace Garrorio.Studio.Stock.Utilities
             // 
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).BorderColor = System.Drawing.Color.DarkBlue;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.PopUp;
+            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).BorderWidth = 2;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).Caption = "Add";
             ((System.Windows.Forms.Control)(this.btnAdd)).Dock = System.Windows.Forms.DockStyle.Left;
-            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.ByGradientColors;
+            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).GradientAngle = 0;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnAdd)).GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -362,7 +362,7 @@ namespace Garrorio.Studio.Stock.Utilities
             // 
             // ccWorkAreaPanel2
             // 
-            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccWorkAreaPanel2)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.PopUp;
+            ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccWorkAreaPanel2)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccWorkAreaPanel2)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccGradientPanel)(this.ccWorkAreaPanel2)).Caption = "";
             this.ccWorkAreaPanel2.Controls.Add(this.btnSelectNone);
@@ -389,7 +389,7 @@ namespace Garrorio.Studio.Stock.Utilities
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).Caption = "Select None";
-            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.ByGradientColors;
+            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).GradientAngle = 0;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectNone)).GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -423,7 +423,7 @@ namespace Garrorio.Studio.Stock.Utilities
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).BorderWidth = 4;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).Caption = "Select All";
-            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.ByGradientColors;
+            ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).GradientAngle = 0;
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             ((Garrorio.Studio.UI.Widgets.ccButton)(this.btnSelectAll)).GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -483,7 +483,7 @@ namespace Garrorio.Studio.Stock.Utilities
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle2;
             ((System.Windows.Forms.Control)(this.grdMain)).Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = true;
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.None;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(208)))), ((int)(((byte)(190)))));
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(218)))), ((int)(((byte)(200)))));
@@ -740,7 +740,7 @@ namespace Garrorio.Studio.Stock.Utilities
             // Only the Select column opens a check editor; every other cell stays read-only.
             if (e.ColumnIndex == gcolSelect.Index)
             {
-                e.EditorType = InputType.Check;
+                e.EditorType = InputType.Boolean;
                 e.Cancel = false;
             }
         }

@@ -189,7 +189,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			// 
 			// ccWorkAreaPanel1
 			// 
-			this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.EtchedOut;
+			this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccWorkAreaPanel1.BorderWidth = 4;
 			this.ccWorkAreaPanel1.Caption = "";
 			this.ccWorkAreaPanel1.Controls.Add(this.btnFind);
@@ -208,7 +208,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			this.ccWorkAreaPanel1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			defaultWorkAreaTheme1.BackColor1 = System.Drawing.Color.FromArgb(((System.Byte)(249)), ((System.Byte)(249)), ((System.Byte)(253)));
 			defaultWorkAreaTheme1.BackColor2 = System.Drawing.Color.White;
-			defaultWorkAreaTheme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Gradient;
+			defaultWorkAreaTheme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			defaultWorkAreaTheme1.BackgroundTexture = null;
 			defaultWorkAreaTheme1.BorderColor = System.Drawing.Color.LightGray;
 			defaultWorkAreaTheme1.ForeColor = System.Drawing.Color.Black;
@@ -234,10 +234,10 @@ namespace Garrorio.Studio.Stock.Utilities
 			// 
 			this.btnFind.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnFind.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnFind.BorderType = Garrorio.Studio.UI.Widgets.BorderType.EtchedOut;
+			this.btnFind.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnFind.BorderWidth = 4;
 			this.btnFind.Caption = "Find";
-			this.btnFind.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.ButtonDefault;
+			this.btnFind.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnFind.GradientAngle = 0;
 			this.btnFind.GradientColor1 = System.Drawing.Color.FromArgb(((System.Byte)(250)), ((System.Byte)(250)), ((System.Byte)(254)));
 			this.btnFind.GradientColor2 = System.Drawing.Color.FromArgb(((System.Byte)(210)), ((System.Byte)(210)), ((System.Byte)(214)));
@@ -251,7 +251,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			this.btnFind.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			defaultPanelTheme1.BackColor1 = System.Drawing.Color.FromArgb(((System.Byte)(133)), ((System.Byte)(151)), ((System.Byte)(166)));
 			defaultPanelTheme1.BackColor2 = System.Drawing.Color.FromArgb(((System.Byte)(206)), ((System.Byte)(207)), ((System.Byte)(222)));
-			defaultPanelTheme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Gradient;
+			defaultPanelTheme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			defaultPanelTheme1.BackgroundTexture = null;
 			defaultPanelTheme1.BorderColor = System.Drawing.Color.White;
 			defaultPanelTheme1.ForeColor = System.Drawing.Color.White;
@@ -281,7 +281,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			this.txtNameFilter.BindingProperty = null;
 			this.txtNameFilter.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtNameFilter.ForeColor = System.Drawing.Color.Black;
-			this.txtNameFilter.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+			this.txtNameFilter.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtNameFilter.Location = new System.Drawing.Point(150, 5);
 			this.txtNameFilter.MaxLength = 50;
 			this.txtNameFilter.Name = "txtNameFilter";
@@ -290,7 +290,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			this.txtNameFilter.TabIndex = 1;
 			defaultWorkAreaTheme2.BackColor1 = System.Drawing.Color.FromArgb(((System.Byte)(249)), ((System.Byte)(249)), ((System.Byte)(253)));
 			defaultWorkAreaTheme2.BackColor2 = System.Drawing.Color.White;
-			defaultWorkAreaTheme2.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Gradient;
+			defaultWorkAreaTheme2.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			defaultWorkAreaTheme2.BackgroundTexture = null;
 			defaultWorkAreaTheme2.BorderColor = System.Drawing.Color.LightGray;
 			defaultWorkAreaTheme2.ForeColor = System.Drawing.Color.Black;
@@ -313,7 +313,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			// 
 			// ccGradientPanel2
 			// 
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.EtchedOut;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Filter by Name";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -328,7 +328,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			this.ccGradientPanel2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			defaultPanelTheme2.BackColor1 = System.Drawing.Color.FromArgb(((System.Byte)(133)), ((System.Byte)(151)), ((System.Byte)(166)));
 			defaultPanelTheme2.BackColor2 = System.Drawing.Color.FromArgb(((System.Byte)(206)), ((System.Byte)(207)), ((System.Byte)(222)));
-			defaultPanelTheme2.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Gradient;
+			defaultPanelTheme2.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			defaultPanelTheme2.BackgroundTexture = null;
 			defaultPanelTheme2.BorderColor = System.Drawing.Color.White;
 			defaultPanelTheme2.ForeColor = System.Drawing.Color.White;
@@ -395,7 +395,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			this.grdMain.TabIndex = 7;
 			defaultWorkAreaTheme3.BackColor1 = System.Drawing.Color.FromArgb(((System.Byte)(249)), ((System.Byte)(249)), ((System.Byte)(253)));
 			defaultWorkAreaTheme3.BackColor2 = System.Drawing.Color.White;
-			defaultWorkAreaTheme3.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Gradient;
+			defaultWorkAreaTheme3.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			defaultWorkAreaTheme3.BackgroundTexture = null;
 			defaultWorkAreaTheme3.BorderColor = System.Drawing.Color.LightGray;
 			defaultWorkAreaTheme3.ForeColor = System.Drawing.Color.Black;
@@ -417,7 +417,7 @@ namespace Garrorio.Studio.Stock.Utilities
 			defaultGridTheme1.Header3dForeColor = System.Drawing.Color.Black;
 			defaultPanelTheme3.BackColor1 = System.Drawing.Color.FromArgb(((System.Byte)(133)), ((System.Byte)(151)), ((System.Byte)(166)));
 			defaultPanelTheme3.BackColor2 = System.Drawing.Color.FromArgb(((System.Byte)(206)), ((System.Byte)(207)), ((System.Byte)(222)));
-			defaultPanelTheme3.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Gradient;
+			defaultPanelTheme3.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			defaultPanelTheme3.BackgroundTexture = null;
 			defaultPanelTheme3.BorderColor = System.Drawing.Color.White;
 			defaultPanelTheme3.ForeColor = System.Drawing.Color.White;

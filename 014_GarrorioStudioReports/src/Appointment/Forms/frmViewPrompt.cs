@@ -81,10 +81,10 @@ namespace Garrorio.Studio.Reports.Appointment.Forms
             // 
             this.ccImageButton1.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccImageButton1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccImageButton1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Standard;
+            this.ccImageButton1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccImageButton1.BorderWidth = 4;
             this.ccImageButton1.Caption = "Image Button";
-            this.ccImageButton1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Standard ;
+            this.ccImageButton1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple ;
             this.ccImageButton1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.ccImageButton1.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.ccImageButton1.GradientAngle = 0;
@@ -102,7 +102,7 @@ namespace Garrorio.Studio.Reports.Appointment.Forms
             this.ccImageButton1.Size = new System.Drawing.Size(63, 81);
             this.ccImageButton1.SmartClick = false;
             this.ccImageButton1.SmartClickInterval = 200;
-            this.ccImageButton1.State = Garrorio.Studio.UI.Widgets.WidgetState.StandBy;
+            this.ccImageButton1.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.ccImageButton1.StretchedDrawing = false;
             this.ccImageButton1.TabIndex = 4;
             this.ccImageButton1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -144,7 +144,7 @@ namespace Garrorio.Studio.Reports.Stocks.Forms
             this.dgrStock.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgrStock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgrStock.EmptyRowRequired = false;
-            this.dgrStock.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Default;
+            this.dgrStock.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.dgrStock.HeaderGradientAngle = 90;
             this.dgrStock.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.dgrStock.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -198,11 +198,11 @@ namespace Garrorio.Studio.Reports.Stocks.Forms
             // 
             this.btnSelectAll.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnSelectAll.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnSelectAll.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SingleLine;
+            this.btnSelectAll.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnSelectAll.BorderWidth = 4;
             this.btnSelectAll.Caption = "Select;All";
             this.btnSelectAll.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnSelectAll.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnSelectAll.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnSelectAll.GradientAngle = 0;
             this.btnSelectAll.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnSelectAll.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -212,7 +212,7 @@ namespace Garrorio.Studio.Reports.Stocks.Forms
             this.btnSelectAll.Size = new System.Drawing.Size(83, 108);
             this.btnSelectAll.SmartClick = false;
             this.btnSelectAll.SmartClickInterval = 200;
-            this.btnSelectAll.State = Garrorio.Studio.UI.Widgets.WidgetState.Default;
+            this.btnSelectAll.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnSelectAll.TabIndex = 2;
             this.btnSelectAll.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.btnSelectAll.ToolTipText = null;
@@ -225,11 +225,11 @@ namespace Garrorio.Studio.Reports.Stocks.Forms
             // 
             this.btnSelectNone.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnSelectNone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnSelectNone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SingleLine;
+            this.btnSelectNone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnSelectNone.BorderWidth = 4;
             this.btnSelectNone.Caption = "Select;None";
             this.btnSelectNone.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnSelectNone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnSelectNone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnSelectNone.GradientAngle = 0;
             this.btnSelectNone.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnSelectNone.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -239,7 +239,7 @@ namespace Garrorio.Studio.Reports.Stocks.Forms
             this.btnSelectNone.Size = new System.Drawing.Size(85, 108);
             this.btnSelectNone.SmartClick = false;
             this.btnSelectNone.SmartClickInterval = 200;
-            this.btnSelectNone.State = Garrorio.Studio.UI.Widgets.WidgetState.Default;
+            this.btnSelectNone.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnSelectNone.TabIndex = 3;
             this.btnSelectNone.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.btnSelectNone.ToolTipText = null;
@@ -330,7 +330,7 @@ namespace Garrorio.Studio.Reports.Stocks.Forms
             // read-only, so the other cells stay closed.
             if (e.ColumnIndex == clmnSelect.Index)
             {
-                e.EditorType = Garrorio.Studio.UI.Constants.InputType.CheckBox;
+                e.EditorType = Garrorio.Studio.UI.Constants.InputType.Boolean;
                 e.Cancel = false;
             }
         }

@@ -92,7 +92,7 @@ System.Windows.Forms.PictureBoxSizeMode.StretchImage;
         // pnlWelcome
         // 
         this.pnlWelcome.BorderType =
-Garrorio.Studio.UI.Widgets.BorderType.TopDown;
+Garrorio.Studio.UI.Widgets.BorderType.Simple;
         this.pnlWelcome.BorderWidth = 4;
         this.pnlWelcome.Caption = "";
         this.pnlWelcome.Font = new System.Drawing.Font("Verdana", 10F,

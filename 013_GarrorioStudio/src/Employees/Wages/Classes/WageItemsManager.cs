@@ -4,7 +4,6 @@ using Garrorio.Studio.Entity;
 using System.Windows.Forms;
 using System.Collections;
 using Garrorio.Studio.Employees.Wages.Controls;
-using Garrorio.Studio.Utilities;
 using Garrorio.Studio.BusinessLogic;
 using Draroria.Empire.Utility;
 
@@ -75,7 +74,7 @@ namespace Garrorio.Studio.Employees.Wages.Classes
             {
                 if (wageItemControl.Wage.CanPrepare)
                 {
-                    if (!BL.IsValid(wageItemControl.Wage, ref message))
+                    if (!BL.IsValid(wageItemControl.Wage, out message))
                     {
                         EmployeeUtils.GetInteractBackInterface().Warn(message);
                         wageItemControl.Focus();

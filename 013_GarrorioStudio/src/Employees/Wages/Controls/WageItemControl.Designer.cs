@@ -80,7 +80,7 @@ namespace Garrorio.Studio.Employees.Wages.Controls
             this.txtHoursWorked.BindingProperty = null;
             this.txtHoursWorked.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtHoursWorked.ForeColor = System.Drawing.Color.Black;
-            this.txtHoursWorked.InputType = Garrorio.Studio.UI.Constants.InputType.Money;
+            this.txtHoursWorked.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtHoursWorked.KeyboardAssistanceRequired = true;
             this.txtHoursWorked.LabelCaption = null;
             this.txtHoursWorked.Location = new System.Drawing.Point(287, 21);
@@ -98,7 +98,7 @@ namespace Garrorio.Studio.Employees.Wages.Controls
             this.txtBasicSalary.BindingProperty = null;
             this.txtBasicSalary.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtBasicSalary.ForeColor = System.Drawing.Color.Black;
-            this.txtBasicSalary.InputType = Garrorio.Studio.UI.Constants.InputType.Money;
+            this.txtBasicSalary.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtBasicSalary.KeyboardAssistanceRequired = true;
             this.txtBasicSalary.LabelCaption = null;
             this.txtBasicSalary.Location = new System.Drawing.Point(373, 21);
@@ -144,7 +144,7 @@ namespace Garrorio.Studio.Employees.Wages.Controls
             this.txtHourlyRate.BindingProperty = null;
             this.txtHourlyRate.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtHourlyRate.ForeColor = System.Drawing.Color.Black;
-            this.txtHourlyRate.InputType = Garrorio.Studio.UI.Constants.InputType.Money;
+            this.txtHourlyRate.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtHourlyRate.KeyboardAssistanceRequired = true;
             this.txtHourlyRate.LabelCaption = null;
             this.txtHourlyRate.Location = new System.Drawing.Point(472, 21);
@@ -162,7 +162,7 @@ namespace Garrorio.Studio.Employees.Wages.Controls
             this.txtTotal.BindingProperty = null;
             this.txtTotal.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotal.ForeColor = System.Drawing.Color.Black;
-            this.txtTotal.InputType = Garrorio.Studio.UI.Constants.InputType.Money;
+            this.txtTotal.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtTotal.KeyboardAssistanceRequired = true;
             this.txtTotal.LabelCaption = null;
             this.txtTotal.Location = new System.Drawing.Point(547, 21);
@@ -210,7 +210,7 @@ namespace Garrorio.Studio.Employees.Wages.Controls
             this.txtNotes.BindingProperty = null;
             this.txtNotes.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNotes.ForeColor = System.Drawing.Color.Black;
-            this.txtNotes.InputType = Garrorio.Studio.UI.Constants.InputType.None;
+            this.txtNotes.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtNotes.KeyboardAssistanceRequired = true;
             this.txtNotes.LabelCaption = null;
             this.txtNotes.Location = new System.Drawing.Point(668, 21);
@@ -224,7 +224,7 @@ namespace Garrorio.Studio.Employees.Wages.Controls
             // 
             // PanelMain
             // 
-            this.PanelMain.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+            this.PanelMain.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.PanelMain.BorderWidth = 4;
             this.PanelMain.Caption = "";
             this.PanelMain.Controls.Add(this.picPhoto);

@@ -68,7 +68,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.DateSelection
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Employee";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -104,7 +104,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.DateSelection
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Month";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -140,7 +140,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.DateSelection
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Year";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

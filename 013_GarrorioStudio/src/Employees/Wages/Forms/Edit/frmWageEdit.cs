@@ -163,7 +163,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// lblEmployee
 			// 
-			this.lblEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SingleLine;
+			this.lblEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.lblEmployee.BorderWidth = 4;
 			this.lblEmployee.Caption = "Employee";
 			this.lblEmployee.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -183,7 +183,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// lblDate
 			// 
-			this.lblDate.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SingleLine;
+			this.lblDate.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.lblDate.BorderWidth = 4;
 			this.lblDate.Caption = "Date";
 			this.lblDate.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -213,7 +213,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// ccWorkAreaPanel1
 			// 
-			this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedEdge;
+			this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccWorkAreaPanel1.BorderWidth = 4;
 			this.ccWorkAreaPanel1.Caption = "Hours Worked";
 			this.ccWorkAreaPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -231,7 +231,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// ccWorkAreaPanel2
 			// 
-			this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedEdge;
+			this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccWorkAreaPanel2.BorderWidth = 4;
 			this.ccWorkAreaPanel2.Caption = "Basic Salary";
 			this.ccWorkAreaPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -249,7 +249,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// ccWorkAreaPanel3
 			// 
-			this.ccWorkAreaPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedEdge;
+			this.ccWorkAreaPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccWorkAreaPanel3.BorderWidth = 4;
 			this.ccWorkAreaPanel3.Caption = "Hourly Rate";
 			this.ccWorkAreaPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -267,7 +267,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// ccWorkAreaPanel4
 			// 
-			this.ccWorkAreaPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedEdge;
+			this.ccWorkAreaPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccWorkAreaPanel4.BorderWidth = 4;
 			this.ccWorkAreaPanel4.Caption = "Amount Paid";
 			this.ccWorkAreaPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -289,7 +289,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			this.txtHoursWorked.BindingProperty = "HoursWorked";
 			this.txtHoursWorked.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 			this.txtHoursWorked.ForeColor = System.Drawing.Color.Black;
-			this.txtHoursWorked.InputType = InputType.Amount;
+			this.txtHoursWorked.InputType = InputType.Double;
 			this.txtHoursWorked.KeyboardAssistanceRequired = true;
 			this.txtHoursWorked.LabelCaption = null;
 			this.txtHoursWorked.Location = new System.Drawing.Point(230, 122);
@@ -307,7 +307,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			this.txtBasicSalary.BindingProperty = "BasicSalary";
 			this.txtBasicSalary.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 			this.txtBasicSalary.ForeColor = System.Drawing.Color.Black;
-			this.txtBasicSalary.InputType = InputType.Amount;
+			this.txtBasicSalary.InputType = InputType.Double;
 			this.txtBasicSalary.KeyboardAssistanceRequired = true;
 			this.txtBasicSalary.LabelCaption = null;
 			this.txtBasicSalary.Location = new System.Drawing.Point(230, 162);
@@ -325,7 +325,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			this.txtHourlyPayment.BindingProperty = "HourlyRate";
 			this.txtHourlyPayment.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 			this.txtHourlyPayment.ForeColor = System.Drawing.Color.Black;
-			this.txtHourlyPayment.InputType = InputType.Amount;
+			this.txtHourlyPayment.InputType = InputType.Double;
 			this.txtHourlyPayment.KeyboardAssistanceRequired = true;
 			this.txtHourlyPayment.LabelCaption = null;
 			this.txtHourlyPayment.Location = new System.Drawing.Point(230, 202);
@@ -343,7 +343,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			this.txtAmountPaid.BindingProperty = "AmountPaid";
 			this.txtAmountPaid.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 			this.txtAmountPaid.ForeColor = System.Drawing.Color.Black;
-			this.txtAmountPaid.InputType = InputType.Amount;
+			this.txtAmountPaid.InputType = InputType.Double;
 			this.txtAmountPaid.KeyboardAssistanceRequired = true;
 			this.txtAmountPaid.LabelCaption = null;
 			this.txtAmountPaid.Location = new System.Drawing.Point(230, 243);
@@ -357,7 +357,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			// 
 			// ccGradientPanel2
 			// 
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedEdge;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Notes";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -379,7 +379,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Edit {
 			this.txtNotes.BindingProperty = "Notes";
 			this.txtNotes.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 			this.txtNotes.ForeColor = System.Drawing.Color.Black;
-			this.txtNotes.InputType = InputType.SingleLine;
+			this.txtNotes.InputType = InputType.String;
 			this.txtNotes.KeyboardAssistanceRequired = true;
 			this.txtNotes.LabelCaption = null;
 			this.txtNotes.Location = new System.Drawing.Point(12, 318);

@@ -3,18 +3,14 @@
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using Draroria.Empire.Biometrics.Classes;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Employees.Wages.Classes;
-using Garrorio.Studio.Employees.Wages.Widgets;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.Entity.Constants;
 using Garrorio.Studio.Reports;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.UI.Procedures;
 
 #endregion
 
@@ -79,7 +75,7 @@ namespace Garrorio.Studio.Employees.Wages.Forms.Preparation
                manager.AddItem(wage);
             }
             UpdateStatus(list, AlreadyPreparedCount);
-            EmployeeUtils.GetInteractBackInterface().ApplyTheme(this, FormType._BottomButtonsGridView);
+            EmployeeUtils.GetInteractBackInterface().ApplyTheme(this, FormType.Dialog);
         }
 
         private void UpdateStatus(IList list, int AlreadyPreparedCount)
