@@ -186,7 +186,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.PageGroups
                 + "Expense Category: " + expenseHeader.ExpenseCategoryName + "\n"
                 + "Amount: " + GeneralUtils.FormatCurrency(expenseHeader.TotalAmount), String.Empty, "Invoice Id: " + expenseHeader.Id.ToString() );
 
-            expenseBL.UpdateCurrentBalance(pgSupplier.Supplier, expenseDetail.NetAmount + expenseDetail.TaxAmount, UpdateTypeEnum.ADD);
+            expenseBL.UpdateCurrentBalance(pgSupplier.Supplier, expenseDetail.NetAmount + expenseDetail.TaxAmount, UpdateTypeEnum.Increase);
 
             if (pgHasPayment.HasPaymentDetails)
             {
@@ -198,10 +198,10 @@ namespace Garrorio.Studio.Wizards.EndOfDay.PageGroups
                     expensePayment.ProductSupplier = pgSupplier.Supplier;
                     expensePayment.Amount = pgPaymentDetails.CashAmount;
                     expensePayment.Date = BLUtils.GetCurrentDateTime();
-                    expensePayment.PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.CASH;
+                    expensePayment.PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.Cash;
                     new ExpensePaymentDA(UIUtils.GetSession()).Insert(expensePayment);
 
-                    expenseBL.UpdateCurrentBalance(pgSupplier.Supplier, expensePayment.Amount, UpdateTypeEnum.MINUS);
+                    expenseBL.UpdateCurrentBalance(pgSupplier.Supplier, expensePayment.Amount, UpdateTypeEnum.Decrease);
                 }
 
                 if (pgPaymentDetails.BankAmount > 0)
@@ -211,10 +211,10 @@ namespace Garrorio.Studio.Wizards.EndOfDay.PageGroups
                     expensePayment.ProductSupplier = pgSupplier.Supplier;
                     expensePayment.Amount = pgPaymentDetails.BankAmount;
                     expensePayment.Date = BLUtils.GetCurrentDateTime();
-                    expensePayment.PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.BANK;
+                    expensePayment.PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.Bank;
                     new ExpensePaymentDA(UIUtils.GetSession()).Insert(expensePayment);
 
-                    expenseBL.UpdateCurrentBalance(pgSupplier.Supplier, expensePayment.Amount, UpdateTypeEnum.MINUS);
+                    expenseBL.UpdateCurrentBalance(pgSupplier.Supplier, expensePayment.Amount, UpdateTypeEnum.Decrease);
                 }
             }
 

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using Draroria.Empire.Utility;
 using Draroria.Empire.Utility.Wizards.Classes;
-using Draroria.Empire.Utility.ResourcingEngine;
-using Draroria.Empire.Utility.Transformer.Classes;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.Entity;
 
-using Draroria.Empire.Utility.Wizards.Interfaces;
 using Garrorio.Studio.Wizards.EndOfDay.Controls;
 
 namespace Garrorio.Studio.Wizards.EndOfDay.Pages

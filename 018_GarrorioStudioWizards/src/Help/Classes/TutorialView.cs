@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Garrorio.Studio.Wizards.Properties;
 using Garrorio.Studio.UI.Widgets;
 using System.Collections.Generic;
 using System.Threading;

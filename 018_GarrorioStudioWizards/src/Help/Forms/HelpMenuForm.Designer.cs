@@ -67,10 +67,10 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             // 
             this.CreateAppointmentButton.BorderColor = Color.DarkBlue;
             this.CreateAppointmentButton.BorderStyle = BorderStyle.FixedSingle;
-            this.CreateAppointmentButton.BorderType = BorderType.Rectangle;
+            this.CreateAppointmentButton.BorderType = BorderType.Simple;
             this.CreateAppointmentButton.BorderWidth = 4;
             this.CreateAppointmentButton.Caption = "Create Appointment";
-            this.CreateAppointmentButton.DrawingType = DrawingType.Gradient;
+            this.CreateAppointmentButton.DrawingType = DrawingType.Simple;
             this.CreateAppointmentButton.GradientAngle = 0;
             this.CreateAppointmentButton.GradientColor1 = Color.FromArgb(250, 250, 254);
             this.CreateAppointmentButton.GradientColor2 = Color.FromArgb(210, 210, 214);
@@ -100,10 +100,10 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             // 
             this.CheckoutAppointmentButton.BorderColor = Color.DarkBlue;
             this.CheckoutAppointmentButton.BorderStyle = BorderStyle.FixedSingle;
-            this.CheckoutAppointmentButton.BorderType = BorderType.Rectangle;
+            this.CheckoutAppointmentButton.BorderType = BorderType.Simple;
             this.CheckoutAppointmentButton.BorderWidth = 4;
             this.CheckoutAppointmentButton.Caption = "Checkout Appointment";
-            this.CheckoutAppointmentButton.DrawingType = DrawingType.Gradient;
+            this.CheckoutAppointmentButton.DrawingType = DrawingType.Simple;
             this.CheckoutAppointmentButton.GradientAngle = 0;
             this.CheckoutAppointmentButton.GradientColor1 = Color.FromArgb(250, 250, 254);
             this.CheckoutAppointmentButton.GradientColor2 = Color.FromArgb(210, 210, 214);
@@ -133,10 +133,10 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             // 
             this.CreateClientButton.BorderColor = Color.DarkBlue;
             this.CreateClientButton.BorderStyle = BorderStyle.FixedSingle;
-            this.CreateClientButton.BorderType = BorderType.Rectangle;
+            this.CreateClientButton.BorderType = BorderType.Simple;
             this.CreateClientButton.BorderWidth = 4;
             this.CreateClientButton.Caption = "Create Client";
-            this.CreateClientButton.DrawingType = DrawingType.Gradient;
+            this.CreateClientButton.DrawingType = DrawingType.Simple;
             this.CreateClientButton.GradientAngle = 0;
             this.CreateClientButton.GradientColor1 = Color.FromArgb(250, 250, 254);
             this.CreateClientButton.GradientColor2 = Color.FromArgb(210, 210, 214);
@@ -166,10 +166,10 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             // 
             this.CreateServiceButton.BorderColor = Color.DarkBlue;
             this.CreateServiceButton.BorderStyle = BorderStyle.FixedSingle;
-            this.CreateServiceButton.BorderType = BorderType.Rectangle;
+            this.CreateServiceButton.BorderType = BorderType.Simple;
             this.CreateServiceButton.BorderWidth = 4;
             this.CreateServiceButton.Caption = "Create Service";
-            this.CreateServiceButton.DrawingType = DrawingType.Gradient;
+            this.CreateServiceButton.DrawingType = DrawingType.Simple;
             this.CreateServiceButton.GradientAngle = 0;
             this.CreateServiceButton.GradientColor1 = Color.FromArgb(250, 250, 254);
             this.CreateServiceButton.GradientColor2 = Color.FromArgb(210, 210, 214);
@@ -199,10 +199,10 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             // 
             this.CreateEmployeeButton.BorderColor = Color.DarkBlue;
             this.CreateEmployeeButton.BorderStyle = BorderStyle.FixedSingle;
-            this.CreateEmployeeButton.BorderType = BorderType.Rectangle;
+            this.CreateEmployeeButton.BorderType = BorderType.Simple;
             this.CreateEmployeeButton.BorderWidth = 4;
             this.CreateEmployeeButton.Caption = "Create Employee";
-            this.CreateEmployeeButton.DrawingType = DrawingType.Gradient;
+            this.CreateEmployeeButton.DrawingType = DrawingType.Simple;
             this.CreateEmployeeButton.GradientAngle = 0;
             this.CreateEmployeeButton.GradientColor1 = Color.FromArgb(250, 250, 254);
             this.CreateEmployeeButton.GradientColor2 = Color.FromArgb(210, 210, 214);

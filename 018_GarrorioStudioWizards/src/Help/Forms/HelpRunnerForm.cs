@@ -343,7 +343,7 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             this.PlayButton.BorderWidth = 4;
             this.PlayButton.Caption = "Play";
             this.PlayButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.PlayButton.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Smooth;
+            this.PlayButton.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.PlayButton.GradientAngle = 0;
             this.PlayButton.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.PlayButton.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -365,7 +365,7 @@ namespace Garrorio.Studio.Wizards.Help.Forms
             // 
             // ChapterHeaderPanel
             // 
-            this.ChapterHeaderPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ChapterHeaderPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ChapterHeaderPanel.BorderWidth = 4;
             this.ChapterHeaderPanel.Caption = "Chapters";
             this.ChapterHeaderPanel.Controls.Add(this.PlayButton);

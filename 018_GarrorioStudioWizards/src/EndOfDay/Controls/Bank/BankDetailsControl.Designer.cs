@@ -42,7 +42,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Bank
             this.txtAmount.DoubleValue = 0;
             this.txtAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Currency;
+            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtAmount.IntegerValue = 0;
             this.txtAmount.KeyboardAssistanceRequired = true;
             this.txtAmount.LabelCaption = null;
@@ -56,7 +56,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Bank
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Outline;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Amount";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -99,7 +99,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Bank
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Outline;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Date";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

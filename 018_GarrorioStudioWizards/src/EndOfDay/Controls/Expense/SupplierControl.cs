@@ -34,7 +34,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Expense
                 dialog = UI.UIUtils.GetInteractBackInterface().GetDialogForm("frmNewSupplier");
                 // On success the list is refilled first so the new supplier is present before
                 // selecting it.
-                if (dialog.Execute(Constants.FormMode.NewDialog, null))
+                if (dialog.Execute(Constants.FormMode.New, null))
                 {
                     //Refresh The Screen
                     RefreshCombo();

@@ -6,7 +6,6 @@ using Draroria.Empire.Utility.Wizards.Classes;
 
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Validators;
-using Garrorio.Studio.BusinessLogic.Appointment;
 using Garrorio.Studio.DataAccess;
 
 using Garrorio.Studio.Wizards.Help.Classes;

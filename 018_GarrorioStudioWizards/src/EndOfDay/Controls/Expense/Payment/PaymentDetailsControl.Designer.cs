@@ -40,7 +40,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Expense.Payment
             this.txtCashAmount.BindingProperty = "NA";
             this.txtCashAmount.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCashAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtCashAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Any;
+            this.txtCashAmount.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtCashAmount.KeyboardAssistanceRequired = true;
             this.txtCashAmount.LabelCaption = null;
             this.txtCashAmount.Location = new System.Drawing.Point(15, 54);
@@ -53,7 +53,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Expense.Payment
             // 
             // lblNewName
             // 
-            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblNewName.BorderWidth = 4;
             this.lblNewName.Caption = "Cash Amount";
             this.lblNewName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -71,7 +71,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Expense.Payment
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Bank Amount";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -93,7 +93,7 @@ namespace Garrorio.Studio.Wizards.EndOfDay.Controls.Expense.Payment
             this.txtBankAmount.BindingProperty = "NA";
             this.txtBankAmount.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtBankAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtBankAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Any;
+            this.txtBankAmount.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtBankAmount.KeyboardAssistanceRequired = true;
             this.txtBankAmount.LabelCaption = null;
             this.txtBankAmount.Location = new System.Drawing.Point(193, 54);
