@@ -27,22 +27,36 @@ namespace Draroria.Empire.Utility
 		#region Messages
 		public static void Info(string msg)
 		{
+			if (interactBack != null) { interactBack.Info(msg); return; }
 			MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
 		public static void Warn(string msg)
 		{
+			if (interactBack != null) { interactBack.Warn(msg); return; }
 			MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 		}
 
 		public static void Errr(string msg)
 		{
+			if (interactBack != null) { interactBack.Errr(msg); return; }
 			MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		public static bool Confirm(string msg)
 		{
+			if (interactBack != null) return interactBack.Confirm(msg);
 			return MessageBox.Show(msg, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+		}
+
+		private static IInteractBack interactBack;
+
+		/// <summary>
+		/// The program's main window, which shows the messages above once it is set.
+		/// </summary>
+		public static void SetInteractBackInterface(IInteractBack interact)
+		{
+			interactBack = interact;
 		}
 
 		/// <summary>

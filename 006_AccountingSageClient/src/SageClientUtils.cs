@@ -12,6 +12,7 @@ using Accounting.Sage.Server;
 using Accounting.Sage.Server.Interfaces;
 using Accounting.Sage.Server.Classes;
 using Accounting.Sage.Client.Interfaces;
+using IInteractBack = Accounting.Sage.Client.Interfaces.IInteractBack;
 
 namespace Accounting.Sage.Client
 {

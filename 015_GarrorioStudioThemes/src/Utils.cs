@@ -8,6 +8,7 @@ using Garrorio.Studio.UI.Widgets.TreeListView;
 using Garrorio.Studio.UI.Themes;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.Themes.Interfaces;
+using IInteractBack = Garrorio.Studio.Themes.Interfaces.IInteractBack;
 
 namespace Garrorio.Studio.Themes
 {

@@ -9,6 +9,7 @@ using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.UI.Dialogs;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Interfaces;
+using IInteractBack = Garrorio.Studio.UI.Interfaces.IInteractBack;
 using Garrorio.Studio.UI.Core.Misc;
 
 using Draroria.Empire.Utility;

@@ -5,7 +5,6 @@ using System.Resources;
 using Draroria.Empire.Utility;
 using System.Threading;
 using System.Windows.Forms.VisualStyles;
-using Garrorio.Studio.Install;
 using Garrorio.Studio.Exceptions;
 using Garrorio.Studio.BusinessLogic;
 
@@ -14,7 +13,6 @@ using Garrorio.Studio.Entity.Interfaces;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Interfaces;
 using Garrorio.Studio.Exceptions.Handlers;
-using Garrorio.Studio.Extension.Settings;
 
 using Microsoft.Practices.EnterpriseLibrary.PolicyInjection;
 using Garrorio.Studio.Forms.Misc.About;
@@ -67,7 +65,7 @@ namespace Garrorio.Studio
             GlobalUtils.WriteLog(GlobalUtils.GetDbManager().Filename);
             GlobalUtils.Initialize();
             GlobalUtils.FormCreated(mainForm);
-            GlobalUtils.ApplyTheme(mainForm, UI.Constants.FormType.Format);
+            GlobalUtils.ApplyTheme(mainForm, UI.Constants.FormType.Content);
             GlobalUtils.GetSettings().RegisterListener(OnSettingsChanged);
             GlobalUtils.DeleteEmfFiles();
             GlobalUtils.WriteLog("Init: 4");

@@ -30,7 +30,15 @@ namespace Garrorio.Studio
             }
         }
 
-        
+        /// <summary>
+        /// Turns the scanner's data events on; without a scanner nothing happens.
+        /// </summary>
+        public static void Initialize()
+        {
+            if (BarcodeScanner != null)
+                BarcodeScanner.DataEventEnabled = true;
+        }
+
         public static void FinalizeRoutines()
         {
             try

@@ -9,6 +9,8 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Draroria.Empire.Utility;
+using Mono.Data.Sqlite;
+using RalriNix.Utilities.Converters;
 
 namespace Garrorio.Studio
 {
@@ -47,6 +49,13 @@ namespace Garrorio.Studio
 
             RalriNixOptions options = new RalriNixOptions();
             options.DbType = GetDbType();
+            // SQLite is opened through Mono.Data.Sqlite, with the converter for what SQLite
+            // writes differently.
+            if (options.DbType == SLDbType.Custom)
+            {
+                options.CustomProviderFactory = SqliteFactory.Instance;
+                options.Converter = new SQLiteCommandConverter();
+            }
             options.PrimaryKeyFieldName = "cId";
             options.PrimaryKeyPropertyName = "Id";
             options.ConnectionString = GetConnectionString();
@@ -111,6 +120,8 @@ namespace Garrorio.Studio
                 return SLDbType.MSAccess;
             else if (dbtype == "MSSqlServer")
                 return SLDbType.MSSqlServer;
+            else if (dbtype == "SQLite")
+                return SLDbType.Custom;
             else
             {
                 // An unknown DbType is reported, then falls back to MSAccess so a session can

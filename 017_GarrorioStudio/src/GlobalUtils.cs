@@ -7,7 +7,6 @@ using System.Collections;
 
 using Mivetro.SMS.Client;
 using Mivetro.SMS.Client.Interfaces;
-using Hx.Sage.Client;
 
 using Accounting.Sage.Client;
 using Accounting.Sage.Client.Interfaces;
@@ -23,12 +22,12 @@ using Garrorio.Studio.UI.Dialogs;
 using Garrorio.Studio.UI.Constants;
 
 using Garrorio.Studio.Extension;
+using Settings = Garrorio.Studio.Extension.Settings;
 using Garrorio.Studio.Themes;
 using Garrorio.Studio.Modules;
 using Garrorio.Studio.Reports;
 using Garrorio.Studio.Forms.Main;
 using Garrorio.Studio.Forms.Main.Appointments.SMS;
-using Garrorio.Studio.Classes.ApplicationExpiration;
 using Garrorio.Studio.Core;
 
 using Draroria.Empire.Licensing.Client;
@@ -157,18 +156,18 @@ namespace Garrorio.Studio
 
 		public static void Info(string msg)
 		{
-			new MessageDialog().Execute(MessageType.Info,"Garrorio Studio",msg,String.Empty, MessageButton.Ok);
+			new MessageDialog().Execute(MessageType.Information,"Garrorio Studio",msg,String.Empty, MessageButton.Ok);
 		}
 		
 		public static void Info(string msg,string HelpText)
 		{
-			new MessageDialog().Execute(MessageType.Info,"Garrorio Studio", msg, HelpText, MessageButton.Ok);
+			new MessageDialog().Execute(MessageType.Information,"Garrorio Studio", msg, HelpText, MessageButton.Ok);
 
 		}
 
         public static void Info(string msg, string HelpText, string BlinkingText)
         {
-            new MessageDialog() {BlinkingText=BlinkingText }.Execute(MessageType.Info, "Garrorio Studio", msg, HelpText, MessageButton.Ok);
+            new MessageDialog() {BlinkingText=BlinkingText }.Execute(MessageType.Information, "Garrorio Studio", msg, HelpText, MessageButton.Ok);
         }
 		
 		public static void Warn(string msg)
@@ -196,12 +195,12 @@ namespace Garrorio.Studio
 		
 		public static bool Confirm(string msg)
 		{
-			return new MessageDialog().Execute(MessageType.Info, "Garrorio Studio", msg, String.Empty, MessageButton.Yes, MessageButton.No);
+			return new MessageDialog().Execute(MessageType.Information, "Garrorio Studio", msg, String.Empty, MessageButton.Yes, MessageButton.No);
 		}
 		
 		public static bool Confirm(string msg, string HelpText)
 		{
-			return new MessageDialog().Execute(MessageType.Info,"Garrorio Studio",msg, HelpText, MessageButton.Yes, MessageButton.No);
+			return new MessageDialog().Execute(MessageType.Information,"Garrorio Studio",msg, HelpText, MessageButton.Yes, MessageButton.No);
 		}
 
 		public static void SetMainForm(frmMain form)
@@ -422,7 +421,7 @@ namespace Garrorio.Studio
 
 		public static void ApplyTheme(Form form, FormType type)
 		{
-			if (type == FormType.MainForm || type == FormType.Master)
+			if (type == FormType.Content || type == FormType.Content)
 				GlobalUtils.GetThemeManager().ApplyTheme(form, GlobalUtils.GetThemeManager().CurrentTheme);
 			else
 				GlobalUtils.GetThemeManager().ApplyTheme(form, GlobalUtils.GetThemeManager().CurrentTheme);
@@ -662,7 +661,7 @@ namespace Garrorio.Studio
 
                 string input = string.Empty;
 
-                if (dialog.Execute("Enter Administrative PIN", InputType.IntegerOnly,
+                if (dialog.Execute("Enter Administrative PIN", InputType.Integer,
                     string.Empty, out input))
                 {
                     return input;

@@ -28,7 +28,7 @@ namespace Garrorio.Studio.Tests.Wizards
         /// <summary>
         /// The UI host of the wizard: the test host with a label theme, which the wizard form reads.
         /// </summary>
-        private class WizardHost : UiTestHost, IInteractBack
+        private class WizardHost : UiTestHost, Garrorio.Studio.UI.Interfaces.IInteractBack
         {
             public new Theme GetLabelTheme() { return new Theme(); }
         }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using Garrorio.Studio.Extension.Manager.Resources;
 using Garrorio.Studio.Extension.PluginManager.Interfaces;
+using IInteractBack = Garrorio.Studio.Extension.PluginManager.Interfaces.IInteractBack;
 using RalriNix;
 
 namespace Garrorio.Studio.Extension.PluginManager

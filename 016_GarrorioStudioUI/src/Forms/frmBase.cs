@@ -188,8 +188,18 @@ namespace Garrorio.Studio.UI.Forms
             mapper.UIToEntity(this, entity);
         }
 
-        protected void CloseForm()
+        /// <summary>
+        /// Set once CloseForm has closed the screen.
+        /// </summary>
+        public bool IsClosed
         {
+            get { return isClosed; }
+        }
+        private bool isClosed;
+
+        public void CloseForm()
+        {
+            isClosed = true;
             BeforeClose();
             UIUtils.GetInteractBackInterface().RemoveFormReference(this);
             Close();

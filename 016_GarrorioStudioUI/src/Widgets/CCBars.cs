@@ -31,6 +31,12 @@ namespace Garrorio.Studio.UI.Widgets
             }
         }
 
+        public void AddRange(ccBar[] bars)
+        {
+            foreach (ccBar bar in bars)
+                Add(bar);
+        }
+
         public ccBar this[int index]
         {
             get

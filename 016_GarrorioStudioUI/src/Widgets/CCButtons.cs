@@ -26,6 +26,12 @@ namespace Garrorio.Studio.UI.Widgets
                 bar.NewButtonAdded(button);
         }
 
+        public void AddRange(ccOutlookButton[] buttons)
+        {
+            foreach (ccOutlookButton button in buttons)
+                Add(button);
+        }
+
         public ccOutlookButton this[int index]
         {
             get

@@ -40,7 +40,7 @@ namespace Garrorio.Studio.Classes.Others
         {
             if (type == MessageType.Error)
                 GlobalUtils.Errr(message);
-            else if (type == MessageType.Info)
+            else if (type == MessageType.Information)
                 GlobalUtils.Info(message);
             else
                 GlobalUtils.Warn(message);

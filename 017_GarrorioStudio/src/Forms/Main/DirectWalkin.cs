@@ -6,6 +6,7 @@ using Garrorio.Studio.Entity.Bases;
 using Garrorio.Studio.BusinessLogic;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.DataAccess;
+using WalkinIdentifierType = Garrorio.Studio.UI.Controls.ClientIdentifier.IdentifierType;
 
 namespace Garrorio.Studio.Forms.Main
 {
@@ -23,7 +24,7 @@ namespace Garrorio.Studio.Forms.Main
             Name = "[Direct]";
             // For photo visits the image bytes are decoded twice, once here and once for
             // DynamicIdentifier, giving two separate Image objects.
-            if (v.IdentifierType == (int)WalkinIdentifierType.Photo)
+            if (v.IdentifierType == (int)WalkinIdentifierType.FreeHand)
             {
                 Identifier = v.IdentifierImage.GetImageFromBytes();
             }
@@ -40,7 +41,7 @@ namespace Garrorio.Studio.Forms.Main
             // are copied.
             FindService();
             // get the dynamic identifier. ex. Image from the camera
-            if (v.IdentifierType == (int)WalkinIdentifierType.Photo)
+            if (v.IdentifierType == (int)WalkinIdentifierType.FreeHand)
                 DynamicIdentifier = v.IdentifierImage.GetImageFromBytes();
             else
                 DynamicIdentifier = v.IdentifierText;

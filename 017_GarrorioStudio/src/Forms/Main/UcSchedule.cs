@@ -33,7 +33,6 @@ using Draroria.Empire.Utility;
 
 using RalriNix;
 using System.Resources;
-using Garrorio.Studio.Wizards.Appointment;
 
 
 namespace Garrorio.Studio.Forms.Main
@@ -88,7 +87,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // PnlBottom
             // 
-            this.PnlBottom.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.PnlBottom.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.PnlBottom.BorderWidth = 4;
             this.PnlBottom.Caption = "";
             this.PnlBottom.Controls.Add(this.btnHelp);
@@ -119,7 +118,7 @@ namespace Garrorio.Studio.Forms.Main
             this.btnSendReceiveSMS.BorderWidth = 4;
             this.btnSendReceiveSMS.Caption = "Send/;Receive;SMS";
             this.btnSendReceiveSMS.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnSendReceiveSMS.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnSendReceiveSMS.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnSendReceiveSMS.GradientAngle = 0;
             this.btnSendReceiveSMS.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnSendReceiveSMS.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -154,10 +153,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnRight.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnRight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnRight.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.btnRight.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnRight.BorderWidth = 4;
             this.btnRight.Caption = "";
-            this.btnRight.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnRight.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnRight.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnRight.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnRight.GradientAngle = 45;
@@ -189,10 +188,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnBottom.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnBottom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnBottom.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.btnBottom.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnBottom.BorderWidth = 4;
             this.btnBottom.Caption = "";
-            this.btnBottom.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnBottom.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnBottom.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnBottom.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnBottom.GradientAngle = 45;
@@ -224,10 +223,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnTop.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnTop.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnTop.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.btnTop.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnTop.BorderWidth = 4;
             this.btnTop.Caption = "";
-            this.btnTop.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnTop.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnTop.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnTop.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnTop.GradientAngle = 45;
@@ -259,10 +258,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnLeft.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnLeft.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnLeft.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.btnLeft.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnLeft.BorderWidth = 4;
             this.btnLeft.Caption = "";
-            this.btnLeft.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnLeft.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnLeft.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnLeft.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnLeft.GradientAngle = 45;
@@ -306,11 +305,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnDone.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnDone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnDone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.btnDone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnDone.BorderWidth = 2;
             this.btnDone.Caption = "Done";
             this.btnDone.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnDone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnDone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnDone.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDone.ForeColor = System.Drawing.Color.Black;
             this.btnDone.GradientAngle = 45;
@@ -456,11 +455,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnHelp.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnHelp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnHelp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullRectangle;
+            this.btnHelp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnHelp.BorderWidth = 2;
             this.btnHelp.Caption = "Help";
             this.btnHelp.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnHelp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnHelp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnHelp.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHelp.ForeColor = System.Drawing.Color.Black;
             this.btnHelp.GradientAngle = 45;
@@ -587,7 +586,7 @@ namespace Garrorio.Studio.Forms.Main
                     {
                         if (painter != null)
                         {
-                            painter.PaintBackground(dgHeader, e.Graphics, e.CellBounds, CurrentTheme.GetButtonTheme(), WidgetState.Hot, 0);
+                            painter.PaintBackground(dgHeader, e.Graphics, e.CellBounds, CurrentTheme.GetButtonTheme(), WidgetState.MouseEnter, 0);
                             painter.DrawRoundedRectangle(e.Graphics, e.CellBounds, 3, new Pen(CurrentTheme.GetButtonTheme().BorderColor));
                             painter.DrawCaption(e.Graphics, Text, GetButtonFont(), CurrentTheme.GetButtonTheme().ForeColor, e.CellBounds, StringAlignment.Center, StringAlignment.Center);
                             e.Handled = true;
@@ -1249,7 +1248,7 @@ namespace Garrorio.Studio.Forms.Main
                 frmCalendar cal = new frmCalendar();
                 object inparam  = (object) BLUtils.GetCurrentDateTime().Date;
                 object outparam = null;
-                if (cal.Execute(FormMode.Modeless, inparam, ref outparam))
+                if (cal.Execute(FormMode.Select, inparam, out outparam))
                 {
                     DateSelection.SelectedDate = Convert.ToDateTime(outparam);
                     if (RequestData != null)
@@ -1285,7 +1284,7 @@ namespace Garrorio.Studio.Forms.Main
 
         private void btnHelp_Click(object sender, EventArgs e)
         {
-            new HelpRunnerForm().Execute(TutorialTopic.AppDayView);
+            new HelpRunnerForm().Execute(TutorialTopic.CreateAppointment);
         }
        
         #endregion
@@ -1314,9 +1313,9 @@ namespace Garrorio.Studio.Forms.Main
             object output = null;
             // The sale screen is modal, so the visit and appointment status are updated only after
             // it closes. They are updated whatever the user did there.
-            frm.ExecuteModal(FormMode.Modal, sales, ref output) ;
+            frm.ExecuteModal(FormMode.Edit, sales, ref output) ;
 
-            new WalkinBL().UpdateVisitStatus(item.AppointmentId, WalkinStatus.InvoiceCreated);
+            new WalkinBL().UpdateVisitStatus(item.AppointmentId, WalkinStatus.CheckedOut);
             UpdateAppointmentStatus(item);
             // Always reports success, so the check-out case always asks for fresh data.
             return true;
@@ -1406,7 +1405,7 @@ namespace Garrorio.Studio.Forms.Main
                 param.Employee = employee;
                 param.SelectionStartTime = time;
                 Client c = (Client)client;
-                if (frmServiceSelectionEx.Execute(FormMode.Modeless, param, ref serviceSelection))
+                if (frmServiceSelectionEx.Execute(FormMode.New, param, out serviceSelection))
                 {
                     ServiceSelection = (IList)serviceSelection;
                     AppointmentBL appBL = new AppointmentBL();

@@ -4,7 +4,7 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Constants;
 using System.Collections;
 using System.Drawing;
-using Garrorio.Studio.UI.Controls.ClientIdentifier;
+using IdentifierType = Garrorio.Studio.UI.Controls.ClientIdentifier.IdentifierType;
 using Garrorio.Studio.BusinessLogic.Others;
 
 namespace Garrorio.Studio.Forms.Main

@@ -112,11 +112,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnHistory.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnHistory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.OneSide;
+            this.btnHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnHistory.BorderWidth = 2;
             this.btnHistory.Caption = "History";
             this.btnHistory.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.UseGradient;
+            this.btnHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnHistory.GradientAngle = 0;
             this.btnHistory.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnHistory.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -145,11 +145,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnCard.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCard.BorderType = Garrorio.Studio.UI.Widgets.BorderType.OneSide;
+            this.btnCard.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnCard.BorderWidth = 2;
             this.btnCard.Caption = "Card";
             this.btnCard.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnCard.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.UseGradient;
+            this.btnCard.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCard.GradientAngle = 0;
             this.btnCard.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnCard.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -178,11 +178,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.BtnArrived.BorderColor = System.Drawing.Color.DarkBlue;
             this.BtnArrived.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BtnArrived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.OneSide;
+            this.BtnArrived.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.BtnArrived.BorderWidth = 2;
             this.BtnArrived.Caption = "Arrived";
             this.BtnArrived.Dock = System.Windows.Forms.DockStyle.Left;
-            this.BtnArrived.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.UseGradient;
+            this.BtnArrived.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.BtnArrived.GradientAngle = 0;
             this.BtnArrived.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.BtnArrived.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -210,11 +210,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnDelete.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnDelete.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnDelete.BorderType = Garrorio.Studio.UI.Widgets.BorderType.OneSide;
+            this.btnDelete.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnDelete.BorderWidth = 2;
             this.btnDelete.Caption = "Delete";
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnDelete.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.UseGradient;
+            this.btnDelete.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnDelete.GradientAngle = 0;
             this.btnDelete.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnDelete.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

@@ -22,9 +22,9 @@ namespace Garrorio.Studio.Forms.Main
             // The header node must be added before the two group nodes, because both groups are
             // attached under TlvMain.Nodes[0].
             noderoot = TlvMain.AddHeader();
-            nodetody.Nodetype = NodeType.Group;
+            nodetody.Nodetype = NodeType.Heading;
             nodetody.Text = "Today's Appointments";
-            nodefuture.Nodetype = NodeType.Group;
+            nodefuture.Nodetype = NodeType.Heading;
             nodefuture.Text = "Future Appointments";
 
             // Today's group is added first so it always appears above the future group.
@@ -52,7 +52,7 @@ namespace Garrorio.Studio.Forms.Main
                 {
                     TreeListViewNode node = new TreeListViewNode();
                     node.Text = ((Employee)new EmployeeDA(GlobalUtils.GetSession()).GetById(appointmentService.EmployeeId)).Alias;
-                    node.Nodetype = NodeType.Cell;
+                    node.Nodetype = NodeType.Items;
                     node.NodeItems.Add(((Service)new ServiceDA(GlobalUtils.GetSession()).GetById(appointmentService.ServiceId)).Name);
                     node.NodeItems.Add(appointmentService.StartTime.ToString());
                     // A row without a ResourceAllocationId gets only two items after the staff
@@ -73,7 +73,7 @@ namespace Garrorio.Studio.Forms.Main
             {
                 TreeListViewNode node = new TreeListViewNode();
                 node.Text = ((Employee)new EmployeeDA(GlobalUtils.GetSession()).GetById(appointmentService.EmployeeId)).Alias;
-                node.Nodetype = NodeType.Cell;
+                node.Nodetype = NodeType.Items;
                 node.NodeItems.Add(((Service)new ServiceDA(GlobalUtils.GetSession()).GetById(appointmentService.ServiceId)).Name);
                 node.NodeItems.Add(appointmentService.StartTime.ToString());
                 if (appointmentService.ResourceAllocationId != null)

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using RalriNix;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.UI.Helpers;
-using Garrorio.Studio.Entity.Attributes;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.DataAccess;
@@ -16,7 +14,6 @@ using Garrorio.Studio.Classes.Validation;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using Draroria.Empire.Utility;
-using Hx.Sage.Client;
 
 namespace Garrorio.Studio.Forms.Main
 {
@@ -142,7 +139,7 @@ namespace Garrorio.Studio.Forms.Main
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dgSelected.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgSelected.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgSelected.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.dgSelected.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.dgSelected.HeaderGradientAngle = 90;
             this.dgSelected.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.dgSelected.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));

@@ -141,7 +141,7 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			// PnlHead
 			// 
-			this.PnlHead.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+			this.PnlHead.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.PnlHead.BorderWidth = 4;
 			this.PnlHead.Caption = "";
 			this.PnlHead.Font = new System.Drawing.Font("Verdana", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -157,7 +157,7 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			// btnNextMonth
 			// 
-			this.btnNextMonth.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+			this.btnNextMonth.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnNextMonth.BorderWidth = 4;
 			this.btnNextMonth.Caption = ">";
 			this.btnNextMonth.Dock = System.Windows.Forms.DockStyle.Right;
@@ -178,7 +178,7 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			// btnPrevMonth
 			// 
-			this.btnPrevMonth.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+			this.btnPrevMonth.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnPrevMonth.BorderWidth = 4;
 			this.btnPrevMonth.Caption = "<";
 			this.btnPrevMonth.Dock = System.Windows.Forms.DockStyle.Left;

@@ -129,7 +129,7 @@ namespace Garrorio.Studio.Forms.Main
             Garrorio.Studio.UI.Widgets.ccImageButton btnEmp = new UI.Widgets.ccImageButton();
             btnEmp.Height = 100;
             btnEmp.Width = 100;
-            btnEmp.BorderType = UI.Widgets.BorderType.Raised;
+            btnEmp.BorderType = UI.Widgets.BorderType.Style3D;
 
             btnEmp.Caption = emp.Alias;
             btnEmp.Tag = emp;

@@ -51,7 +51,7 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			// PnlHeader
 			// 
-			this.PnlHeader.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+			this.PnlHeader.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.PnlHeader.BorderWidth = 4;
 			this.PnlHeader.Caption = "";
 			this.PnlHeader.Controls.Add(this.btnExit);
@@ -74,11 +74,11 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			this.btnExit.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnExit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnExit.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+			this.btnExit.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnExit.BorderWidth = 4;
 			this.btnExit.Caption = "X";
 			this.btnExit.Dock = System.Windows.Forms.DockStyle.Right;
-			this.btnExit.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+			this.btnExit.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnExit.Font = new System.Drawing.Font("Verdana", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.btnExit.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnExit.GradientAngle = 45;
@@ -143,7 +143,7 @@ namespace Garrorio.Studio.Forms.Main
 			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
 			this.gdAllocation.DefaultCellStyle = dataGridViewCellStyle2;
 			this.gdAllocation.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.gdAllocation.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Selection;
+			this.gdAllocation.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
 			this.gdAllocation.HeaderGradientAngle = 90;
 			this.gdAllocation.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
 			this.gdAllocation.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -179,7 +179,7 @@ namespace Garrorio.Studio.Forms.Main
 			// PnlLogOn
 			// 
 			this.PnlLogOn.BackColor = System.Drawing.Color.WhiteSmoke;
-			this.PnlLogOn.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+			this.PnlLogOn.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.PnlLogOn.BorderWidth = 4;
 			this.PnlLogOn.Caption = "";
 			this.PnlLogOn.Controls.Add(this.ccMessageLabel1);
@@ -214,7 +214,7 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			// PnlTop
 			// 
-			this.PnlTop.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+			this.PnlTop.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.PnlTop.BorderWidth = 2;
 			this.PnlTop.Caption = "";
 			this.PnlTop.Controls.Add(this.btnLogoff);
@@ -239,11 +239,11 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			this.btnLogoff.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnLogoff.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnLogoff.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+			this.btnLogoff.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnLogoff.BorderWidth = 4;
 			this.btnLogoff.Caption = "Log Off";
 			this.btnLogoff.Dock = System.Windows.Forms.DockStyle.Left;
-			this.btnLogoff.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+			this.btnLogoff.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnLogoff.GradientAngle = 0;
 			this.btnLogoff.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
 			this.btnLogoff.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -266,11 +266,11 @@ namespace Garrorio.Studio.Forms.Main
 			// 
 			this.btnStatus.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnStatus.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnStatus.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+			this.btnStatus.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnStatus.BorderWidth = 4;
 			this.btnStatus.Caption = "";
 			this.btnStatus.Dock = System.Windows.Forms.DockStyle.Left;
-			this.btnStatus.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+			this.btnStatus.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnStatus.GradientAngle = 0;
 			this.btnStatus.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
 			this.btnStatus.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

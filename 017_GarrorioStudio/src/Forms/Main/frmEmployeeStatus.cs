@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Utils;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Entity.Bases;
@@ -80,7 +79,7 @@ namespace Garrorio.Studio.Forms.Main
             // The form stays open if Logout returns false.
             if (attendancebl.Logout(employee))
             {
-                OutputParameter = frmLogon.EmployeeStatus.LogedOff;
+                OutputParameter = EmployeeStatus.LogedOff;
                 Result = true;
                 CloseForm();
             }

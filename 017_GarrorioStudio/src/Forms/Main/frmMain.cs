@@ -13,7 +13,6 @@ using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Interfaces;
 using Garrorio.Studio.UI.Themes;
 using Garrorio.Studio.BusinessLogic.Interfaces;
-using Garrorio.Studio.Forms.Misc.Licensing;
 using Garrorio.Studio.Extension.PluginManager.Interfaces;
 using Garrorio.Studio.Themes.Interfaces;
 using Garrorio.Studio.Stock.Interfaces;
@@ -26,14 +25,12 @@ using Draroria.Empire.Licensing.Client.Classes;
 
 
 using Garrorio.Studio.Forms.Setup.Employees;
-using Garrorio.Studio.Wizards.Demonstration.Forms;
 using Garrorio.Studio.BusinessLogic;
 
 using Garrorio.Studio.Forms.Setup.Services;
 using Garrorio.Studio.Forms.Sage;
 using Accounting.Sage.Client.Interfaces;
 using Garrorio.Studio.Reports.Interfaces;
-using Garrorio.Studio.Forms.Misc.Dependencies;
 
 using Mivetro.SMS.Client.Interfaces;
 using Draroria.Empire.Biometrics.Fingerprint.Interfaces;
@@ -141,7 +138,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // BackPanel
             // 
-            this.BackPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.BackPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.BackPanel.BorderWidth = 4;
             this.BackPanel.Caption = null;
             this.BackPanel.Controls.Add(this.WorkAreaPanel);
@@ -163,7 +160,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // WorkAreaPanel
             // 
-            this.WorkAreaPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.WorkAreaPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.WorkAreaPanel.BorderWidth = 4;
             this.WorkAreaPanel.Caption = "";
             this.WorkAreaPanel.Controls.Add(this.ClientPanel);
@@ -186,7 +183,7 @@ namespace Garrorio.Studio.Forms.Main
             // ClientPanel
             // 
             this.ClientPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
-            this.ClientPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.ClientPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ClientPanel.BorderWidth = 4;
             this.ClientPanel.Caption = "";
             this.ClientPanel.Controls.Add(this.lblInfo);
@@ -219,7 +216,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // FooterPanel
             // 
-            this.FooterPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.FooterPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.FooterPanel.BorderWidth = 4;
             this.FooterPanel.Caption = "[Status]";
             this.FooterPanel.Controls.Add(this.btnAttendance);
@@ -242,11 +239,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnAttendance.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnAttendance.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnAttendance.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnAttendance.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnAttendance.BorderWidth = 4;
             this.btnAttendance.Caption = "Attendance";
             this.btnAttendance.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnAttendance.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnAttendance.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnAttendance.GradientAngle = 0;
             this.btnAttendance.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnAttendance.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -276,7 +273,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // LeftPanel
             // 
-            this.LeftPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.LeftPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.LeftPanel.BorderWidth = 4;
             this.LeftPanel.Caption = "";
             this.LeftPanel.Controls.Add(this.CommandBar);
@@ -304,7 +301,7 @@ namespace Garrorio.Studio.Forms.Main
             this.ToolsBar,
             this.StockBar,
             this.SetupBar});
-            this.CommandBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.CommandBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.CommandBar.BorderWidth = 4;
             this.CommandBar.Caption = null;
             this.CommandBar.Controls.Add(this.MainBar);
@@ -328,7 +325,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // MainBar
             // 
-            this.MainBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.MainBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.MainBar.BorderWidth = 4;
             this.MainBar.ButtonGradientAngle = 0;
             this.MainBar.ButtonGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
@@ -368,10 +365,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnAppointments.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnAppointments.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnAppointments.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnAppointments.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnAppointments.BorderWidth = 4;
             this.btnAppointments.Caption = "0";
-            this.btnAppointments.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnAppointments.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnAppointments.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnAppointments.ForeColor = System.Drawing.Color.White;
             this.btnAppointments.GradientAngle = 0;
@@ -403,10 +400,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnPointOfSale.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPointOfSale.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPointOfSale.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnPointOfSale.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnPointOfSale.BorderWidth = 4;
             this.btnPointOfSale.Caption = "1";
-            this.btnPointOfSale.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnPointOfSale.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPointOfSale.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnPointOfSale.ForeColor = System.Drawing.Color.White;
             this.btnPointOfSale.GradientAngle = 0;
@@ -438,10 +435,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnWalkin.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnWalkin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnWalkin.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnWalkin.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnWalkin.BorderWidth = 4;
             this.btnWalkin.Caption = "2";
-            this.btnWalkin.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnWalkin.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnWalkin.GradientAngle = 0;
             this.btnWalkin.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnWalkin.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -473,10 +470,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnExpensesEntry.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnExpensesEntry.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnExpensesEntry.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnExpensesEntry.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnExpensesEntry.BorderWidth = 4;
             this.btnExpensesEntry.Caption = "3";
-            this.btnExpensesEntry.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnExpensesEntry.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnExpensesEntry.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnExpensesEntry.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnExpensesEntry.GradientAngle = 0;
@@ -508,10 +505,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnClients.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClients.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnClients.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnClients.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnClients.BorderWidth = 4;
             this.btnClients.Caption = "4";
-            this.btnClients.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnClients.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnClients.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnClients.ForeColor = System.Drawing.Color.White;
             this.btnClients.GradientAngle = 0;
@@ -543,10 +540,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnLoginLogout.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnLoginLogout.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnLoginLogout.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnLoginLogout.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnLoginLogout.BorderWidth = 4;
             this.btnLoginLogout.Caption = "5";
-            this.btnLoginLogout.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnLoginLogout.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnLoginLogout.GradientAngle = 0;
             this.btnLoginLogout.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnLoginLogout.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -577,10 +574,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnExit.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnExit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnExit.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnExit.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnExit.BorderWidth = 4;
             this.btnExit.Caption = "6";
-            this.btnExit.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnExit.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnExit.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnExit.ForeColor = System.Drawing.Color.White;
             this.btnExit.GradientAngle = 0;
@@ -610,7 +607,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // ToolsBar
             // 
-            this.ToolsBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.ToolsBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.ToolsBar.BorderWidth = 4;
             this.ToolsBar.ButtonGradientAngle = 0;
             this.ToolsBar.ButtonGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
@@ -646,10 +643,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnReports.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnReports.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnReports.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnReports.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnReports.BorderWidth = 4;
             this.btnReports.Caption = "0";
-            this.btnReports.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnReports.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnReports.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnReports.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnReports.GradientAngle = 0;
@@ -681,10 +678,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnRoster.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnRoster.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnRoster.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnRoster.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnRoster.BorderWidth = 4;
             this.btnRoster.Caption = "1";
-            this.btnRoster.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnRoster.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnRoster.GradientAngle = 0;
             this.btnRoster.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnRoster.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -716,10 +713,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnWages.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnWages.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnWages.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnWages.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnWages.BorderWidth = 4;
             this.btnWages.Caption = "2";
-            this.btnWages.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnWages.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnWages.GradientAngle = 0;
             this.btnWages.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnWages.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -751,10 +748,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnBackup.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnBackup.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnBackup.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnBackup.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnBackup.BorderWidth = 4;
             this.btnBackup.Caption = "3";
-            this.btnBackup.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnBackup.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnBackup.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnBackup.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnBackup.GradientAngle = 0;
@@ -786,10 +783,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnConfig.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnConfig.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnConfig.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnConfig.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnConfig.BorderWidth = 4;
             this.btnConfig.Caption = "4";
-            this.btnConfig.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnConfig.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnConfig.GradientAngle = 0;
             this.btnConfig.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnConfig.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -819,7 +816,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // StockBar
             // 
-            this.StockBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.StockBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.StockBar.BorderWidth = 4;
             this.StockBar.ButtonGradientAngle = 0;
             this.StockBar.ButtonGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
@@ -851,10 +848,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnProducts.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnProducts.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnProducts.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnProducts.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnProducts.BorderWidth = 4;
             this.btnProducts.Caption = "0";
-            this.btnProducts.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnProducts.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnProducts.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnProducts.ForeColor = System.Drawing.Color.White;
             this.btnProducts.GradientAngle = 0;
@@ -886,10 +883,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnProductOrdering.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnProductOrdering.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnProductOrdering.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnProductOrdering.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnProductOrdering.BorderWidth = 4;
             this.btnProductOrdering.Caption = "1";
-            this.btnProductOrdering.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnProductOrdering.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnProductOrdering.GradientAngle = 0;
             this.btnProductOrdering.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnProductOrdering.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -921,10 +918,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnStockTaking.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnStockTaking.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnStockTaking.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnStockTaking.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnStockTaking.BorderWidth = 4;
             this.btnStockTaking.Caption = "2";
-            this.btnStockTaking.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnStockTaking.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnStockTaking.GradientAngle = 0;
             this.btnStockTaking.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnStockTaking.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -954,7 +951,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // SetupBar
             // 
-            this.SetupBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.SetupBar.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.SetupBar.BorderWidth = 4;
             this.SetupBar.ButtonGradientAngle = 0;
             this.SetupBar.ButtonGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
@@ -990,10 +987,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnEmployees.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnEmployees.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnEmployees.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnEmployees.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnEmployees.BorderWidth = 4;
             this.btnEmployees.Caption = "0";
-            this.btnEmployees.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnEmployees.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnEmployees.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnEmployees.ForeColor = System.Drawing.Color.White;
             this.btnEmployees.GradientAngle = 0;
@@ -1025,10 +1022,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnServices.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnServices.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnServices.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.btnServices.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnServices.BorderWidth = 4;
             this.btnServices.Caption = "1";
-            this.btnServices.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnServices.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnServices.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnServices.ForeColor = System.Drawing.Color.White;
             this.btnServices.GradientAngle = 0;
@@ -1060,10 +1057,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnSkills.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnSkills.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnSkills.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnSkills.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnSkills.BorderWidth = 4;
             this.btnSkills.Caption = "2";
-            this.btnSkills.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnSkills.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnSkills.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnSkills.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnSkills.GradientAngle = 0;
@@ -1095,10 +1092,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnEmployeeSkills.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnEmployeeSkills.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnEmployeeSkills.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnEmployeeSkills.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnEmployeeSkills.BorderWidth = 4;
             this.btnEmployeeSkills.Caption = "3";
-            this.btnEmployeeSkills.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnEmployeeSkills.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnEmployeeSkills.GradientAngle = 0;
             this.btnEmployeeSkills.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnEmployeeSkills.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -1130,10 +1127,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnResources.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnResources.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnResources.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnResources.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnResources.BorderWidth = 4;
             this.btnResources.Caption = "4";
-            this.btnResources.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnResources.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnResources.GradientAngle = 0;
             this.btnResources.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnResources.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -1163,7 +1160,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // GapPanel
             // 
-            this.GapPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThinBorder;
+            this.GapPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.GapPanel.BorderWidth = 4;
             this.GapPanel.Caption = "";
             this.GapPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1183,7 +1180,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // HeaderPanel
             // 
-            this.HeaderPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.HeaderPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.HeaderPanel.BorderWidth = 4;
             this.HeaderPanel.Caption = "Salon.Sales";
             this.HeaderPanel.Controls.Add(this.btnHelp);
@@ -1208,11 +1205,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnHelp.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnHelp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnHelp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnHelp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnHelp.BorderWidth = 4;
             this.btnHelp.Caption = "?";
             this.btnHelp.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnHelp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnHelp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnHelp.Font = new System.Drawing.Font("Verdana", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHelp.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnHelp.GradientAngle = 45;
@@ -1243,11 +1240,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnClose.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClose.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnClose.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedBorderIn;
+            this.btnClose.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnClose.BorderWidth = 4;
             this.btnClose.Caption = "X";
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnClose.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnClose.Font = new System.Drawing.Font("Verdana", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnClose.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnClose.GradientAngle = 45;
@@ -1278,10 +1275,10 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnSageConsolidation.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnSageConsolidation.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnSageConsolidation.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnSageConsolidation.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnSageConsolidation.BorderWidth = 4;
             this.btnSageConsolidation.Caption = "5";
-            this.btnSageConsolidation.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnSageConsolidation.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnSageConsolidation.GradientAngle = 0;
             this.btnSageConsolidation.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnSageConsolidation.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -1451,7 +1448,7 @@ namespace Garrorio.Studio.Forms.Main
 
             CreateLicenseTimer();
             // Recorded last, after the timer is armed.
-            AppUtils.GetActivityBL().RegisterActivity(BusinessLogic.Classes.ActivityType.ApplicationStart);
+            AppUtils.GetActivityBL().RegisterActivity(BusinessLogic.Classes.ActivityType.OpenApplication);
         }
         /// <summary>
         /// Built on first access. If creation throws, the exception is handled and null is
@@ -1603,7 +1600,7 @@ namespace Garrorio.Studio.Forms.Main
 
                 // The close activity is recorded before Close and Exit, while the session is still
                 // open.
-                AppUtils.GetActivityBL().RegisterActivity(BusinessLogic.Classes.ActivityType.ApplicationClose);
+                AppUtils.GetActivityBL().RegisterActivity(BusinessLogic.Classes.ActivityType.ExitApplication);
 
                 this.Close();
                 System.Windows.Forms.Application.Exit();
@@ -1676,7 +1673,7 @@ namespace Garrorio.Studio.Forms.Main
         private void FooterPanel_Click(object sender, EventArgs e)
         {
             Garrorio.Studio.Windows.Forms.DemoNPurchase.PurchaseForm frm = new Garrorio.Studio.Windows.Forms.DemoNPurchase.PurchaseForm();
-            frm.Execute(FormMode.Unspecified, null);
+            frm.Execute(FormMode.None, null);
         }
 
         /// <summary>
@@ -1947,7 +1944,7 @@ namespace Garrorio.Studio.Forms.Main
         {
             using (Garrorio.Studio.Employees.Attendances.frmEmployeeAttendance frm = new Garrorio.Studio.Employees.Attendances.frmEmployeeAttendance())
             {
-                frm.Execute(UI.Constants.PopupStartLocationEnum.Centered);
+                frm.Execute(UI.Constants.PopupStartLocationEnum.TopLeft);
             }
         }
 
@@ -2197,7 +2194,7 @@ namespace Garrorio.Studio.Forms.Main
             using (Studio.Forms.Others.frmEmployeesList frmEmps = new Studio.Forms.Others.frmEmployeesList())
             {
                 object emp_ = null;
-                if (frmEmps.Execute(FormMode.Select, null, ref emp_))
+                if (frmEmps.Execute(FormMode.Select, null, out emp_))
                 {
                     employee = (Entity.Employee)emp_;
                     return true;

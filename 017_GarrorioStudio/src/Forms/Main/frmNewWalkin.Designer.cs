@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.Themes.Constants;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.Forms.Setup;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Locators;
 using Garrorio.Studio.UI.Controls;
 
 namespace Garrorio.Studio.Forms.Main
@@ -91,11 +89,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnClient.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClient.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnClient.BorderType = Garrorio.Studio.UI.Widgets.BorderType.All;
+            this.btnClient.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnClient.BorderWidth = 2;
             this.btnClient.Caption = "Client";
             this.btnClient.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnClient.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+            this.btnClient.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnClient.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnClient.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnClient.GradientAngle = 45;
@@ -127,7 +125,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.clientIdentifier1.BackColor = System.Drawing.Color.SteelBlue;
             this.clientIdentifier1.ClientIdentiferText = "";
-            this.clientIdentifier1.ClientIdentifierType = Garrorio.Studio.UI.Controls.ClientIdentifier.IdentifierType.Photo;
+            this.clientIdentifier1.ClientIdentifierType = Garrorio.Studio.UI.Controls.ClientIdentifier.IdentifierType.FreeHand;
             this.clientIdentifier1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.clientIdentifier1.Location = new System.Drawing.Point(0, 0);
             this.clientIdentifier1.Name = "clientIdentifier1";

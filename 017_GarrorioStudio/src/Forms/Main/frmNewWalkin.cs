@@ -3,16 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.Themes.Constants;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.Forms.Setup;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Locators;
 using Garrorio.Studio.UI.Controls;
 using Garrorio.Studio.BusinessLogic.Others;
-using Garrorio.Studio.BusinessLogic.SearchParameters;
-using Garrorio.Studio.BusinessLogic.SearchResults;
 
 namespace Garrorio.Studio.Forms.Main
 {
@@ -37,7 +33,7 @@ namespace Garrorio.Studio.Forms.Main
         /// </summary>
         protected override void RefreshData()
         {
-            if (this.Mode == Garrorio.Studio.UI.Constants.FormMode.InputDefined)
+            if (this.Mode == Garrorio.Studio.UI.Constants.FormMode.Edit)
             {
                 if (this.InputParameter != null)
                 {
@@ -49,15 +45,15 @@ namespace Garrorio.Studio.Forms.Main
                         case WalkinType.Client: // client refresh
 
                             // set client identifier
-                            clientIdentifier1.SetIdentifier(ClientIdentifier.IdentifierType.TextNumber, args.IdentifierText,null);
+                            clientIdentifier1.SetIdentifier(ClientIdentifier.IdentifierType.Keyboard, args.IdentifierText,null);
                             break;
 
-                        case WalkinType.New:
+                        case WalkinType.Walkin:
                             // set client identifier
-                            if (args.IdentifierType == ClientIdentifier.IdentifierType.Photo)
-                                clientIdentifier1.SetIdentifier(ClientIdentifier.IdentifierType.Photo, "", args.Image);
+                            if (args.IdentifierType == ClientIdentifier.IdentifierType.FreeHand)
+                                clientIdentifier1.SetIdentifier(ClientIdentifier.IdentifierType.FreeHand, "", args.Image);
                             else
-                                clientIdentifier1.SetIdentifier(ClientIdentifier.IdentifierType.TextNumber, args.IdentifierText, null);
+                                clientIdentifier1.SetIdentifier(ClientIdentifier.IdentifierType.Keyboard, args.IdentifierText, null);
 
                             break;
                     }
@@ -74,7 +70,7 @@ namespace Garrorio.Studio.Forms.Main
 
             object objClient = null;
 
-            if (frmClient.ExecuteModal(Garrorio.Studio.UI.Constants.FormMode.InputDefined, null, out objClient) == true)
+            if (frmClient.ExecuteModal(Garrorio.Studio.UI.Constants.FormMode.Select, null, ref objClient) == true)
             {
                 type = WalkinType.Client;
 
@@ -96,11 +92,11 @@ namespace Garrorio.Studio.Forms.Main
             // whatever the input parameter held.
             if (type != WalkinType.Client)
             {
-                args.Type = WalkinType.New;
+                args.Type = WalkinType.Walkin;
                 args.IdentifierType = clientIdentifier1.ClientIdentifierType;
 
 
-                if (clientIdentifier1.ClientIdentifierType == ClientIdentifier.IdentifierType.Photo)
+                if (clientIdentifier1.ClientIdentifierType == ClientIdentifier.IdentifierType.FreeHand)
                     args.Image = clientIdentifier1.GetImage();
 
                 else

@@ -87,7 +87,7 @@ namespace Garrorio.Studio.Forms.Main
             // pnlInfoLabels
             // 
             this.pnlInfoLabels.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnlInfoLabels.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.pnlInfoLabels.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlInfoLabels.BorderWidth = 4;
             this.pnlInfoLabels.Caption = "";
             this.pnlInfoLabels.Controls.Add(this.lblInfo);

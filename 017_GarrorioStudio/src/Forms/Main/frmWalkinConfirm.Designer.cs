@@ -91,7 +91,7 @@ namespace Garrorio.Studio.Forms.Main
             // pnlInfoLabels
             // 
             this.pnlInfoLabels.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnlInfoLabels.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.pnlInfoLabels.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlInfoLabels.BorderWidth = 4;
             this.pnlInfoLabels.Caption = "";
             this.pnlInfoLabels.Controls.Add(this.lblEmployee);
@@ -175,11 +175,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnEmployee.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnEmployee.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnEmployee.BorderWidth = 2;
             this.btnEmployee.Caption = "Employee";
             this.btnEmployee.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnEmployee.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnEmployee.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnEmployee.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnEmployee.ForeColor = System.Drawing.Color.Black;
             this.btnEmployee.GradientAngle = 45;
@@ -235,7 +235,7 @@ namespace Garrorio.Studio.Forms.Main
             this.dgServices.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgServices.Dock = System.Windows.Forms.DockStyle.Top;
             this.dgServices.EmptyRowRequired = false;
-            this.dgServices.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.dgServices.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.dgServices.HeaderGradientAngle = 90;
             this.dgServices.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.dgServices.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -271,11 +271,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnInservice.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnInservice.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnInservice.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnInservice.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnInservice.BorderWidth = 2;
             this.btnInservice.Caption = "InService";
             this.btnInservice.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnInservice.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnInservice.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnInservice.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnInservice.ForeColor = System.Drawing.Color.Black;
             this.btnInservice.GradientAngle = 45;
@@ -306,11 +306,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnWait.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnWait.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnWait.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnWait.BorderWidth = 2;
             this.btnWait.Caption = "Wait";
             this.btnWait.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnWait.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnWait.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnWait.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnWait.ForeColor = System.Drawing.Color.Black;
             this.btnWait.GradientAngle = 45;
@@ -341,11 +341,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnReturn.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnReturn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnReturn.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnReturn.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnReturn.BorderWidth = 2;
             this.btnReturn.Caption = "Return";
             this.btnReturn.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnReturn.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnReturn.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnReturn.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnReturn.ForeColor = System.Drawing.Color.Black;
             this.btnReturn.GradientAngle = 45;
@@ -387,7 +387,7 @@ namespace Garrorio.Studio.Forms.Main
             // pnlClientInfo
             // 
             this.pnlClientInfo.BackColor = System.Drawing.Color.White;
-            this.pnlClientInfo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.pnlClientInfo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlClientInfo.BorderWidth = 4;
             this.pnlClientInfo.Caption = "";
             this.pnlClientInfo.Controls.Add(this.ccMessageLabel1);

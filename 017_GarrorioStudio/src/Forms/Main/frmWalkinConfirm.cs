@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.UI.Downtown.Object;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Controls;
@@ -22,7 +21,7 @@ namespace Garrorio.Studio.Forms.Main
         public frmWalkinConfirm()
         {
             InitializeComponent();
-            this.dgServices.GridMode = GridMode.BlackButton;
+            this.dgServices.GridMode = GridMode.Edit;
         }
 
         protected override void RefreshData()
@@ -45,9 +44,9 @@ namespace Garrorio.Studio.Forms.Main
             this.walkinparam.EndTime = this.walkinparam.StartTime.AddMinutes(timeInService);
             this.walkinparam.WaitingTime = 0;
 
-            if (this.walkinparam.Type == WalkinType.New)
+            if (this.walkinparam.Type == WalkinType.Walkin)
             {
-                if (this.walkinparam.IdentifierType == ClientIdentifier.IdentifierType.Image)
+                if (this.walkinparam.IdentifierType == ClientIdentifier.IdentifierType.FreeHand)
                 {
                     this.imgWakin.Image = this.walkinparam.Image;
                     SetWalkinNameVisible(false);
@@ -86,7 +85,7 @@ namespace Garrorio.Studio.Forms.Main
 
             // If the pick is cancelled, the previous employee, labels and button state are left as
             // they were.
-            if (frm.Execute(FormMode.OpenBarber, null, ref EmpObj))
+            if (frm.Execute(FormMode.Select, null, out EmpObj))
             {
                 Employee emp = (Employee)EmpObj;
                 // The chosen employee is kept even when unavailable, so the Wait and Return
@@ -117,7 +116,7 @@ namespace Garrorio.Studio.Forms.Main
 
         private void btnInservice_Click(object sender, EventArgs e)
         {
-            this.walkinparam.Status = WalkinStatus.InService;
+            this.walkinparam.Status = WalkinStatus.Inservice;
             OutputParameter = this.walkinparam;
             this.Done();
         }
@@ -131,7 +130,7 @@ namespace Garrorio.Studio.Forms.Main
 
         private void btnReturn_Click(object sender, EventArgs e)
         {
-            this.walkinparam.Status = WalkinStatus.Return;
+            this.walkinparam.Status = WalkinStatus.Returned;
             OutputParameter = this.walkinparam;
             this.Done();
         }

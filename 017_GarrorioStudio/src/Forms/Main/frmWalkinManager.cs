@@ -14,9 +14,7 @@ using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.BusinessLogic.Biometrics;
 using Garrorio.Studio.UI.Controls;
-using Garrorio.Studio.UI.Utils;
 
 using RalriNix;
 using Draroria.Empire.Utility;
@@ -198,7 +196,7 @@ namespace Garrorio.Studio.Forms.Main
             // PnlEmployee
             // 
             this.PnlEmployee.AutoScroll = true;
-            this.PnlEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.PnlEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.PnlEmployee.BorderWidth = 4;
             this.PnlEmployee.Caption = "";
             this.PnlEmployee.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -221,7 +219,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.pnlSpacer.AutoScroll = true;
             this.pnlSpacer.BackColor = System.Drawing.Color.Transparent;
-            this.pnlSpacer.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.pnlSpacer.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlSpacer.BorderWidth = 0;
             this.pnlSpacer.Caption = "";
             this.pnlSpacer.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -244,11 +242,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnEmployee.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnEmployee.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnEmployee.BorderWidth = 4;
             this.btnEmployee.Caption = "Add Employee";
             this.btnEmployee.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.btnEmployee.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnEmployee.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnEmployee.GradientAngle = 0;
             this.btnEmployee.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnEmployee.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -298,7 +296,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "In Service";
             this.ccGradientPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -348,7 +346,7 @@ namespace Garrorio.Studio.Forms.Main
             this.dgInService.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgInService.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgInService.EmptyRowRequired = false;
-            this.dgInService.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.dgInService.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.dgInService.HeaderGradientAngle = 90;
             this.dgInService.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.dgInService.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);
@@ -419,10 +417,10 @@ namespace Garrorio.Studio.Forms.Main
             this.BtnDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.BtnDown.BorderColor = System.Drawing.Color.DarkBlue;
             this.BtnDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.BtnDown.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.BtnDown.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.BtnDown.BorderWidth = 4;
             this.BtnDown.Caption = "";
-            this.BtnDown.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.BtnDown.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.BtnDown.GradientAngle = 0;
             this.BtnDown.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.BtnDown.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -455,10 +453,10 @@ namespace Garrorio.Studio.Forms.Main
             this.btnUp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.btnUp.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnUp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnUp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnUp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnUp.BorderWidth = 4;
             this.btnUp.Caption = "";
-            this.btnUp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnUp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnUp.GradientAngle = 0;
             this.btnUp.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnUp.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -519,7 +517,7 @@ namespace Garrorio.Studio.Forms.Main
             this.dgWaiting.DefaultCellStyle = dataGridViewCellStyle6;
             this.dgWaiting.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgWaiting.EmptyRowRequired = false;
-            this.dgWaiting.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.dgWaiting.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.dgWaiting.HeaderGradientAngle = 90;
             this.dgWaiting.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.dgWaiting.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);
@@ -539,7 +537,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Waiting";
             this.ccGradientPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -561,11 +559,11 @@ namespace Garrorio.Studio.Forms.Main
             // 
             this.btnCheckout.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCheckout.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCheckout.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnCheckout.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnCheckout.BorderWidth = 2;
             this.btnCheckout.Caption = "Check Out";
             this.btnCheckout.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnCheckout.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnCheckout.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCheckout.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCheckout.ForeColor = System.Drawing.Color.Black;
             this.btnCheckout.GradientAngle = 45;
@@ -601,7 +599,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // pnlEmptyArea
             // 
-            this.pnlEmptyArea.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.pnlEmptyArea.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlEmptyArea.BorderWidth = 4;
             this.pnlEmptyArea.Caption = "";
             this.pnlEmptyArea.Controls.Add(this.pnlCenterInfo);
@@ -622,7 +620,7 @@ namespace Garrorio.Studio.Forms.Main
             // 
             // pnlCenterInfo
             // 
-            this.pnlCenterInfo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.pnlCenterInfo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlCenterInfo.BorderWidth = 4;
             this.pnlCenterInfo.Caption = "";
             this.pnlCenterInfo.Controls.Add(this.ccMessageLabel4);
@@ -858,10 +856,10 @@ namespace Garrorio.Studio.Forms.Main
             InserviceList.Clear();
 
             AndFilter filter = new AndFilter();
-            // Only today's visits that are not finished are loaded; MatchType.Class is passed with
+            // Only today's visits that are not finished are loaded; MatchType.DateOnly is passed with
             // the date filter here and in RefreshInfo so both use the same date matching.
-            filter.Add(new EqualsFilter("Date", BLUtils.GetCurrentDateTime().Date, MatchType.Class));
-            filter.Add(new NotEqualsFilter("Status", (int)WalkinStatus.Finished));
+            filter.Add(new EqualsFilter("Date", BLUtils.GetCurrentDateTime().Date, MatchType.DateOnly));
+            filter.Add(new NotEqualsFilter("Status", (int)WalkinStatus.CheckedOut));
 
             VisitDA visitDA = new VisitDA(GlobalUtils.GetSession());
             foreach (Visit visitEntry in visitDA.FindAll(filter))
@@ -870,7 +868,7 @@ namespace Garrorio.Studio.Forms.Main
                 // statuses that decide membership of WaitingList below; every other unfinished
                 // status goes to the in-service list.
                 if (visitEntry.Status == (int)WalkinStatus.Waiting ||
-                    visitEntry.Status == (int)WalkinStatus.Called)
+                    visitEntry.Status == (int)WalkinStatus.Returned)
                     walkinbl.CalculateWaitingTime(visitEntry);
 
                 IWalkinEntity walkin;
@@ -878,14 +876,14 @@ namespace Garrorio.Studio.Forms.Main
                 //set parameter
                 if (visitEntry.Type == (int)WalkinType.Appointment)
                     walkin = new AppointmentWalkin(visitEntry);
-                else if (visitEntry.Type == (int)WalkinType.Direct)
+                else if (visitEntry.Type == (int)WalkinType.Walkin)
                     walkin = new DirectWalkin(visitEntry);
                 else
                     walkin = new ClientWalkin(visitEntry);
 
                 //add to list
                 if (visitEntry.Status == (int)WalkinStatus.Waiting
-                    || visitEntry.Status == (int)WalkinStatus.Called)
+                    || visitEntry.Status == (int)WalkinStatus.Returned)
                     WaitingList.Add(walkin);
                 else
                     InserviceList.Add(walkin);
@@ -910,7 +908,7 @@ namespace Garrorio.Studio.Forms.Main
             // message is shown.
             if (visit.EmployeeId != 0)
             {
-                visit.Status = (int)WalkinStatus.InService;
+                visit.Status = (int)WalkinStatus.Inservice;
                 visit.StartTime = BLUtils.GetCurrentDateTime();
 
                 int waitTime = 0;
@@ -967,7 +965,7 @@ namespace Garrorio.Studio.Forms.Main
             frmEmployeeList form = new frmEmployeeList();
             object outParam=null;
 
-            if (form.Execute(FormMode.Select, null,ref outParam))
+            if (form.Execute(FormMode.Select, null,out outParam))
             {
                 // The result of the sign-in check is ignored; the employee is returned as selected
                 // whether or not they were signed in.
@@ -1013,7 +1011,7 @@ namespace Garrorio.Studio.Forms.Main
             frmNewWalkin frm = new frmNewWalkin();
             object param = null;
 
-            if (frm.Execute(FormMode.New, null, ref param))
+            if (frm.Execute(FormMode.New, null, out param))
             {
                 WalkinParameterModel model = (WalkinParameterModel)param;
 
@@ -1027,14 +1025,14 @@ namespace Garrorio.Studio.Forms.Main
                 object serviceParam = arg;
                 object outService=null;
 
-                if (s.Execute(FormMode.New, serviceParam, ref outService))
+                if (s.Execute(FormMode.New, serviceParam, out outService))
                 {
                     model.SelectedServices = outService as IList;
 
                     object outConfirm=null;
                     frmWalkinConfirm confirm = new frmWalkinConfirm();
 
-                    if (confirm.Execute(FormMode.New, model, ref outConfirm))
+                    if (confirm.Execute(FormMode.New, model, out outConfirm))
                     {
                         model = (WalkinParameterModel)outConfirm;
 
@@ -1071,10 +1069,10 @@ namespace Garrorio.Studio.Forms.Main
                     v.ClientId = w.Client.Id;
                     break;
 
-                case WalkinType.Direct:
+                case WalkinType.Walkin:
                     v.IdentifierType = (int)w.IdentifierType;
 
-                    if (w.IdentifierType == IdentifierType.Image)
+                    if (w.IdentifierType == IdentifierType.FreeHand)
                     {
                         v.IdentifierImage = GeneralUtils.GetBytesFromImage(w.Image);
                     }
@@ -1177,7 +1175,7 @@ namespace Garrorio.Studio.Forms.Main
 
 			// Direct walk-ins have no client of their own, so sales are booked to the shared
 			// walk-in client.
-			if (visit.Type == (int)WalkinType.Direct)
+			if (visit.Type == (int)WalkinType.Walkin)
 				client = (new ClientBL()).GetWalkinClient();
 			else
 				client = (new ClientBL()).GetClient(visit.ClientId);
@@ -1185,13 +1183,13 @@ namespace Garrorio.Studio.Forms.Main
 
 			// The sales header is created before the visit is marked finished, and one detail line
 			// with quantity 1 is added per visit service, charged to the visit's employee.
-			SalesHeader sh = salesbl.CheckAndCreateSalesHeaderEntry(client, visit, SalesHeaderTransactionType.Inservice);
+			SalesHeader sh = salesbl.CheckAndCreateSalesHeaderEntry(client, visit, SalesHeaderTransactionType.Walkin);
 			foreach (VisitService vs in entity.GetVisitServices())
 				salesbl.CreateSalesDetailEntry(sh, employee, (new ServiceDA(GlobalUtils.GetSession())).GetById(vs.ServiceId), 1, null);
 
 			//-- save visit
 			visit.EndTime = BLUtils.GetCurrentDateTime();
-			visit.Status = (int)WalkinStatus.Finished;
+			visit.Status = (int)WalkinStatus.CheckedOut;
 
             //-- update appointment status if inservice is appointment walkin
             if (visit.Type == (int)WalkinType.Appointment)
@@ -1206,7 +1204,7 @@ namespace Garrorio.Studio.Forms.Main
 
                     if(app!=null)
                     {
-                        app.StatusId=(int)AppointmentStatus.Arrived;
+                        app.StatusId=(int)ScheduleItemStatusEnumeration.Arrived;
                         appointmentDA.Update(app);
 
                         // The appointment cache for that day is invalidated before the appointment
@@ -1235,7 +1233,7 @@ namespace Garrorio.Studio.Forms.Main
 
             // The sales header built above is handed to the point-of-sale form, which runs
             // modally; its result is not checked.
-            pos.ExecuteModal(FormMode.Other, sh, ref result);
+            pos.ExecuteModal(FormMode.Edit, sh, ref result);
 
 		    return true;
 		}
@@ -1278,26 +1276,26 @@ namespace Garrorio.Studio.Forms.Main
             //get returning count
             Visit v = new Visit();
             v.Date = BLUtils.GetCurrentDateTime().Date;
-            v.Status = (int)WalkinStatus.Called;
+            v.Status = (int)WalkinStatus.Returned;
 
             AndFilter filter = new AndFilter();
-            filter.Add(new EqualsFilter("Date", v.Date, MatchType.Class));
+            filter.Add(new EqualsFilter("Date", v.Date, MatchType.DateOnly));
             filter.Add(new EqualsFilter("Status", v.Status));
 
             // Returning and checked-out counts come from the database for the whole day, while
             // waiting and in-service counts come from the loaded lists.
-            totalCount = (int)(new VisitDA(GlobalUtils.GetSession())).GetFunctionOf("Count", "Id", filter);
+            totalCount = Convert.ToInt32((new VisitDA(GlobalUtils.GetSession())).GetFunctionOf("Count", "Id", filter));
 
             lblTotalReturning.Text = totalCount.ToString();
 
             //get checkout count
-            v.Status = (int)WalkinStatus.Finished;
+            v.Status = (int)WalkinStatus.CheckedOut;
 
             filter = new AndFilter();
-            filter.Add(new EqualsFilter("Date", v.Date, MatchType.Class));
+            filter.Add(new EqualsFilter("Date", v.Date, MatchType.DateOnly));
             filter.Add(new EqualsFilter("Status", v.Status));
 
-            totalCount = (int)(new VisitDA(GlobalUtils.GetSession())).GetFunctionOf("Count", "Id", filter);
+            totalCount = Convert.ToInt32((new VisitDA(GlobalUtils.GetSession())).GetFunctionOf("Count", "Id", filter));
 
             lblTotalCheckout.Text = totalCount.ToString();
         }
@@ -1327,16 +1325,16 @@ namespace Garrorio.Studio.Forms.Main
                         // neither branch and its identifier cannot be edited here.
                         if (selected.GetType().Name == typeof(DirectWalkin).Name)
                         {
-                            walkinPM.Type = WalkinType.Direct;
+                            walkinPM.Type = WalkinType.Walkin;
 
-                            if (visit.IdentifierType == (int)IdentifierType.Image)
+                            if (visit.IdentifierType == (int)IdentifierType.FreeHand)
                             {
-                                walkinPM.IdentifierType = IdentifierType.Image;
+                                walkinPM.IdentifierType = IdentifierType.FreeHand;
                                 walkinPM.Image = GeneralUtils.GetImageFromBytes(visit.IdentifierImage);
                             }
                             else
                             {
-                                walkinPM.IdentifierType = IdentifierType.Text;
+                                walkinPM.IdentifierType = IdentifierType.Keyboard;
                                 walkinPM.IdentifierText = visit.IdentifierText;
                             }
 
@@ -1349,21 +1347,21 @@ namespace Garrorio.Studio.Forms.Main
                             walkinPM.Client = client;
                             walkinPM.Type = WalkinType.Client;
                             walkinPM.IdentifierText = client.FirstName + " " + client.LastName;
-                            walkinPM.IdentifierType = IdentifierType.Text;
+                            walkinPM.IdentifierType = IdentifierType.Keyboard;
 
                             launch = true;
                         }
 
                         if (launch)
                         {
-                            if (form.Execute(FormMode.Edit, walkinPM, ref outParam1))
+                            if (form.Execute(FormMode.Edit, walkinPM, out outParam1))
                             {
                                 walkinPM = (WalkinParameterModel)outParam1;
 
                                 //save client identifier
-                                if (walkinPM.Type == WalkinType.Direct)
+                                if (walkinPM.Type == WalkinType.Walkin)
                                 {
-                                    if (walkinPM.IdentifierType == IdentifierType.Image)
+                                    if (walkinPM.IdentifierType == IdentifierType.FreeHand)
                                     {
                                         visit.IdentifierImage = GeneralUtils.GetBytesFromImage(walkinPM.Image);
                                     }
@@ -1397,7 +1395,7 @@ namespace Garrorio.Studio.Forms.Main
 
                         frmEmployeeList formEmployee = new frmEmployeeList();
 
-                        if (formEmployee.Execute(FormMode.Select, params2, ref outParam2))
+                        if (formEmployee.Execute(FormMode.Select, params2, out outParam2))
                         {
                             //save employee selection                            
                             visit.EmployeeId = (outParam2 as Employee).Id;
@@ -1449,7 +1447,7 @@ namespace Garrorio.Studio.Forms.Main
                         frmServiceSelectionEx frmSS = new frmServiceSelectionEx();
                         object param = null;
 
-                        if (frmSS.Execute(FormMode.Edit, args, ref param))
+                        if (frmSS.Execute(FormMode.Edit, args, out param))
                         {
                             //delete existing visit service
                             walkinbl.DeleteVisitServices(visit);
@@ -1573,7 +1571,7 @@ namespace Garrorio.Studio.Forms.Main
             frmEmployeeList frm = new frmEmployeeList();
             object param = null;
 
-            if (frm.Execute(FormMode.New, null, ref param))
+            if (frm.Execute(FormMode.New, null, out param))
             {
                 Employee emp = (Employee)param;
 

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.Utility;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Widgets.Tree;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.BusinessLogic.Interfaces;
 using Garrorio.Studio.DataAccess;
@@ -67,7 +65,7 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             // TitlePanel
             // 
-            this.TitlePanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.TitlePanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.TitlePanel.BorderWidth = 4;
             this.TitlePanel.Caption = "Backup";
             this.TitlePanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -87,7 +85,7 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             // BodyPanel
             // 
-            this.BodyPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.BodyPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.BodyPanel.BorderWidth = 4;
             this.BodyPanel.Caption = "";
             this.BodyPanel.Controls.Add(this.ccGradientPanel2);
@@ -113,7 +111,7 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Press the \'Restore\' button to restore an existing backup file";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -132,7 +130,7 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Press the \'Backup Now\' button to start the Backup process";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -153,10 +151,10 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             this.btnRestore.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnRestore.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnRestore.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.btnRestore.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnRestore.BorderWidth = 2;
             this.btnRestore.Caption = "Restore";
-            this.btnRestore.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnRestore.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnRestore.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnRestore.ForeColor = System.Drawing.Color.Black;
             this.btnRestore.GradientAngle = 45;
@@ -194,10 +192,10 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             this.btnBackup.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnBackup.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnBackup.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.btnBackup.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnBackup.BorderWidth = 2;
             this.btnBackup.Caption = "Backup";
-            this.btnBackup.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnBackup.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnBackup.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnBackup.ForeColor = System.Drawing.Color.Black;
             this.btnBackup.GradientAngle = 45;
@@ -222,7 +220,7 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             // ButtonPanel
             // 
-            this.ButtonPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Top;
+            this.ButtonPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ButtonPanel.BorderWidth = 4;
             this.ButtonPanel.Caption = null;
             this.ButtonPanel.Controls.Add(this.btnDone);
@@ -245,11 +243,11 @@ namespace Garrorio.Studio.Forms.Misc
             // 
             this.btnDone.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnDone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnDone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Bottom;
+            this.btnDone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnDone.BorderWidth = 2;
             this.btnDone.Caption = "Done";
             this.btnDone.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnDone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnDone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnDone.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDone.ForeColor = System.Drawing.Color.Black;
             this.btnDone.GradientAngle = 45;

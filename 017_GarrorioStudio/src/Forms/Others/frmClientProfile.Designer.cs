@@ -174,7 +174,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel2
             // 
             this.ccGradientPanel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Suburb";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -197,7 +197,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtSuburb.BindingProperty = "Suburb";
             this.txtSuburb.DoubleValue = 0;
             this.txtSuburb.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtSuburb.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtSuburb.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtSuburb.IntegerValue = ((long)(0));
             this.txtSuburb.KeyboardAssistanceRequired = true;
             this.txtSuburb.LabelCaption = null;
@@ -213,7 +213,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel3
             // 
             this.ccGradientPanel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Address";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -233,7 +233,7 @@ namespace Garrorio.Studio.Forms.Others
             // lblState
             // 
             this.lblState.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblState.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lblState.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblState.BorderWidth = 4;
             this.lblState.Caption = "State";
             this.lblState.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -253,7 +253,7 @@ namespace Garrorio.Studio.Forms.Others
             // lbMobile
             // 
             this.lbMobile.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbMobile.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lbMobile.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbMobile.BorderWidth = 4;
             this.lbMobile.Caption = "Mobile";
             this.lbMobile.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -273,7 +273,7 @@ namespace Garrorio.Studio.Forms.Others
             // lbWorkPhone
             // 
             this.lbWorkPhone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbWorkPhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lbWorkPhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbWorkPhone.BorderWidth = 4;
             this.lbWorkPhone.Caption = "Work Phone";
             this.lbWorkPhone.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -293,7 +293,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel5
             // 
             this.ccGradientPanel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Contact Numbers";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -313,7 +313,7 @@ namespace Garrorio.Studio.Forms.Others
             // lbHomePhone
             // 
             this.lbHomePhone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbHomePhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lbHomePhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbHomePhone.BorderWidth = 4;
             this.lbHomePhone.Caption = "Home Phone";
             this.lbHomePhone.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -333,7 +333,7 @@ namespace Garrorio.Studio.Forms.Others
             // lblZip
             // 
             this.lblZip.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblZip.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lblZip.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblZip.BorderWidth = 4;
             this.lblZip.Caption = "Zip";
             this.lblZip.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -354,7 +354,7 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.lblLastName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
             this.lblLastName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblLastName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lblLastName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblLastName.BorderWidth = 4;
             this.lblLastName.Caption = "Last Name *";
             this.lblLastName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -378,7 +378,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtAddressLine2.BindingProperty = "AddressLine2";
             this.txtAddressLine2.DoubleValue = 0;
             this.txtAddressLine2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAddressLine2.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtAddressLine2.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAddressLine2.IntegerValue = ((long)(0));
             this.txtAddressLine2.KeyboardAssistanceRequired = true;
             this.txtAddressLine2.LabelCaption = null;
@@ -397,7 +397,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtAddressLine1.BindingProperty = "AddressLine1";
             this.txtAddressLine1.DoubleValue = 0;
             this.txtAddressLine1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAddressLine1.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtAddressLine1.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAddressLine1.IntegerValue = ((long)(0));
             this.txtAddressLine1.KeyboardAssistanceRequired = true;
             this.txtAddressLine1.LabelCaption = null;
@@ -414,7 +414,7 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.lblFirstName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
             this.lblFirstName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblFirstName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.lblFirstName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblFirstName.BorderWidth = 4;
             this.lblFirstName.Caption = "First Name *";
             this.lblFirstName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -437,7 +437,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtState.BindingProperty = "State";
             this.txtState.DoubleValue = 0;
             this.txtState.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtState.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtState.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtState.IntegerValue = ((long)(0));
             this.txtState.KeyboardAssistanceRequired = true;
             this.txtState.LabelCaption = null;
@@ -456,7 +456,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtMobilePhone.BindingProperty = "MobilePhone";
             this.txtMobilePhone.DoubleValue = 0;
             this.txtMobilePhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMobilePhone.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtMobilePhone.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtMobilePhone.IntegerValue = ((long)(0));
             this.txtMobilePhone.KeyboardAssistanceRequired = true;
             this.txtMobilePhone.LabelCaption = null;
@@ -475,7 +475,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtWorkPhone.BindingProperty = "WorkPhone";
             this.txtWorkPhone.DoubleValue = 0;
             this.txtWorkPhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtWorkPhone.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtWorkPhone.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtWorkPhone.IntegerValue = ((long)(0));
             this.txtWorkPhone.KeyboardAssistanceRequired = true;
             this.txtWorkPhone.LabelCaption = null;
@@ -494,7 +494,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtHomePhone.BindingProperty = "HomePhone";
             this.txtHomePhone.DoubleValue = 0;
             this.txtHomePhone.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtHomePhone.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtHomePhone.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtHomePhone.IntegerValue = ((long)(0));
             this.txtHomePhone.KeyboardAssistanceRequired = true;
             this.txtHomePhone.LabelCaption = null;
@@ -513,7 +513,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtZip.BindingProperty = "Zip";
             this.txtZip.DoubleValue = 0;
             this.txtZip.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtZip.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtZip.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtZip.IntegerValue = ((long)(0));
             this.txtZip.KeyboardAssistanceRequired = true;
             this.txtZip.LabelCaption = null;
@@ -532,7 +532,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtLastName.BindingProperty = "LastName";
             this.txtLastName.DoubleValue = 0;
             this.txtLastName.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtLastName.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtLastName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtLastName.IntegerValue = ((long)(0));
             this.txtLastName.KeyboardAssistanceRequired = true;
             this.txtLastName.LabelCaption = null;
@@ -551,7 +551,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtFirstName.BindingProperty = "FirstName";
             this.txtFirstName.DoubleValue = 0;
             this.txtFirstName.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtFirstName.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtFirstName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtFirstName.IntegerValue = ((long)(0));
             this.txtFirstName.KeyboardAssistanceRequired = true;
             this.txtFirstName.LabelCaption = null;
@@ -567,7 +567,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel9
             // 
             this.ccGradientPanel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel9.BorderWidth = 4;
             this.ccGradientPanel9.Caption = "Occupation";
             this.ccGradientPanel9.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -587,7 +587,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel8
             // 
             this.ccGradientPanel8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel8.BorderWidth = 4;
             this.ccGradientPanel8.Caption = "Age Group";
             this.ccGradientPanel8.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -607,7 +607,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel15
             // 
             this.ccGradientPanel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel15.BorderWidth = 4;
             this.ccGradientPanel15.Caption = "Date of Birth";
             this.ccGradientPanel15.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -627,7 +627,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel7
             // 
             this.ccGradientPanel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Gender";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -647,7 +647,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel6
             // 
             this.ccGradientPanel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Marital Status";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -667,7 +667,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel17
             // 
             this.ccGradientPanel17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel17.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel17.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel17.BorderWidth = 4;
             this.ccGradientPanel17.Caption = "Title";
             this.ccGradientPanel17.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -690,7 +690,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtTitle.BindingProperty = "Title";
             this.txtTitle.DoubleValue = 0;
             this.txtTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtTitle.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtTitle.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtTitle.IntegerValue = ((long)(0));
             this.txtTitle.KeyboardAssistanceRequired = true;
             this.txtTitle.LabelCaption = null;
@@ -706,7 +706,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel16
             // 
             this.ccGradientPanel16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel16.BorderWidth = 4;
             this.ccGradientPanel16.Caption = "Email";
             this.ccGradientPanel16.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -729,7 +729,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtEmail.BindingProperty = "Email";
             this.txtEmail.DoubleValue = 0;
             this.txtEmail.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtEmail.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtEmail.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtEmail.IntegerValue = ((long)(0));
             this.txtEmail.KeyboardAssistanceRequired = true;
             this.txtEmail.LabelCaption = null;
@@ -745,7 +745,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel4
             // 
             this.ccGradientPanel4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Fax";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -768,7 +768,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtFax.BindingProperty = "Fax";
             this.txtFax.DoubleValue = 0;
             this.txtFax.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtFax.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtFax.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtFax.IntegerValue = ((long)(0));
             this.txtFax.KeyboardAssistanceRequired = true;
             this.txtFax.LabelCaption = null;
@@ -784,7 +784,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel14
             // 
             this.ccGradientPanel14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel14.BorderWidth = 4;
             this.ccGradientPanel14.Caption = "Referred By";
             this.ccGradientPanel14.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -804,7 +804,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel10
             // 
             this.ccGradientPanel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel10.BorderWidth = 4;
             this.ccGradientPanel10.Caption = "Preferred Employee";
             this.ccGradientPanel10.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -824,7 +824,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel12
             // 
             this.ccGradientPanel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel12.BorderWidth = 4;
             this.ccGradientPanel12.Caption = "Warning Message";
             this.ccGradientPanel12.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -847,7 +847,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtWarningMessage.BindingProperty = "WarningMessage";
             this.txtWarningMessage.DoubleValue = 0;
             this.txtWarningMessage.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtWarningMessage.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtWarningMessage.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtWarningMessage.IntegerValue = ((long)(0));
             this.txtWarningMessage.KeyboardAssistanceRequired = true;
             this.txtWarningMessage.LabelCaption = null;
@@ -863,7 +863,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel11
             // 
             this.ccGradientPanel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel11.BorderWidth = 4;
             this.ccGradientPanel11.Caption = "Message";
             this.ccGradientPanel11.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -886,7 +886,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtMessage.BindingProperty = "Message";
             this.txtMessage.DoubleValue = 0;
             this.txtMessage.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMessage.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtMessage.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtMessage.IntegerValue = ((long)(0));
             this.txtMessage.KeyboardAssistanceRequired = true;
             this.txtMessage.LabelCaption = null;
@@ -905,7 +905,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtPrefrerdEmployee.BindingProperty = "PrefredEmployee";
             this.txtPrefrerdEmployee.DoubleValue = 0;
             this.txtPrefrerdEmployee.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtPrefrerdEmployee.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtPrefrerdEmployee.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtPrefrerdEmployee.IntegerValue = ((long)(0));
             this.txtPrefrerdEmployee.KeyboardAssistanceRequired = true;
             this.txtPrefrerdEmployee.LabelCaption = null;
@@ -924,7 +924,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtReferredBy.BindingProperty = "ReferredBy";
             this.txtReferredBy.DoubleValue = 0;
             this.txtReferredBy.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtReferredBy.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtReferredBy.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtReferredBy.IntegerValue = ((long)(0));
             this.txtReferredBy.KeyboardAssistanceRequired = true;
             this.txtReferredBy.LabelCaption = null;
@@ -943,7 +943,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtOccupation.BindingProperty = "Occupation";
             this.txtOccupation.DoubleValue = 0;
             this.txtOccupation.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtOccupation.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtOccupation.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtOccupation.IntegerValue = ((long)(0));
             this.txtOccupation.KeyboardAssistanceRequired = true;
             this.txtOccupation.LabelCaption = null;
@@ -962,7 +962,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtAgeGroup.BindingProperty = "AgeGroup";
             this.txtAgeGroup.DoubleValue = 0;
             this.txtAgeGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAgeGroup.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtAgeGroup.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAgeGroup.IntegerValue = ((long)(0));
             this.txtAgeGroup.KeyboardAssistanceRequired = true;
             this.txtAgeGroup.LabelCaption = null;
@@ -981,7 +981,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtMaritalStatus.BindingProperty = "MaritalStatus";
             this.txtMaritalStatus.DoubleValue = 0;
             this.txtMaritalStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMaritalStatus.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtMaritalStatus.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtMaritalStatus.IntegerValue = ((long)(0));
             this.txtMaritalStatus.KeyboardAssistanceRequired = true;
             this.txtMaritalStatus.LabelCaption = null;
@@ -1000,7 +1000,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtGender.BindingProperty = "Gender";
             this.txtGender.DoubleValue = 0;
             this.txtGender.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtGender.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtGender.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtGender.IntegerValue = ((long)(0));
             this.txtGender.KeyboardAssistanceRequired = true;
             this.txtGender.LabelCaption = null;
@@ -1019,7 +1019,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtDateOfBirth.BindingProperty = "DateOfBirth";
             this.txtDateOfBirth.DoubleValue = 0;
             this.txtDateOfBirth.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtDateOfBirth.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtDateOfBirth.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtDateOfBirth.IntegerValue = ((long)(0));
             this.txtDateOfBirth.KeyboardAssistanceRequired = true;
             this.txtDateOfBirth.LabelCaption = null;
@@ -1036,11 +1036,11 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnCPC.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCPC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCPC.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.btnCPC.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnCPC.BorderWidth = 2;
             this.btnCPC.Caption = "CPC";
             this.btnCPC.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnCPC.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnCPC.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCPC.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCPC.ForeColor = System.Drawing.Color.Black;
             this.btnCPC.GradientAngle = 45;
@@ -1072,11 +1072,11 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnHistory.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnHistory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.btnHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnHistory.BorderWidth = 2;
             this.btnHistory.Caption = "History";
             this.btnHistory.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnHistory.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHistory.ForeColor = System.Drawing.Color.Black;
             this.btnHistory.GradientAngle = 45;
@@ -1107,7 +1107,7 @@ namespace Garrorio.Studio.Forms.Others
             // ccGradientPanel1
             // 
             this.ccGradientPanel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.BottomBorder;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Referred By";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1130,7 +1130,7 @@ namespace Garrorio.Studio.Forms.Others
             this.txtUsageHistory.BindingProperty = "UsageHistory";
             this.txtUsageHistory.DoubleValue = 0;
             this.txtUsageHistory.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtUsageHistory.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtUsageHistory.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtUsageHistory.IntegerValue = ((long)(0));
             this.txtUsageHistory.KeyboardAssistanceRequired = true;
             this.txtUsageHistory.LabelCaption = null;
@@ -1147,10 +1147,10 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnClearUsageHistory.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnClearUsageHistory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnClearUsageHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnClearUsageHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnClearUsageHistory.BorderWidth = 4;
             this.btnClearUsageHistory.Caption = "Clear";
-            this.btnClearUsageHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnClearUsageHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnClearUsageHistory.GradientAngle = 0;
             this.btnClearUsageHistory.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnClearUsageHistory.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

@@ -79,10 +79,10 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnProduct.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnProduct.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnProduct.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnProduct.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnProduct.BorderWidth = 4;
             this.btnProduct.Caption = "Product";
-            this.btnProduct.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnProduct.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnProduct.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnProduct.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnProduct.GradientAngle = 45;
@@ -114,10 +114,10 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnService.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnService.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnService.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnService.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnService.BorderWidth = 4;
             this.btnService.Caption = "Service";
-            this.btnService.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnService.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnService.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnService.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnService.GradientAngle = 45;
@@ -149,10 +149,10 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnCancel2.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCancel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCancel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnCancel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnCancel2.BorderWidth = 4;
             this.btnCancel2.Caption = "Cancel";
-            this.btnCancel2.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnCancel2.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCancel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnCancel2.ForeColor = System.Drawing.Color.Black;
             this.btnCancel2.GradientAngle = 45;
@@ -184,10 +184,10 @@ namespace Garrorio.Studio.Forms.Others
             // 
             this.btnGiftVoucher.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnGiftVoucher.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnGiftVoucher.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnGiftVoucher.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnGiftVoucher.BorderWidth = 4;
             this.btnGiftVoucher.Caption = "Gift Voucher";
-            this.btnGiftVoucher.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnGiftVoucher.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnGiftVoucher.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnGiftVoucher.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnGiftVoucher.GradientAngle = 45;

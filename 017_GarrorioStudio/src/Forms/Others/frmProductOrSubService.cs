@@ -46,7 +46,7 @@ namespace Garrorio.Studio.Forms.Others
         }
         private void btnGiftVoucher_Click(object sender, EventArgs e)
         {
-            pr = ItemTypeEnum.GiftVoucher;
+            pr = ItemTypeEnum.GiftCertificate;
             OutputParameter = pr;
             Done();
         }

@@ -108,7 +108,7 @@ namespace Garrorio.Studio.Forms.Sage
             // 
             // pnlMain
             // 
-            this.pnlMain.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Round;
+            this.pnlMain.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlMain.BorderWidth = 4;
             this.pnlMain.Caption = "";
             this.pnlMain.Controls.Add(this.lblDateInfo);
@@ -152,7 +152,7 @@ namespace Garrorio.Studio.Forms.Sage
             this.btnGo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnGo.BorderWidth = 4;
             this.btnGo.Caption = "Go";
-            this.btnGo.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Automatic;
+            this.btnGo.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnGo.GradientAngle = 0;
             this.btnGo.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnGo.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -271,7 +271,7 @@ namespace Garrorio.Studio.Forms.Sage
             this.sageControl.Caption = "";
             this.sageControl.ClosingBalance = 0D;
             this.sageControl.Columns = ((System.Collections.IList)(resources.GetObject("sageControl.Columns")));
-            this.sageControl.DayDisplayFormat = Garrorio.Studio.UI.Controls.Sage.DayDisplayFormat.DateFormat;
+            this.sageControl.DayDisplayFormat = Garrorio.Studio.UI.Controls.Sage.DayDisplayFormat.AsDate;
             this.sageControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.sageControl.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.sageControl.GradientAngle = 0;
@@ -294,7 +294,7 @@ namespace Garrorio.Studio.Forms.Sage
             this.btnPrint.BorderWidth = 4;
             this.btnPrint.Caption = "Print";
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnPrint.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Automatic;
+            this.btnPrint.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPrint.GradientAngle = 0;
             this.btnPrint.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnPrint.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

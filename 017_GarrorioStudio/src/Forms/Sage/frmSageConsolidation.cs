@@ -133,12 +133,12 @@ namespace Garrorio.Studio.Forms.Sage
             govalid = false;
             if (this.rbtThisWeek.Checked)
             {
-                sageControl.DayDisplayFormat = DayDisplayFormat.DayFormat;
+                sageControl.DayDisplayFormat = DayDisplayFormat.AsDayName;
                 CalculateDaysOfWeek();
             }
             else
             {
-                sageControl.DayDisplayFormat = DayDisplayFormat.DateFormat;
+                sageControl.DayDisplayFormat = DayDisplayFormat.AsDate;
                 this.fromdate = dteFrom.Value.Date;
                 this.todate = dteTo.Value.Date;
                 if (this.fromdate > this.todate)
@@ -231,7 +231,7 @@ namespace Garrorio.Studio.Forms.Sage
 
         private void ErrorLog(string msg)
         {
-            logbox.Add(msg, LogItemType.Failure);
+            logbox.Add(msg, LogItemType.Error);
             GlobalUtils.WriteLog(msg);
         }
 
@@ -410,21 +410,21 @@ namespace Garrorio.Studio.Forms.Sage
 
             if (GlobalUtils.GetSageManagerLocal() == null)
             {
-                WriteLog("Sage connection check... Failed", LogItemType.Failure);
+                WriteLog("Sage connection check... Failed", LogItemType.Error);
                 GlobalUtils.Warn("Unable to get instance of Sage Manager!");
                 return false;
             }
 
             if (!GlobalUtils.GetSageManagerLocal().TestConnection())
             {
-                WriteLog("Sage connection check... Failed", LogItemType.Failure);
+                WriteLog("Sage connection check... Failed", LogItemType.Error);
                 GlobalUtils.Warn("Unable to get connection!" + Environment.NewLine
                     + "Please check the connection parameters!");
 
                 return false;
             }
 
-            WriteLog("Sage connection check... Success", LogItemType.Success);
+            WriteLog("Sage connection check... Success", LogItemType.Information);
 
             // The checks run in this order and stop at the first failure, so only one warning is
             // shown at a time.
@@ -499,9 +499,9 @@ namespace Garrorio.Studio.Forms.Sage
             bool bankValid = GlobalUtils.GetSageManagerLocal().IsNominalCodeValid(bankCode);
             bool cashValid = GlobalUtils.GetSageManagerLocal().IsNominalCodeValid(cashCode);
             if (bankValid && cashValid)
-                WriteLog("Validating Bank/Cash account codes... Success", LogItemType.Success);
+                WriteLog("Validating Bank/Cash account codes... Success", LogItemType.Information);
             else
-                WriteLog("Validating Bank/Cash account codes... Failed", LogItemType.Failure);
+                WriteLog("Validating Bank/Cash account codes... Failed", LogItemType.Error);
             
 			// Each validator shows its own message; the bank code is checked first and the cash
 			// code is skipped if the bank code fails.
@@ -582,7 +582,7 @@ namespace Garrorio.Studio.Forms.Sage
                     }
                 }
             }
-            WriteLog("Validating account codes... Success", LogItemType.Success);
+            WriteLog("Validating account codes... Success", LogItemType.Information);
             return true;
         }
 
@@ -609,8 +609,8 @@ namespace Garrorio.Studio.Forms.Sage
         private void CreateColumns()
         {
             HeadingColumn col = null;
-            col = new HeadingColumn("", ClientColumn_Width, ColumnUITypeEnumeration.HeadingColumn, System.Drawing.ContentAlignment.MiddleLeft);
-            col.ColumnDataType = ColumnDataTypeEnumeration.String;
+            col = new HeadingColumn("", ClientColumn_Width, ColumnUITypeEnumeration.Label, System.Drawing.ContentAlignment.MiddleLeft);
+            col.ColumnDataType = ColumnDataTypeEnumeration.Text;
             sageControl.AddColumn(col);
 
             CreateDaysList();
@@ -619,14 +619,14 @@ namespace Garrorio.Studio.Forms.Sage
             this.DaysCount = DaysList.Count;
             foreach (DateTime day in DaysList)
             {
-                col = new HeadingColumn(GetDayDisplay(day), DayColumn_Width, ColumnUITypeEnumeration.HeadingColumn, System.Drawing.ContentAlignment.MiddleRight);
+                col = new HeadingColumn(GetDayDisplay(day), DayColumn_Width, ColumnUITypeEnumeration.Label, System.Drawing.ContentAlignment.MiddleRight);
                 col.TooltipText = GeneralUtils.FormatDate(day);
-                col.ColumnDataType = ColumnDataTypeEnumeration.Decimal;
+                col.ColumnDataType = ColumnDataTypeEnumeration.Amount;
                 sageControl.AddColumn(col);
             }
 
-            col = new HeadingColumn("Total", TotalColumn_Width, ColumnUITypeEnumeration.HeadingColumn, System.Drawing.ContentAlignment.MiddleRight);
-            col.ColumnDataType = ColumnDataTypeEnumeration.Decimal;
+            col = new HeadingColumn("Total", TotalColumn_Width, ColumnUITypeEnumeration.Label, System.Drawing.ContentAlignment.MiddleRight);
+            col.ColumnDataType = ColumnDataTypeEnumeration.Amount;
             sageControl.AddColumn(col);
         }
 
@@ -700,13 +700,13 @@ namespace Garrorio.Studio.Forms.Sage
                 rowdata.Entity = stylist;
 
                 itemrow = new ItemRow(rowdata);
-                itemrow.ItemRowType = ItemRowTypeEnumeration.Employee;
+                itemrow.ItemRowType = ItemRowTypeEnumeration.Stylist;
 
                 sageControl.AddRow(itemrow);
             }
 
             summaryrow = new SummaryRow();
-            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.EmployeeSalesSubTotal;
+            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.Sales_Service;
             sageControl.AddRow(summaryrow);
 
 
@@ -733,12 +733,12 @@ namespace Garrorio.Studio.Forms.Sage
                 rowdata.Entity = cat;
 
                 itemrow = new ItemRow(rowdata);
-                itemrow.ItemRowType = ItemRowTypeEnumeration.ProductCategory;
+                itemrow.ItemRowType = ItemRowTypeEnumeration.Product;
 
                 sageControl.AddRow(itemrow);
             }
             summaryrow = new SummaryRow();
-            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.ProductSalesSubTotal;
+            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.Sales_Product;
             sageControl.AddRow(summaryrow);
 
             AddGCSalesRow();
@@ -746,7 +746,7 @@ namespace Garrorio.Studio.Forms.Sage
             AddGCRedemptionRow();
 
             summaryrow = new SummaryRow();
-            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.SalesTotal;
+            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.Sales;
             sageControl.AddRow(summaryrow);
         }
 
@@ -781,7 +781,7 @@ namespace Garrorio.Studio.Forms.Sage
             rowdata.Total = total;
             
             ItemRow itemrow = new ItemRow(rowdata);
-            itemrow.ItemRowType = ItemRowTypeEnumeration.GiftCertificateSales;
+            itemrow.ItemRowType = ItemRowTypeEnumeration.GiftCertificate;
 
             sageControl.AddRow(itemrow);
         }
@@ -906,23 +906,23 @@ namespace Garrorio.Studio.Forms.Sage
                 }
             }
             SummaryRow summaryrow = new SummaryRow();
-            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.ExpensesTotal1;
+            summaryrow.SummaryRowType = SummaryRowTypeEnumeration.ExpenseCategory;
             sageControl.AddRow(summaryrow);
         }
 
         private void CreateSummaryRows()
         {
             sageControl.AddRow(new HeadingRow("Summary"));
-            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.BankedAndPdqTotal));
-            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.ClosingDifference));
-            sageControl.AddRow(new SummaryButtonRow("Banked", SummaryRowTypeEnumeration.BankedTotal, this.DaysList));
+            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.NetCash));
+            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.CashCarryFwd));
+            sageControl.AddRow(new SummaryButtonRow("Banked", SummaryRowTypeEnumeration.Banked, this.DaysList));
             AddPdqSummaryRow();
-            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.Expenses));
+            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.ExpenseCategory));
         }
 
         private void AddPdqSummaryRow()
         {
-            SummaryButtonRow summaryrow = new SummaryButtonRow("Pdq", SummaryRowTypeEnumeration.PdqTotal, this.DaysList);
+            SummaryButtonRow summaryrow = new SummaryButtonRow("Pdq", SummaryRowTypeEnumeration.Pdq, this.DaysList);
             sageControl.AddRow(summaryrow);
             
             //data into summary cells for pdq
@@ -1004,7 +1004,7 @@ namespace Garrorio.Studio.Forms.Sage
             bool success = PostSalesJournals(GlobalUtils.GetSettings().SageSettings.GetCashNominalCode()
                 , GlobalUtils.GetSageManagerLocal().GetNominalCodeByCode(GlobalUtils.GetSettings().SageSettings.GiftCertificateNominalCode)
                 , "Garrorio Studio Posting", this.GiftCertificate_SalesTotal);
-            WriteLog("Posting Gift Voucher Transactions... Completed", LogItemType.Success);
+            WriteLog("Posting Gift Voucher Transactions... Completed", LogItemType.Information);
         }
 
         private void SaveConsolidationInfo()
@@ -1033,7 +1033,7 @@ namespace Garrorio.Studio.Forms.Sage
                             if (!success)
                             {
                                 ErrorsDuringSubmit = true;
-                                WriteLog("Posting Sales Journal Failure! Amount: " + row.RowData.Total, LogItemType.Failure);
+                                WriteLog("Posting Sales Journal Failure! Amount: " + row.RowData.Total, LogItemType.Error);
                             }
                         }
                         count++;
@@ -1044,7 +1044,7 @@ namespace Garrorio.Studio.Forms.Sage
             // After the sales are posted to cash, the Pdq total is moved from cash to bank;
             // PostCashToBankAdjJournal does nothing when the amount is zero or less.
             PostCashToBankAdjJournal(sageControl.GetPdqTotal(), "Garrorio Studio - Cash to Bank transfer for Pdq total");
-            WriteLog("Posting Sales Transactions... Completed", LogItemType.Success);
+            WriteLog("Posting Sales Transactions... Completed", LogItemType.Information);
         }
 
         /// <summary>
@@ -1113,7 +1113,7 @@ namespace Garrorio.Studio.Forms.Sage
 
                 bool success = GlobalUtils.GetSageManagerLocal().PostJournal(journal);
                 if (!success)
-                    WriteLog("Posting Cash/Credit Adjustment Failure! Amount: " + journal.NetAmount, LogItemType.Failure);
+                    WriteLog("Posting Cash/Credit Adjustment Failure! Amount: " + journal.NetAmount, LogItemType.Error);
             }
         }
 
@@ -1132,12 +1132,12 @@ namespace Garrorio.Studio.Forms.Sage
                 if (!success)
                 {
                     ErrorsDuringSubmit = true;
-                    WriteLog("Expense Posting Failure! (Expense: " + expense.ReferenceNumber + ")", LogItemType.Failure);
+                    WriteLog("Expense Posting Failure! (Expense: " + expense.ReferenceNumber + ")", LogItemType.Error);
                 }
                 else
                     SaveSageDetails(sageExpense, expense);
             }
-            WriteLog("Posting Expenses... Completed", LogItemType.Success);
+            WriteLog("Posting Expenses... Completed", LogItemType.Information);
         }
 
         private static SageExpense Get_SageExpense_From_SalonExpense(ExpenseHeader expense)
@@ -1201,13 +1201,13 @@ namespace Garrorio.Studio.Forms.Sage
                     {
                         ErrorsDuringSubmit = true;
                         WriteLog("Expense Payment Posting Failure! (Supplier: " + payment.ProductSupplier.Name
-                            + " Amount: " + GeneralUtils.FormatDouble(payment.Amount) + ")", LogItemType.Failure);
+                            + " Amount: " + GeneralUtils.FormatDouble(payment.Amount) + ")", LogItemType.Error);
                     }
                     else
                         UpdatePaymentPostedDetails(payment);
                 }
             }
-            WriteLog("Posting Expense Payments... Completed", LogItemType.Success);
+            WriteLog("Posting Expense Payments... Completed", LogItemType.Information);
         }
 
         private void PostCreditNotes()
@@ -1234,12 +1234,12 @@ namespace Garrorio.Studio.Forms.Sage
                 {
                     ErrorsDuringSubmit = true;
                     WriteLog("Credit Note Posting Failure! (Supplier: " + creditnote.ProductSupplier.Name
-                        + " Amount: " + GeneralUtils.FormatDouble(creditnote.TotalAmount) + ")", LogItemType.Failure);
+                        + " Amount: " + GeneralUtils.FormatDouble(creditnote.TotalAmount) + ")", LogItemType.Error);
                 }
                 else
                     UpdateCreditNotePostedDetails(creditnote);
             }
-            WriteLog("Posting Credit Notes... Completed", LogItemType.Success);
+            WriteLog("Posting Credit Notes... Completed", LogItemType.Information);
         }
 
         private void UpdatePaymentPostedDetails(ExpensePayment payment)
@@ -1301,7 +1301,7 @@ namespace Garrorio.Studio.Forms.Sage
                 }
             }
             // This success message is written even when SynchronizeSuppliers returns false.
-            WriteLog("Synchronizing Suppliers... Success", LogItemType.Success);
+            WriteLog("Synchronizing Suppliers... Success", LogItemType.Information);
         }
 
         #endregion

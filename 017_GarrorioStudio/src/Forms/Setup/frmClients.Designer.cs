@@ -174,7 +174,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Show me...";
             this.ccGradientPanel1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -205,7 +205,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel12
             // 
-            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel12.BorderWidth = 4;
             this.ccGradientPanel12.Caption = "Sort By...";
             this.ccGradientPanel12.Dock = System.Windows.Forms.DockStyle.Top;
@@ -258,10 +258,10 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnDelete1.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnDelete1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnDelete1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.btnDelete1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnDelete1.BorderWidth = 4;
             this.btnDelete1.Caption = "Delete";
-            this.btnDelete1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnDelete1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnDelete1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnDelete1.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnDelete1.GradientAngle = 45;
@@ -288,7 +288,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtSearchString.DoubleValue = 0D;
             this.txtSearchString.Font = new System.Drawing.Font("Verdana", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSearchString.ForeColor = System.Drawing.Color.Black;
-            this.txtSearchString.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtSearchString.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtSearchString.IntegerValue = 0D;
             this.txtSearchString.KeyboardAssistanceRequired = true;
             this.txtSearchString.LabelCaption = null;
@@ -304,7 +304,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel2.BorderWidth = 2;
             this.ccGradientPanel2.Caption = "Search for...";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -374,7 +374,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Show me...";
             this.ccGradientPanel4.Dock = System.Windows.Forms.DockStyle.Top;
@@ -427,7 +427,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Sort By...";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -473,7 +473,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // pnlSearchButtons
             // 
-            this.pnlSearchButtons.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+            this.pnlSearchButtons.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlSearchButtons.BorderWidth = 4;
             this.pnlSearchButtons.Caption = null;
             this.pnlSearchButtons.Dock = System.Windows.Forms.DockStyle.Right;
@@ -508,11 +508,11 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnHistory.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnHistory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.btnHistory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnHistory.BorderWidth = 2;
             this.btnHistory.Caption = "History";
             this.btnHistory.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnHistory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnHistory.GradientAngle = 0;
             this.btnHistory.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnHistory.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -544,11 +544,11 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnCard.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCard.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.btnCard.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnCard.BorderWidth = 2;
             this.btnCard.Caption = "Card";
             this.btnCard.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnCard.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnCard.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCard.GradientAngle = 0;
             this.btnCard.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnCard.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

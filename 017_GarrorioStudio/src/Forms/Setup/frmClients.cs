@@ -14,7 +14,6 @@ using Garrorio.Studio.Forms.Setup.Clients.Classes;
 using Garrorio.Studio.Forms.Setup.Clients.Interfaces;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.Forms.Setup.Clients.ClientHistory;
-using Garrorio.Studio.BusinessLogic.ExtensionMethods;
 using Garrorio.Studio.Wizards.Help.Forms;
 using Garrorio.Studio.Wizards.Help.Classes;
 
@@ -185,7 +184,7 @@ namespace Garrorio.Studio.Forms.Setup
             for (int i = 0; i <= 35; i++)
             {
                 ccButton ButtonObject = new ccButton();
-                ButtonObject.BorderType = BorderType.Etched;
+                ButtonObject.BorderType = BorderType.Style3D;
                 ButtonObject.BorderWidth = 2;
                 ButtonObject.Parent = pnlSearchButtons;
                 ButtonObject.Width = EachButtonWidth;
@@ -412,7 +411,7 @@ namespace Garrorio.Studio.Forms.Setup
                 // a freshly loaded entity.
                 Client cl = clientDA.GetById(((Client)lbClients.SelectedItem).Id);
                 object output = null;
-                if (frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, cl, ref output))
+                if (frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, cl, out output))
                 {
                         PopulateListBox();
                 }
@@ -428,7 +427,7 @@ namespace Garrorio.Studio.Forms.Setup
             {
                 Client cl = clientDA.GetById(((Client)lbClients.SelectedItem).Id);
                 object output = null;
-                if (frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, cl, ref output))
+                if (frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, cl, out output))
                 {
                     PopulateListBox();
                 }
@@ -443,7 +442,7 @@ namespace Garrorio.Studio.Forms.Setup
             {
                 frmClientHistoryEx frmX = new frmClientHistoryEx();
                 Client cl = new ClientDA(GlobalUtils.GetSession()).GetById(((Client)lbClients.SelectedItem).Id);
-                frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Browse, cl);
+                frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Select, cl);
             }
             else
                 GlobalUtils.Warn("Please Select a client first.");
@@ -542,7 +541,7 @@ namespace Garrorio.Studio.Forms.Setup
 
         protected override void Help()
         {
-            new HelpRunnerForm().Execute(TutorialTopic.Welcome);
+            new HelpRunnerForm().Execute(TutorialTopic.CreateClient);
         } 
     }
 }

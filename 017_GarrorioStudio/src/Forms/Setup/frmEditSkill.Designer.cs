@@ -114,7 +114,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // pnlSkill
             // 
-            this.pnlSkill.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.pnlSkill.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlSkill.BorderWidth = 4;
             this.pnlSkill.Caption = "Services Selected";
             this.pnlSkill.Dock = System.Windows.Forms.DockStyle.Top;
@@ -130,7 +130,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.pnlSkill.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             defaultPanelTheme5.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(151)))), ((int)(((byte)(166)))));
             defaultPanelTheme5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(207)))), ((int)(((byte)(222)))));
-            defaultPanelTheme5.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.GradientFill;
+            defaultPanelTheme5.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             defaultPanelTheme5.BackgroundTexture = null;
             defaultPanelTheme5.BorderColor = System.Drawing.Color.White;
             defaultPanelTheme5.ForeColor = System.Drawing.Color.White;
@@ -157,7 +157,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(249)))), ((int)(((byte)(253)))));
             this.txtName.BindingProperty = null;
             this.txtName.ForeColor = System.Drawing.Color.Black;
-            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.Normal;
+            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtName.Location = new System.Drawing.Point(123, 6);
             this.txtName.MaxLength = 50;
             this.txtName.Multiline = true;
@@ -167,7 +167,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtName.TabIndex = 1;
             defaultWorkAreaTheme1.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(249)))), ((int)(((byte)(253)))));
             defaultWorkAreaTheme1.BackColor2 = System.Drawing.Color.White;
-            defaultWorkAreaTheme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.GradientFill;
+            defaultWorkAreaTheme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             defaultWorkAreaTheme1.BackgroundTexture = null;
             defaultWorkAreaTheme1.BorderColor = System.Drawing.Color.LightGray;
             defaultWorkAreaTheme1.ForeColor = System.Drawing.Color.Black;
@@ -190,7 +190,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 2;
             this.ccGradientPanel2.Caption = "Skill Name";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -205,7 +205,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.ccGradientPanel2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             defaultPanelTheme4.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(151)))), ((int)(((byte)(166)))));
             defaultPanelTheme4.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(207)))), ((int)(((byte)(222)))));
-            defaultPanelTheme4.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.GradientFill;
+            defaultPanelTheme4.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             defaultPanelTheme4.BackgroundTexture = null;
             defaultPanelTheme4.BorderColor = System.Drawing.Color.White;
             defaultPanelTheme4.ForeColor = System.Drawing.Color.White;
@@ -250,7 +250,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Available Services ";
             this.ccGradientPanel4.Dock = System.Windows.Forms.DockStyle.Top;
@@ -266,7 +266,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.ccGradientPanel4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             defaultPanelTheme6.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(151)))), ((int)(((byte)(166)))));
             defaultPanelTheme6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(207)))), ((int)(((byte)(222)))));
-            defaultPanelTheme6.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.GradientFill;
+            defaultPanelTheme6.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             defaultPanelTheme6.BackgroundTexture = null;
             defaultPanelTheme6.BorderColor = System.Drawing.Color.White;
             defaultPanelTheme6.ForeColor = System.Drawing.Color.White;
@@ -302,10 +302,10 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnRemove.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnRemove.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnRemove.BorderWidth = 4;
             this.btnRemove.Caption = "";
-            this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.GradientFill;
+            this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnRemove.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnRemove.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnRemove.GradientAngle = 0;
@@ -325,7 +325,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.btnRemove.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             defaultButtonTheme5.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(137)))), ((int)(((byte)(154)))), ((int)(((byte)(169)))));
             defaultButtonTheme5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(237)))), ((int)(((byte)(247)))));
-            defaultButtonTheme5.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.GradientFill;
+            defaultButtonTheme5.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             defaultButtonTheme5.BackgroundTexture = null;
             defaultButtonTheme5.BorderColor = System.Drawing.Color.White;
             defaultButtonTheme5.ForeColor = System.Drawing.Color.White;
@@ -352,10 +352,10 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnAdd.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnAdd.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RoundedRectangle;
+            this.btnAdd.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnAdd.BorderWidth = 4;
             this.btnAdd.Caption = "";
-            this.btnAdd.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.GradientFill;
+            this.btnAdd.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnAdd.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnAdd.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnAdd.GradientAngle = 0;
@@ -375,7 +375,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.btnAdd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             defaultButtonTheme6.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(137)))), ((int)(((byte)(154)))), ((int)(((byte)(169)))));
             defaultButtonTheme6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(237)))), ((int)(((byte)(247)))));
-            defaultButtonTheme6.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.GradientFill;
+            defaultButtonTheme6.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
             defaultButtonTheme6.BackgroundTexture = null;
             defaultButtonTheme6.BorderColor = System.Drawing.Color.White;
             defaultButtonTheme6.ForeColor = System.Drawing.Color.White;

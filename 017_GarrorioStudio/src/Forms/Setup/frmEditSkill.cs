@@ -9,6 +9,7 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Windows;
 using RalriNix;
+using Constants = Garrorio.Studio.UI.Constants;
 
 namespace Garrorio.Studio.Forms.Setup
 {

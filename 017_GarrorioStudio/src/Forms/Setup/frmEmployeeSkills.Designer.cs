@@ -103,7 +103,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // headEmployee
             // 
-            this.headEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.headEmployee.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.headEmployee.BorderWidth = 4;
             this.headEmployee.Caption = "Employees";
             this.headEmployee.Dock = System.Windows.Forms.DockStyle.Top;
@@ -158,7 +158,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Skills For Employee";
             this.ccGradientPanel1.Dock = System.Windows.Forms.DockStyle.Top;

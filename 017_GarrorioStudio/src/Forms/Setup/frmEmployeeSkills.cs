@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Collections;
 using System.Windows.Forms;
 using Garrorio.Studio.BusinessLogic.Interfaces;
 using Garrorio.Studio.UI.Forms;
-using Garrorio.Studio.Controls;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.DataAccess;
 using RalriNix;
@@ -34,7 +34,7 @@ namespace Garrorio.Studio.Forms.Setup
         private void LoadEmployees()
         {
             this.lstEmployees.Items.Clear();
-            List<Employee> _objEmployees = new EmployeeDA(GlobalUtils.GetSession()).GetAll();
+            IList _objEmployees = new EmployeeDA(GlobalUtils.GetSession()).GetAll();
             foreach (var _objEmployee in _objEmployees)
             {
                 this.lstEmployees.Items.Add(_objEmployee);
@@ -51,7 +51,7 @@ namespace Garrorio.Studio.Forms.Setup
 
             // With no employee selected, an empty list is used, so the tree is cleared and the "no
             // skills" label is shown.
-            List<EmployeeSkill> lstEmpSkills = emp == null
+            IList lstEmpSkills = emp == null
                 ? new List<EmployeeSkill>()
                 : new EmployeeSkillDA(GlobalUtils.GetSession()).GetSkillsByEmployeeId(emp.Id);
             SkillService ss;
@@ -87,7 +87,7 @@ namespace Garrorio.Studio.Forms.Setup
                 return;
             Garrorio.Studio.Forms.Setup.Skills.frmAddEditEmpSkill frm = new Skills.frmAddEditEmpSkill();
             object ObjInputParameter = this.lstEmployees.SelectedItem;
-            if (frm.Execute(Garrorio.Studio.UI.Constants.FormMode.EDIT, ObjInputParameter))
+            if (frm.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, ObjInputParameter))
             {
                 this.RefreshData();
                 // RefreshData only selects index 0 when nothing is selected; this puts the

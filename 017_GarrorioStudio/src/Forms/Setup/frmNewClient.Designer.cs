@@ -213,7 +213,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel14
             // 
             this.ccGradientPanel14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel14.BorderWidth = 4;
             this.ccGradientPanel14.Caption = "Referred By";
             this.ccGradientPanel14.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -233,7 +233,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel9
             // 
             this.ccGradientPanel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel9.BorderWidth = 4;
             this.ccGradientPanel9.Caption = "Occupation";
             this.ccGradientPanel9.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -332,7 +332,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel8
             // 
             this.ccGradientPanel8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel8.BorderWidth = 4;
             this.ccGradientPanel8.Caption = "Age Group";
             this.ccGradientPanel8.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -352,7 +352,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel10
             // 
             this.ccGradientPanel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel10.BorderWidth = 4;
             this.ccGradientPanel10.Caption = "Preferred Employee";
             this.ccGradientPanel10.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -372,7 +372,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel15
             // 
             this.ccGradientPanel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel15.BorderWidth = 4;
             this.ccGradientPanel15.Caption = "Date of Birth";
             this.ccGradientPanel15.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -392,7 +392,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel7
             // 
             this.ccGradientPanel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Gender";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -412,7 +412,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel6
             // 
             this.ccGradientPanel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Marital Status";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -432,7 +432,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel12
             // 
             this.ccGradientPanel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel12.BorderWidth = 4;
             this.ccGradientPanel12.Caption = "Warning Message";
             this.ccGradientPanel12.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -454,7 +454,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtWarningMessage.BindingProperty = "WarningMessage";
             this.txtWarningMessage.DoubleValue = 0D;
             this.txtWarningMessage.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtWarningMessage.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtWarningMessage.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtWarningMessage.IntegerValue = 0D;
             this.txtWarningMessage.KeyboardAssistanceRequired = true;
             this.txtWarningMessage.LabelCaption = null;
@@ -469,7 +469,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel11
             // 
             this.ccGradientPanel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel11.BorderWidth = 4;
             this.ccGradientPanel11.Caption = "Message";
             this.ccGradientPanel11.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -491,7 +491,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtMessage.BindingProperty = "Message";
             this.txtMessage.DoubleValue = 0D;
             this.txtMessage.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMessage.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtMessage.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtMessage.IntegerValue = 0D;
             this.txtMessage.KeyboardAssistanceRequired = true;
             this.txtMessage.LabelCaption = null;
@@ -506,7 +506,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel17
             // 
             this.ccGradientPanel17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel17.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel17.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel17.BorderWidth = 4;
             this.ccGradientPanel17.Caption = "Title";
             this.ccGradientPanel17.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -526,7 +526,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel16
             // 
             this.ccGradientPanel16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel16.BorderWidth = 4;
             this.ccGradientPanel16.Caption = "Email";
             this.ccGradientPanel16.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -548,7 +548,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtEmail.BindingProperty = "Email";
             this.txtEmail.DoubleValue = 0D;
             this.txtEmail.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtEmail.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtEmail.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtEmail.IntegerValue = 0D;
             this.txtEmail.KeyboardAssistanceRequired = true;
             this.txtEmail.LabelCaption = null;
@@ -563,7 +563,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel4
             // 
             this.ccGradientPanel4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Fax";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -585,7 +585,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtFax.BindingProperty = "Fax";
             this.txtFax.DoubleValue = 0D;
             this.txtFax.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtFax.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtFax.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtFax.IntegerValue = 0D;
             this.txtFax.KeyboardAssistanceRequired = true;
             this.txtFax.LabelCaption = null;
@@ -600,7 +600,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel2
             // 
             this.ccGradientPanel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Suburb";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -622,7 +622,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtSuburb.BindingProperty = "Suburb";
             this.txtSuburb.DoubleValue = 0D;
             this.txtSuburb.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtSuburb.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtSuburb.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtSuburb.IntegerValue = 0D;
             this.txtSuburb.KeyboardAssistanceRequired = true;
             this.txtSuburb.LabelCaption = null;
@@ -637,7 +637,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel3
             // 
             this.ccGradientPanel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Address";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -657,7 +657,7 @@ namespace Garrorio.Studio.Forms.Setup
             // lblState
             // 
             this.lblState.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblState.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblState.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblState.BorderWidth = 4;
             this.lblState.Caption = "Town / City";
             this.lblState.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -677,7 +677,7 @@ namespace Garrorio.Studio.Forms.Setup
             // lbMobile
             // 
             this.lbMobile.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbMobile.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lbMobile.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbMobile.BorderWidth = 4;
             this.lbMobile.Caption = "Mobile";
             this.lbMobile.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -697,7 +697,7 @@ namespace Garrorio.Studio.Forms.Setup
             // lbWorkPhone
             // 
             this.lbWorkPhone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbWorkPhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lbWorkPhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbWorkPhone.BorderWidth = 4;
             this.lbWorkPhone.Caption = "Work Phone";
             this.lbWorkPhone.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -717,7 +717,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel5
             // 
             this.ccGradientPanel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Contact Numbers";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -737,7 +737,7 @@ namespace Garrorio.Studio.Forms.Setup
             // lbHomePhone
             // 
             this.lbHomePhone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbHomePhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lbHomePhone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbHomePhone.BorderWidth = 4;
             this.lbHomePhone.Caption = "Home Phone";
             this.lbHomePhone.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -757,7 +757,7 @@ namespace Garrorio.Studio.Forms.Setup
             // lblZip
             // 
             this.lblZip.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblZip.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblZip.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblZip.BorderWidth = 4;
             this.lblZip.Caption = "Post Code";
             this.lblZip.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -778,7 +778,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.lblLastName.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
             this.lblLastName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblLastName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblLastName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblLastName.BorderWidth = 4;
             this.lblLastName.Caption = "Last Name *";
             this.lblLastName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -801,7 +801,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtAddressLine2.BindingProperty = "AddressLine2";
             this.txtAddressLine2.DoubleValue = 0D;
             this.txtAddressLine2.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAddressLine2.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtAddressLine2.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAddressLine2.IntegerValue = 0D;
             this.txtAddressLine2.KeyboardAssistanceRequired = true;
             this.txtAddressLine2.LabelCaption = null;
@@ -818,7 +818,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtAddressLine1.BindingProperty = "AddressLine1";
             this.txtAddressLine1.DoubleValue = 0D;
             this.txtAddressLine1.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAddressLine1.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtAddressLine1.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAddressLine1.IntegerValue = 0D;
             this.txtAddressLine1.KeyboardAssistanceRequired = true;
             this.txtAddressLine1.LabelCaption = null;
@@ -834,7 +834,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.lblFirstName.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
             this.lblFirstName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblFirstName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblFirstName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblFirstName.BorderWidth = 4;
             this.lblFirstName.Caption = "First Name *";
             this.lblFirstName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -856,7 +856,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtState.BindingProperty = "State";
             this.txtState.DoubleValue = 0D;
             this.txtState.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtState.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtState.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtState.IntegerValue = 0D;
             this.txtState.KeyboardAssistanceRequired = true;
             this.txtState.LabelCaption = null;
@@ -873,7 +873,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtMobilePhone.BindingProperty = "MobilePhone";
             this.txtMobilePhone.DoubleValue = 0D;
             this.txtMobilePhone.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMobilePhone.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtMobilePhone.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtMobilePhone.IntegerValue = 0D;
             this.txtMobilePhone.KeyboardAssistanceRequired = true;
             this.txtMobilePhone.LabelCaption = null;
@@ -890,7 +890,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtWorkPhone.BindingProperty = "WorkPhone";
             this.txtWorkPhone.DoubleValue = 0D;
             this.txtWorkPhone.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtWorkPhone.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtWorkPhone.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtWorkPhone.IntegerValue = 0D;
             this.txtWorkPhone.KeyboardAssistanceRequired = true;
             this.txtWorkPhone.LabelCaption = null;
@@ -907,7 +907,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtHomePhone.BindingProperty = "HomePhone";
             this.txtHomePhone.DoubleValue = 0D;
             this.txtHomePhone.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtHomePhone.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtHomePhone.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtHomePhone.IntegerValue = 0D;
             this.txtHomePhone.KeyboardAssistanceRequired = true;
             this.txtHomePhone.LabelCaption = null;
@@ -924,7 +924,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtZip.BindingProperty = "Zip";
             this.txtZip.DoubleValue = 0D;
             this.txtZip.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtZip.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtZip.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtZip.IntegerValue = 0D;
             this.txtZip.KeyboardAssistanceRequired = true;
             this.txtZip.LabelCaption = null;
@@ -941,7 +941,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtLastName.BindingProperty = "LastName";
             this.txtLastName.DoubleValue = 0D;
             this.txtLastName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtLastName.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtLastName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtLastName.IntegerValue = 0D;
             this.txtLastName.KeyboardAssistanceRequired = true;
             this.txtLastName.LabelCaption = null;
@@ -958,7 +958,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtFirstName.BindingProperty = "FirstName";
             this.txtFirstName.DoubleValue = 0D;
             this.txtFirstName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtFirstName.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtFirstName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtFirstName.IntegerValue = 0D;
             this.txtFirstName.KeyboardAssistanceRequired = true;
             this.txtFirstName.LabelCaption = null;
@@ -973,7 +973,7 @@ namespace Garrorio.Studio.Forms.Setup
             // ccGradientPanel13
             // 
             this.ccGradientPanel13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel13.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel13.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel13.BorderWidth = 4;
             this.ccGradientPanel13.Caption = "Show";
             this.ccGradientPanel13.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

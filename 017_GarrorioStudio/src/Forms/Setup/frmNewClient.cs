@@ -37,7 +37,7 @@ namespace Garrorio.Studio.Forms.Setup
         protected override void FormInit()
         {
             //Set form title
-            if (this.Mode == FormMode.Add)
+            if (this.Mode == FormMode.New)
             {
                 client = new Client();
                 this.Title = "New Client";
@@ -91,7 +91,7 @@ namespace Garrorio.Studio.Forms.Setup
             Clients.Occupation.frmNewOccupation f = new Clients.Occupation.frmNewOccupation();
             // The occupation list is reloaded only when the new occupation dialog succeeds, and
             // the new entry is then selected.
-            if (f.Execute(FormMode.Add) == true)
+            if (f.Execute(FormMode.New, (object)null) == true)
             {
                 RefreshOccupations();
                 cmbOccupation.SetSelectionByEntity(f.OutputParameter);
@@ -124,7 +124,7 @@ namespace Garrorio.Studio.Forms.Setup
             client.DateOfBirth = dteDateOfBirth.Value;
             client.Title = cmbTitles.Text;
 
-            if (Mode == FormMode.Add)
+            if (Mode == FormMode.New)
                 da.Insert(client);
             else if (Mode == FormMode.Edit)
                 da.Update(client);

@@ -107,7 +107,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // lblNewName
             // 
-            this.lblNewName.BorderType = global::Garrorio.Studio.UI.Widgets.BorderType.TwoTone;
+            this.lblNewName.BorderType = global::Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblNewName.BorderWidth = 4;
             this.lblNewName.Caption = "Name";
             this.lblNewName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -146,7 +146,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // lblDescription
             // 
-            this.lblDescription.BorderType = global::Garrorio.Studio.UI.Widgets.BorderType.TwoTone;
+            this.lblDescription.BorderType = global::Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblDescription.BorderWidth = 4;
             this.lblDescription.Caption = "Description";
             this.lblDescription.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -182,7 +182,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // pnlSageNominalCode
             // 
-            this.pnlSageNominalCode.BorderType = global::Garrorio.Studio.UI.Widgets.BorderType.TwoTone;
+            this.pnlSageNominalCode.BorderType = global::Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlSageNominalCode.BorderWidth = 4;
             this.pnlSageNominalCode.Caption = "Expense Code";
             this.pnlSageNominalCode.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

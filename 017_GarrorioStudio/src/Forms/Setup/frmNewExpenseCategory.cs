@@ -53,7 +53,7 @@ namespace Garrorio.Studio.Forms.Setup
         /// </summary>
         protected override void FormInit()
         {
-            if (Mode == FormMode.Add)
+            if (Mode == FormMode.New)
             {
                 expensecategory = new ExpenseCategory();
                 Title = "New Expense Category";
@@ -115,7 +115,7 @@ namespace Garrorio.Studio.Forms.Setup
             // The entity must hold the current text before Insert/Update writes it.
             PopulateEntity();
 
-            if (Mode == FormMode.Add)
+            if (Mode == FormMode.New)
                 okay = da.Insert(expensecategory);
             else if (Mode == FormMode.Edit)
                 okay = da.Update(expensecategory);
@@ -192,7 +192,7 @@ namespace Garrorio.Studio.Forms.Setup
             frm.NominalCodeStart = ExpenseCategoryNominalCode_Start;
 
             // The category name is passed in as the suggested name for the new code.
-            if (frm.Execute(FormMode.Add, GetNominalCodeName()))
+            if (frm.Execute(FormMode.New, GetNominalCodeName()))
             {
                 // The list is reloaded so the newly created code is present before it is selected.
                 // On cancel, the selection falls back to the first entry.

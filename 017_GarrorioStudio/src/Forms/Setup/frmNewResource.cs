@@ -186,7 +186,7 @@ namespace Garrorio.Studio.Forms.Setup
 			this.txtName.BindingProperty = "Name";
 			this.txtName.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtName.ForeColor = System.Drawing.Color.Black;
-			this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.Name;
+			this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtName.KeyboardAssistanceRequired = true;
 			this.txtName.LabelCaption = null;
 			this.txtName.Location = new System.Drawing.Point(206, 10);
@@ -201,7 +201,7 @@ namespace Garrorio.Studio.Forms.Setup
 			// lblName
 			// 
 			this.lblName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.lblName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SteelBlue;
+			this.lblName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.lblName.BorderWidth = 4;
 			this.lblName.Caption = "Name";
 			this.lblName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -224,7 +224,7 @@ namespace Garrorio.Studio.Forms.Setup
 			this.txtDescription.BindingProperty = "Name";
 			this.txtDescription.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtDescription.ForeColor = System.Drawing.Color.Black;
-			this.txtDescription.InputType = Garrorio.Studio.UI.Constants.InputType.Name;
+			this.txtDescription.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtDescription.KeyboardAssistanceRequired = true;
 			this.txtDescription.LabelCaption = null;
 			this.txtDescription.Location = new System.Drawing.Point(206, 49);
@@ -240,7 +240,7 @@ namespace Garrorio.Studio.Forms.Setup
 			// ccGradientPanel2
 			// 
 			this.ccGradientPanel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SteelBlue;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Description";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -260,7 +260,7 @@ namespace Garrorio.Studio.Forms.Setup
 			// ccGradientPanel3
 			// 
 			this.ccGradientPanel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SteelBlue;
+			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel3.BorderWidth = 4;
 			this.ccGradientPanel3.Caption = "Active";
 			this.ccGradientPanel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

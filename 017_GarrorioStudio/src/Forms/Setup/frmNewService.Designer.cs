@@ -108,7 +108,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtName.BindingProperty = "Name";
             this.txtName.Font = new System.Drawing.Font("Verdana", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtName.ForeColor = System.Drawing.Color.Black;
-            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.Default;
+            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtName.KeyboardAssistanceRequired = true;
             this.txtName.LabelCaption = null;
             this.txtName.Location = new System.Drawing.Point(158, 12);
@@ -121,7 +121,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // AliasPanel
             // 
-            this.AliasPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.AliasPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.AliasPanel.BorderWidth = 2;
             this.AliasPanel.Caption = "Name";
             this.AliasPanel.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -173,7 +173,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 2;
             this.ccGradientPanel2.Caption = "Time";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -191,7 +191,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel6
             // 
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 2;
             this.ccGradientPanel6.Caption = "Price";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -211,10 +211,10 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnNewCategory.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNewCategory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNewCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.btnNewCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnNewCategory.BorderWidth = 4;
             this.btnNewCategory.Caption = "Add New Category";
-            this.btnNewCategory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnNewCategory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNewCategory.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnNewCategory.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnNewCategory.GradientAngle = 45;
@@ -235,7 +235,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 2;
             this.ccGradientPanel3.Caption = "Category";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -271,7 +271,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 2;
             this.ccGradientPanel4.Caption = "Use Resources";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -298,7 +298,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel5
             // 
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 2;
             this.ccGradientPanel5.Caption = "Level";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -352,7 +352,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel7
             // 
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 2;
             this.ccGradientPanel7.Caption = "Group";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -372,10 +372,10 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.ccButton1.BorderColor = System.Drawing.Color.DarkBlue;
             this.ccButton1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccButton1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccButton1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccButton1.BorderWidth = 4;
             this.ccButton1.Caption = "Add New Group";
-            this.ccButton1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.ccButton1.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.ccButton1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.ccButton1.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.ccButton1.GradientAngle = 45;
@@ -396,7 +396,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 2;
             this.ccGradientPanel1.Caption = "Tax";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

@@ -127,7 +127,7 @@ namespace Garrorio.Studio.Forms.Setup
                 // InputsValid has already required a level, so SelectedItem is not null here.
                 this.service.LevelId = (this.cmbLevels.SelectedItem as Level).Id;
 
-                if (this.Mode == FormMode.Add)
+                if (this.Mode == FormMode.New)
                     return new ServiceDA(GlobalUtils.GetSession()).Insert(service);
                 else
                     return new ServiceDA(GlobalUtils.GetSession()).Update(service);
@@ -154,7 +154,7 @@ namespace Garrorio.Studio.Forms.Setup
             frmNewServiceCategory frm = new frmNewServiceCategory();
             object outputParameter;
 
-            if (frm.Execute(FormMode.Add, null, out outputParameter))
+            if (frm.Execute(FormMode.New, null, out outputParameter))
                 this.cmbCategory.SelectedIndex = this.cmbCategory.Items.Add((ServiceCategory)outputParameter);
         }
 
@@ -171,7 +171,7 @@ namespace Garrorio.Studio.Forms.Setup
             else
             {
                 Service service;
-                if (this.Mode == FormMode.Add)
+                if (this.Mode == FormMode.New)
                 {
                     service = new Service();
                     service.Name = this.txtName.Text.Trim();
@@ -213,7 +213,7 @@ namespace Garrorio.Studio.Forms.Setup
         private void ccButton1_Click(object sender, EventArgs e)
         {
             using (frmNewServiceGroup frm = new frmNewServiceGroup())
-                if (frm.Execute(FormMode.Add) == true)
+                if (frm.Execute(FormMode.New, (object)null) == true)
                 {
                     // The groups are reloaded first so that the group just created is in the list
                     // before it is selected.

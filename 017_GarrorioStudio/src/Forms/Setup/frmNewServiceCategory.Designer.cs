@@ -3,9 +3,7 @@ using System.Drawing;
 using RalriNix;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.Modules.ActivityLogging;
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.Constants;
 namespace Garrorio.Studio.Forms.Setup
 {
     partial class frmNewServiceCategory
@@ -89,7 +87,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtCategory.BindingProperty = null;
             this.txtCategory.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCategory.ForeColor = System.Drawing.Color.Black;
-            this.txtCategory.InputType = Garrorio.Studio.UI.Constants.InputType.Default;
+            this.txtCategory.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtCategory.KeyboardAssistanceRequired = true;
             this.txtCategory.LabelCaption = null;
             this.txtCategory.Location = new System.Drawing.Point(179, 14);
@@ -103,7 +101,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // AliasPanel
             // 
-            this.AliasPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Set1;
+            this.AliasPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.AliasPanel.BorderWidth = 4;
             this.AliasPanel.Caption = "Name";
             this.AliasPanel.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -126,7 +124,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.txtDescription.BindingProperty = null;
             this.txtDescription.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDescription.ForeColor = System.Drawing.Color.Black;
-            this.txtDescription.InputType = Garrorio.Studio.UI.Constants.InputType.Default;
+            this.txtDescription.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtDescription.KeyboardAssistanceRequired = true;
             this.txtDescription.LabelCaption = null;
             this.txtDescription.Location = new System.Drawing.Point(179, 48);
@@ -140,7 +138,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Set1;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Description";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

@@ -7,9 +7,7 @@ using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Validators;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.DataAccess;
-using Garrorio.Studio.Modules.ActivityLogging;
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.Constants;
 
 namespace Garrorio.Studio.Forms.Setup
 {

@@ -48,7 +48,7 @@ namespace Garrorio.Studio.Forms.Setup
                 int id = (int)grdMain.SelectedRows[0].Cells[0].Value;
                 Resource resource = new ResourceDA(GlobalUtils.GetSession()).GetById(id);
                 frmNewResource frmEdit = new frmNewResource();
-                if (frmEdit.Execute(FormMode.InputDefined, resource))
+                if (frmEdit.Execute(FormMode.Edit, resource))
                 {
                     RefreshData();
                 }

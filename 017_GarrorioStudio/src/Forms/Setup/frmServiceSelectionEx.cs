@@ -129,7 +129,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // PnlBottom
             // 
-            this.PnlBottom.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Matt;
+            this.PnlBottom.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.PnlBottom.BorderWidth = 4;
             this.PnlBottom.Caption = "";
             this.PnlBottom.Controls.Add(this.dgSelected);
@@ -181,7 +181,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.dgSelected.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgSelected.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgSelected.EmptyRowRequired = false;
-            this.dgSelected.GridMode = Garrorio.Studio.UI.Widgets.GridMode.General;
+            this.dgSelected.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.dgSelected.HeaderGradientAngle = 90;
             this.dgSelected.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.dgSelected.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -202,7 +202,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // PnlHead
             // 
-            this.PnlHead.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Matt;
+            this.PnlHead.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.PnlHead.BorderWidth = 4;
             this.PnlHead.Caption = "";
             this.PnlHead.Controls.Add(this.lblPath);
@@ -241,11 +241,11 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnUp.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnUp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnUp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Matt;
+            this.btnUp.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnUp.BorderWidth = 2;
             this.btnUp.Caption = "Up";
             this.btnUp.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnUp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnUp.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnUp.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnUp.ForeColor = System.Drawing.Color.Black;
             this.btnUp.GradientAngle = 45;
@@ -262,7 +262,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.btnUp.Size = new System.Drawing.Size(54, 50);
             this.btnUp.SmartClick = false;
             this.btnUp.SmartClickInterval = 200;
-            this.btnUp.State = Garrorio.Studio.UI.Widgets.WidgetState.Hot;
+            this.btnUp.State = Garrorio.Studio.UI.Widgets.WidgetState.MouseEnter;
             this.btnUp.StretchedDrawing = false;
             this.btnUp.TabIndex = 5;
             this.btnUp.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -275,11 +275,11 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             this.btnHome.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnHome.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnHome.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Matt;
+            this.btnHome.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnHome.BorderWidth = 2;
             this.btnHome.Caption = "Home";
             this.btnHome.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnHome.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnHome.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnHome.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHome.ForeColor = System.Drawing.Color.Black;
             this.btnHome.GradientAngle = 45;
@@ -296,7 +296,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.btnHome.Size = new System.Drawing.Size(54, 50);
             this.btnHome.SmartClick = false;
             this.btnHome.SmartClickInterval = 200;
-            this.btnHome.State = Garrorio.Studio.UI.Widgets.WidgetState.Hot;
+            this.btnHome.State = Garrorio.Studio.UI.Widgets.WidgetState.MouseEnter;
             this.btnHome.StretchedDrawing = false;
             this.btnHome.TabIndex = 4;
             this.btnHome.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -581,7 +581,7 @@ namespace Garrorio.Studio.Forms.Setup
             object retVal = null;
             object inVal = GetPossibleAllocationTime(service);
             if (inVal != null)
-                if (frm.Execute(FormMode.Modal, inVal, ref retVal))
+                if (frm.Execute(FormMode.Select, inVal, out retVal))
                     res = (Resource)retVal;
             return res;
         }
@@ -644,7 +644,7 @@ namespace Garrorio.Studio.Forms.Setup
             frmSelectSkilledEmployee frm = new frmSelectSkilledEmployee();
             object retVal = null;
             object inVal = service;
-            if (frm.Execute(FormMode.List, inVal, ref retVal))
+            if (frm.Execute(FormMode.Select, inVal, out retVal))
             {
                 return (retVal as Employee);
             }
@@ -740,7 +740,7 @@ namespace Garrorio.Studio.Forms.Setup
         /// </summary>
         protected override void RefreshData()
         {
-            if (Mode == FormMode.Refresh)
+            if (Mode == FormMode.Edit)
             {
                 servicelist.Clear();
                 if (InputParameter != null)

@@ -13,7 +13,6 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.Entity.Bases;
-using Garrorio.Studio.BusinessLogic.Facades;
 using Garrorio.Studio.BusinessLogic.Interfaces;
 
 using RalriNix;
@@ -60,7 +59,7 @@ namespace Garrorio.Studio.Forms.Setup
 			TLVMain.Columns.Add(new TreeListViewColumn("Price", ColumnType.TextColumn, 0, HorizontalAlignment.Right));
 			TLVMain.Columns.Add(new TreeListViewColumn("Time", ColumnType.TextColumn, 0, HorizontalAlignment.Center));
 			TLVMain.Columns.Add(new TreeListViewColumn("Level", ColumnType.TextColumn, 0, HorizontalAlignment.Center));
-			TLVMain.Columns.Add(new TreeListViewColumn("Use Resources", ColumnType.CheckBoxColumn, 0));
+			TLVMain.Columns.Add(new TreeListViewColumn("Use Resources", ColumnType.CheckColumn, 0));
 
 			TLVMain.Caption = "Service/Category"; 
 
@@ -80,7 +79,7 @@ namespace Garrorio.Studio.Forms.Setup
 			{
 				TreeListViewNode serviceGroupNode = new TreeListViewNode();
 				serviceGroupNode.Text = serviceGroup.Name;
-				serviceGroupNode.Nodetype = NodeType.CheckOnly;
+				serviceGroupNode.Nodetype = NodeType.Heading;
 				serviceGroupNode.Tag = serviceGroup;
 
 				// Every category is queried for every group, so one category can appear under
@@ -89,7 +88,7 @@ namespace Garrorio.Studio.Forms.Setup
 				{
 					TreeListViewNode serviceCategoryNode = new TreeListViewNode();
 					serviceCategoryNode.Text = serviceCategory.Name;
-					serviceCategoryNode.Nodetype = NodeType.AddNew;
+					serviceCategoryNode.Nodetype = NodeType.Items;
 					serviceCategoryNode.Tag = serviceCategory;
 
 					Filter filter = new AndFilter();
@@ -105,7 +104,7 @@ namespace Garrorio.Studio.Forms.Setup
 						TreeListViewNode serviceNode = new TreeListViewNode();
 						serviceNode.Tag = service;
 						serviceNode.Text = service.Name;
-						serviceNode.Nodetype = NodeType.AddNew;
+						serviceNode.Nodetype = NodeType.Items;
 
 						serviceNode.NodeItems.Add(service.PriceFormatted);
 						serviceNode.NodeItems.Add(service.Time);
@@ -180,7 +179,7 @@ namespace Garrorio.Studio.Forms.Setup
 					object p1 = TLVMain.SelectedNode.Tag;
 					object p2 = null;
 
-					if(frmNewService.Execute(FormMode.Edit, p1, ref p2))
+					if(frmNewService.Execute(FormMode.Edit, p1, out p2))
 					{
 						RefreshData();
 					}
@@ -242,7 +241,7 @@ namespace Garrorio.Studio.Forms.Setup
         protected override void Help()
         {
             Garrorio.Studio.Wizards.Help.Forms.HelpRunnerForm helpRunnerForm = new Garrorio.Studio.Wizards.Help.Forms.HelpRunnerForm();
-            helpRunnerForm.Execute(Garrorio.Studio.Wizards.Help.Classes.TutorialTopic.FrmServices);
+            helpRunnerForm.Execute(Garrorio.Studio.Wizards.Help.Classes.TutorialTopic.CreateService);
         }
         #region Windows Form Designer generated code
 		protected override void Dispose( bool disposing )
@@ -295,7 +294,7 @@ namespace Garrorio.Studio.Forms.Setup
             this.TLVMain.Editable = false;
             this.TLVMain.Font = new System.Drawing.Font("Verdana", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TLVMain.HeaderFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TLVMain.HeaderStyle = Garrorio.Studio.UI.Widgets.TreeListView.HeaderDrawStyle.WindowsXP;
+            this.TLVMain.HeaderStyle = Garrorio.Studio.UI.Widgets.TreeListView.HeaderDrawStyle.Columns;
             this.TLVMain.ItemFont = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TLVMain.Location = new System.Drawing.Point(4, 4);
             this.TLVMain.Name = "TLVMain";

@@ -5,7 +5,6 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI;
-using Garrorio.Studio.BusinessLogic.Access;
 
 namespace Garrorio.Studio.Forms.Setup
 {
@@ -112,7 +111,7 @@ namespace Garrorio.Studio.Forms.Setup
 
             object entity = (Skill)lstSkills.SelectedItem;
 
-            if (frm.Execute(FormMode.FormEdit, entity))
+            if (frm.Execute(FormMode.Edit, entity))
             {
                 // RefreshData clears and refills the list, which drops the selection; the saved
                 // index puts it back on the edited skill. The index assumes the list order is
@@ -128,7 +127,7 @@ namespace Garrorio.Studio.Forms.Setup
         {
             frmEditSkill frm = new frmEditSkill();
             object entity = null;
-            if (frm.Execute(FormMode.FormNew, null, out entity))
+            if (frm.Execute(FormMode.New, null, out entity))
             {
                 RefreshData();
                 // Selecting the returned entity relies on it equalling one of the freshly loaded
@@ -263,7 +262,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.TopLeftBottomRight;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Skills";
             this.ccGradientPanel1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -317,7 +316,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.TopLeftBottomRight;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Services in selected Skill";
             this.ccGradientPanel2.Dock = System.Windows.Forms.DockStyle.Top;

@@ -5,6 +5,7 @@ using Garrorio.Studio.Classes.Validation.CustomValidators;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.Windows;
+using Constants = Garrorio.Studio.UI.Constants;
 
 namespace Garrorio.Studio.Forms.Stock
 {
@@ -179,7 +180,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // lblNewName
             // 
-            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblNewName.BorderWidth = 4;
             this.lblNewName.Caption = "Name";
             this.lblNewName.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -202,7 +203,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtNewName.BindingProperty = null;
             this.txtNewName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNewName.ForeColor = System.Drawing.Color.Black;
-            this.txtNewName.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtNewName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtNewName.KeyboardAssistanceRequired = true;
             this.txtNewName.LabelCaption = null;
             this.txtNewName.Location = new System.Drawing.Point(194, 6);
@@ -220,7 +221,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtAddress.BindingProperty = null;
             this.txtAddress.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAddress.ForeColor = System.Drawing.Color.Black;
-            this.txtAddress.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtAddress.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAddress.KeyboardAssistanceRequired = true;
             this.txtAddress.LabelCaption = null;
             this.txtAddress.Location = new System.Drawing.Point(194, 37);
@@ -235,7 +236,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // lbladdress
             // 
-            this.lbladdress.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lbladdress.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lbladdress.BorderWidth = 4;
             this.lbladdress.Caption = "Address";
             this.lbladdress.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -258,7 +259,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtContactNo.BindingProperty = null;
             this.txtContactNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtContactNo.ForeColor = System.Drawing.Color.Black;
-            this.txtContactNo.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtContactNo.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtContactNo.KeyboardAssistanceRequired = true;
             this.txtContactNo.LabelCaption = null;
             this.txtContactNo.Location = new System.Drawing.Point(194, 142);
@@ -272,7 +273,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // lblContactNo
             // 
-            this.lblContactNo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblContactNo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblContactNo.BorderWidth = 4;
             this.lblContactNo.Caption = "Contact Number";
             this.lblContactNo.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

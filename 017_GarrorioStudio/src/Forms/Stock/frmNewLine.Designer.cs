@@ -61,7 +61,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // lblNewName
             // 
-            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblNewName.BorderWidth = 4;
             this.lblNewName.Caption = "Line Name";
             this.lblNewName.CausesValidation = false;
@@ -85,7 +85,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtNewName.BindingProperty = null;
             this.txtNewName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNewName.ForeColor = System.Drawing.Color.Black;
-            this.txtNewName.InputType = Garrorio.Studio.UI.Constants.InputType.Normal;
+            this.txtNewName.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtNewName.Location = new System.Drawing.Point(195, 8);
             this.txtNewName.MaxLength = 50;
             this.txtNewName.Name = "txtNewName";

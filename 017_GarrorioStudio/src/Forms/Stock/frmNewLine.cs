@@ -4,7 +4,6 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Classes.Validation;
 using Garrorio.Studio.Classes.Validation.CustomValidators;
-using Garrorio.Studio.Entity.Enumerations;
 using Garrorio.Studio.UI.Controls;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Widgets;
@@ -29,7 +28,7 @@ namespace Garrorio.Studio.Forms.Stock
         {
             // Any mode other than ADD reads the line from InputParameter, so the caller must pass
             // a ProductLine there before the form starts.
-            if (this.Mode == FormMode.ADD)
+            if (this.Mode == FormMode.New)
             {
                 line = new ProductLine();
                 this.Title = "New Line";
@@ -57,9 +56,9 @@ namespace Garrorio.Studio.Forms.Stock
             this.PopulateEntity();
             if (CheckValidFields())
             {
-                if (this.Mode == FormMode.ADD)
+                if (this.Mode == FormMode.New)
                     isSaved = new ProductLineDA(GlobalUtils.GetSession()).Insert(line);
-                else if (this.Mode == FormMode.EDIT)
+                else if (this.Mode == FormMode.Edit)
                     isSaved = new ProductLineDA(GlobalUtils.GetSession()).Update(line);
 
                 // OutputParameter is set whether or not the save succeeded. In a mode that is

@@ -86,7 +86,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // BodyPanel
             // 
-            this.BodyPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.BodyPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.BodyPanel.Controls.Add(this.tabMain);
             this.BodyPanel.GradientColor1 = System.Drawing.Color.White;
             this.BodyPanel.GradientColor2 = System.Drawing.Color.WhiteSmoke;
@@ -124,10 +124,10 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             this.btnNewCompany.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNewCompany.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNewCompany.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.btnNewCompany.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnNewCompany.BorderWidth = 4;
             this.btnNewCompany.Caption = "Add new Company";
-            this.btnNewCompany.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Rectangle;
+            this.btnNewCompany.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNewCompany.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnNewCompany.ForeColor = System.Drawing.Color.White;
             this.btnNewCompany.GradientAngle = 0;
@@ -151,10 +151,10 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             this.btnNewCategory.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNewCategory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNewCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.btnNewCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnNewCategory.BorderWidth = 4;
             this.btnNewCategory.Caption = "Add new Category";
-            this.btnNewCategory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Rectangle;
+            this.btnNewCategory.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNewCategory.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnNewCategory.ForeColor = System.Drawing.Color.White;
             this.btnNewCategory.GradientAngle = 0;
@@ -198,7 +198,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtProductName.DoubleValue = 0;
             this.txtProductName.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtProductName.ForeColor = System.Drawing.Color.Black;
-            this.txtProductName.InputType = Garrorio.Studio.UI.Constants.InputType.Alphabet;
+            this.txtProductName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtProductName.IntegerValue = 0;
             this.txtProductName.KeyboardAssistanceRequired = true;
             this.txtProductName.LabelCaption = "Product Name";
@@ -214,10 +214,10 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             this.btnNewSupplier.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNewSupplier.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNewSupplier.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.btnNewSupplier.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnNewSupplier.BorderWidth = 4;
             this.btnNewSupplier.Caption = "Add new Supplier";
-            this.btnNewSupplier.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Rectangle;
+            this.btnNewSupplier.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNewSupplier.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnNewSupplier.ForeColor = System.Drawing.Color.White;
             this.btnNewSupplier.GradientAngle = 0;
@@ -240,7 +240,7 @@ namespace Garrorio.Studio.Forms.Stock
             // lblCategory
             // 
             this.lblCategory.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.lblCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.lblCategory.BorderWidth = 4;
             this.lblCategory.Caption = "Category";
             this.lblCategory.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -260,7 +260,7 @@ namespace Garrorio.Studio.Forms.Stock
             // lblSupplier
             // 
             this.lblSupplier.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblSupplier.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.lblSupplier.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.lblSupplier.BorderWidth = 4;
             this.lblSupplier.Caption = "Supplier";
             this.lblSupplier.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -280,7 +280,7 @@ namespace Garrorio.Studio.Forms.Stock
             // lblCompany
             // 
             this.lblCompany.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblCompany.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.lblCompany.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.lblCompany.BorderWidth = 4;
             this.lblCompany.Caption = "Company";
             this.lblCompany.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -300,7 +300,7 @@ namespace Garrorio.Studio.Forms.Stock
             // lblProductName
             // 
             this.lblProductName.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblProductName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.lblProductName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.lblProductName.BorderWidth = 4;
             this.lblProductName.Caption = "Product Name";
             this.lblProductName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -414,7 +414,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel4
             // 
             this.ccGradientPanel4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Lookup Number";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -434,7 +434,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel5
             // 
             this.ccGradientPanel5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Barcode";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -454,7 +454,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel3
             // 
             this.ccGradientPanel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Supplier Product Code";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -491,7 +491,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel2
             // 
             this.ccGradientPanel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Line";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -512,10 +512,10 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             this.btnNewLine.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNewLine.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNewLine.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.btnNewLine.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnNewLine.BorderWidth = 4;
             this.btnNewLine.Caption = "Add new Line";
-            this.btnNewLine.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Rectangle;
+            this.btnNewLine.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNewLine.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnNewLine.ForeColor = System.Drawing.Color.White;
             this.btnNewLine.GradientAngle = 0;
@@ -542,7 +542,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtLookupNumber.DoubleValue = 0;
             this.txtLookupNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtLookupNumber.ForeColor = System.Drawing.Color.Black;
-            this.txtLookupNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Numeral;
+            this.txtLookupNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
             this.txtLookupNumber.IntegerValue = 0;
             this.txtLookupNumber.KeyboardAssistanceRequired = true;
             this.txtLookupNumber.LabelCaption = "Main Details";
@@ -562,7 +562,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtBarcode.DoubleValue = 0;
             this.txtBarcode.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtBarcode.ForeColor = System.Drawing.Color.Black;
-            this.txtBarcode.InputType = Garrorio.Studio.UI.Constants.InputType.Alphabet;
+            this.txtBarcode.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtBarcode.IntegerValue = 0;
             this.txtBarcode.KeyboardAssistanceRequired = true;
             this.txtBarcode.LabelCaption = "Barcode";
@@ -581,7 +581,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtProductCode.DoubleValue = 0;
             this.txtProductCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtProductCode.ForeColor = System.Drawing.Color.Black;
-            this.txtProductCode.InputType = Garrorio.Studio.UI.Constants.InputType.Alphabet;
+            this.txtProductCode.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtProductCode.IntegerValue = 0;
             this.txtProductCode.KeyboardAssistanceRequired = true;
             this.txtProductCode.LabelCaption = "Product Code";
@@ -638,7 +638,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.btnCalcMargin.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnCalcMargin.BorderWidth = 4;
             this.btnCalcMargin.Caption = "Calculate;Margin";
-            this.btnCalcMargin.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Rectangle;
+            this.btnCalcMargin.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCalcMargin.GradientAngle = 0;
             this.btnCalcMargin.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnCalcMargin.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -727,7 +727,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // ccGradientPanel11
             // 
-            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel11.BorderWidth = 4;
             this.ccGradientPanel11.Caption = "Tax Details";
             this.ccGradientPanel11.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -745,7 +745,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // ccGradientPanel10
             // 
-            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel10.BorderWidth = 4;
             this.ccGradientPanel10.Caption = "Price Details";
             this.ccGradientPanel10.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -764,7 +764,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel9
             // 
             this.ccGradientPanel9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel9.BorderWidth = 4;
             this.ccGradientPanel9.Caption = "Selling Tax";
             this.ccGradientPanel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -784,7 +784,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel7
             // 
             this.ccGradientPanel7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Selling Units";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -804,7 +804,7 @@ namespace Garrorio.Studio.Forms.Stock
             // lblSellPrice
             // 
             this.lblSellPrice.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblSellPrice.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.lblSellPrice.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.lblSellPrice.BorderWidth = 4;
             this.lblSellPrice.Caption = "Selling Price";
             this.lblSellPrice.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -828,7 +828,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtBuyPrice.DoubleValue = 0;
             this.txtBuyPrice.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtBuyPrice.ForeColor = System.Drawing.Color.Black;
-            this.txtBuyPrice.InputType = Garrorio.Studio.UI.Constants.InputType.Decimal;
+            this.txtBuyPrice.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtBuyPrice.IntegerValue = 0;
             this.txtBuyPrice.KeyboardAssistanceRequired = true;
             this.txtBuyPrice.LabelCaption = "Buying Price";
@@ -848,7 +848,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtSellPrice.DoubleValue = 0;
             this.txtSellPrice.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtSellPrice.ForeColor = System.Drawing.Color.Black;
-            this.txtSellPrice.InputType = Garrorio.Studio.UI.Constants.InputType.Decimal;
+            this.txtSellPrice.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtSellPrice.IntegerValue = 0;
             this.txtSellPrice.KeyboardAssistanceRequired = true;
             this.txtSellPrice.LabelCaption = "Selling Price";
@@ -864,7 +864,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel8
             // 
             this.ccGradientPanel8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel8.BorderWidth = 4;
             this.ccGradientPanel8.Caption = "Buying Tax";
             this.ccGradientPanel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -884,7 +884,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel6
             // 
             this.ccGradientPanel6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Buying Units";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -904,7 +904,7 @@ namespace Garrorio.Studio.Forms.Stock
             // lblBuyingPrice
             // 
             this.lblBuyingPrice.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblBuyingPrice.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.lblBuyingPrice.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.lblBuyingPrice.BorderWidth = 4;
             this.lblBuyingPrice.Caption = "Buying Price";
             this.lblBuyingPrice.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -942,7 +942,7 @@ namespace Garrorio.Studio.Forms.Stock
             // 
             // ccGradientPanel12
             // 
-            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel12.BorderWidth = 4;
             this.ccGradientPanel12.Caption = "Stock";
             this.ccGradientPanel12.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -961,7 +961,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel16
             // 
             this.ccGradientPanel16.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel16.BorderWidth = 4;
             this.ccGradientPanel16.Caption = "Reorder Level";
             this.ccGradientPanel16.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -981,7 +981,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel13
             // 
             this.ccGradientPanel13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel13.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel13.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel13.BorderWidth = 4;
             this.ccGradientPanel13.Caption = "Stock on Order";
             this.ccGradientPanel13.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -1005,7 +1005,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtWarningLevel.DoubleValue = 0;
             this.txtWarningLevel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtWarningLevel.ForeColor = System.Drawing.Color.Black;
-            this.txtWarningLevel.InputType = Garrorio.Studio.UI.Constants.InputType.Decimal;
+            this.txtWarningLevel.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtWarningLevel.IntegerValue = 0;
             this.txtWarningLevel.KeyboardAssistanceRequired = true;
             this.txtWarningLevel.LabelCaption = "Warning Level";
@@ -1025,7 +1025,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtCurrentStock.DoubleValue = 0;
             this.txtCurrentStock.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtCurrentStock.ForeColor = System.Drawing.Color.Black;
-            this.txtCurrentStock.InputType = Garrorio.Studio.UI.Constants.InputType.Decimal;
+            this.txtCurrentStock.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtCurrentStock.IntegerValue = 0;
             this.txtCurrentStock.KeyboardAssistanceRequired = true;
             this.txtCurrentStock.LabelCaption = "Current Stock";
@@ -1045,7 +1045,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtReorderLevel.DoubleValue = 0;
             this.txtReorderLevel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtReorderLevel.ForeColor = System.Drawing.Color.Black;
-            this.txtReorderLevel.InputType = Garrorio.Studio.UI.Constants.InputType.Decimal;
+            this.txtReorderLevel.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtReorderLevel.IntegerValue = 0;
             this.txtReorderLevel.KeyboardAssistanceRequired = true;
             this.txtReorderLevel.LabelCaption = "Reorder Level";
@@ -1065,7 +1065,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtStockOnOrder.DoubleValue = 0;
             this.txtStockOnOrder.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
             this.txtStockOnOrder.ForeColor = System.Drawing.Color.Black;
-            this.txtStockOnOrder.InputType = Garrorio.Studio.UI.Constants.InputType.Decimal;
+            this.txtStockOnOrder.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtStockOnOrder.IntegerValue = 0;
             this.txtStockOnOrder.KeyboardAssistanceRequired = true;
             this.txtStockOnOrder.LabelCaption = "Stock on Order";
@@ -1082,7 +1082,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel15
             // 
             this.ccGradientPanel15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel15.BorderWidth = 4;
             this.ccGradientPanel15.Caption = "Warning Level";
             this.ccGradientPanel15.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -1102,7 +1102,7 @@ namespace Garrorio.Studio.Forms.Stock
             // ccGradientPanel14
             // 
             this.ccGradientPanel14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel14.BorderWidth = 4;
             this.ccGradientPanel14.Caption = "Current Stock";
             this.ccGradientPanel14.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);

@@ -36,7 +36,7 @@ namespace Garrorio.Studio.Forms.Stock
         #region frmBaseDialog Overrides
         protected override void FormInit()
         {
-            if (Mode == FormMode.Insert)
+            if (Mode == FormMode.New)
             {
                 product = new Product();
                
@@ -270,7 +270,7 @@ namespace Garrorio.Studio.Forms.Stock
             {
                 //check what is the form mode before saving, if its insert, just save it
                 //but if its in edit mode then save the object as it was in an update
-                if (Mode == FormMode.Insert)
+                if (Mode == FormMode.New)
                 {
                     isSuccess = new ProductDA(GlobalUtils.GetSession()).Insert(product);
                 }
@@ -320,7 +320,7 @@ namespace Garrorio.Studio.Forms.Stock
             Object output = null;
             // The new company is added to the combo and selected only when the sub-dialog reports
             // success. Cancelling leaves the current choice.
-            if (form.Execute(FormMode.Insert, null, out output))
+            if (form.Execute(FormMode.New, null, out output))
             {
                 //award the object pointer to the new inserted object!
                 cmbCompany.SelectedIndex = cmbCompany.Items.Add((ProductCompany)output);
@@ -332,7 +332,7 @@ namespace Garrorio.Studio.Forms.Stock
             frmNewProductCategory form = GlobalUtils.CreateForm<frmNewProductCategory>();
             //if success remember the new object and award it the pointer
             Object output = null;
-            if (form.Execute(FormMode.Insert, null, out output))
+            if (form.Execute(FormMode.New, null, out output))
             {
                 //award the object pointer to the new inserted object!
                 cmbCategory.SelectedIndex = cmbCategory.Items.Add((ProductCategory)output);
@@ -344,7 +344,7 @@ namespace Garrorio.Studio.Forms.Stock
             frmNewSupplier form = GlobalUtils.CreateForm<frmNewSupplier>();
             //if success remember the new object and award it the pointer
             Object output = null;
-            if (form.Execute(FormMode.Insert, null, out output))
+            if (form.Execute(FormMode.New, null, out output))
             {
                 //award the object pointer to the new inserted object!
 
@@ -357,7 +357,7 @@ namespace Garrorio.Studio.Forms.Stock
             frmNewLine form = GlobalUtils.CreateForm<frmNewLine>();
             //if success remember the new object and award it the pointer
             Object output = null;
-            if (form.Execute(FormMode.Insert, null, out output))
+            if (form.Execute(FormMode.New, null, out output))
             {
                 //award the object pointer to the new inserted object!
 
@@ -382,7 +382,7 @@ namespace Garrorio.Studio.Forms.Stock
             {
                 string enteredMargin = string.Empty;
                 NumberDialog numberdlg = new NumberDialog();
-                if (numberdlg.Execute("Enter Margin %", InputType.Decimal, "0", out enteredMargin))
+                if (numberdlg.Execute("Enter Margin %", InputType.Double, "0", out enteredMargin))
                 {
                     double margin = GeneralUtils.Dbl(enteredMargin);
                     // A margin of zero or below, or text that does not parse to a positive number,

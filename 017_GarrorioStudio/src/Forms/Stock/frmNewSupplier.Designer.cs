@@ -122,7 +122,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtContactNo.DoubleValue = 0;
             this.txtContactNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtContactNo.ForeColor = System.Drawing.Color.Black;
-            this.txtContactNo.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtContactNo.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtContactNo.IntegerValue = 0;
             this.txtContactNo.KeyboardAssistanceRequired = true;
             this.txtContactNo.LabelCaption = null;
@@ -160,7 +160,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtAddress.DoubleValue = 0;
             this.txtAddress.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAddress.ForeColor = System.Drawing.Color.Black;
-            this.txtAddress.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtAddress.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtAddress.IntegerValue = 0;
             this.txtAddress.KeyboardAssistanceRequired = true;
             this.txtAddress.LabelCaption = null;
@@ -199,7 +199,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtNewName.DoubleValue = 0;
             this.txtNewName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNewName.ForeColor = System.Drawing.Color.Black;
-            this.txtNewName.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtNewName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtNewName.IntegerValue = 0;
             this.txtNewName.KeyboardAssistanceRequired = true;
             this.txtNewName.LabelCaption = null;
@@ -218,7 +218,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtFaxNumber.DoubleValue = 0;
             this.txtFaxNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtFaxNumber.ForeColor = System.Drawing.Color.Black;
-            this.txtFaxNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtFaxNumber.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtFaxNumber.IntegerValue = 0;
             this.txtFaxNumber.KeyboardAssistanceRequired = true;
             this.txtFaxNumber.LabelCaption = null;
@@ -275,7 +275,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtContactPersonName.DoubleValue = 0;
             this.txtContactPersonName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtContactPersonName.ForeColor = System.Drawing.Color.Black;
-            this.txtContactPersonName.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtContactPersonName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtContactPersonName.IntegerValue = 0;
             this.txtContactPersonName.KeyboardAssistanceRequired = true;
             this.txtContactPersonName.LabelCaption = null;
@@ -313,7 +313,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtVATRegNumber.DoubleValue = 0;
             this.txtVATRegNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtVATRegNumber.ForeColor = System.Drawing.Color.Black;
-            this.txtVATRegNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtVATRegNumber.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtVATRegNumber.IntegerValue = 0;
             this.txtVATRegNumber.KeyboardAssistanceRequired = true;
             this.txtVATRegNumber.LabelCaption = null;
@@ -332,7 +332,7 @@ namespace Garrorio.Studio.Forms.Stock
             this.txtCurrentBalance.DoubleValue = 0;
             this.txtCurrentBalance.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCurrentBalance.ForeColor = System.Drawing.Color.Black;
-            this.txtCurrentBalance.InputType = Garrorio.Studio.UI.Constants.InputType.Currency;
+            this.txtCurrentBalance.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtCurrentBalance.IntegerValue = 0;
             this.txtCurrentBalance.KeyboardAssistanceRequired = true;
             this.txtCurrentBalance.LabelCaption = null;

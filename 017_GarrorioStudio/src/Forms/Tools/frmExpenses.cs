@@ -8,7 +8,6 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.UI.Controller;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.Forms.Tools.Expenses;
@@ -384,7 +383,7 @@ namespace Garrorio.Studio.Forms.Tools
             this.grdMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = true;
             this.grdMain.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Full;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -477,11 +476,11 @@ namespace Garrorio.Studio.Forms.Tools
             // 
             this.btnNewCreditNote.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnNewCreditNote.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnNewCreditNote.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnNewCreditNote.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnNewCreditNote.BorderWidth = 4;
             this.btnNewCreditNote.Caption = "New; Credit ;Note";
             this.btnNewCreditNote.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnNewCreditNote.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnNewCreditNote.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnNewCreditNote.GradientAngle = 0;
             this.btnNewCreditNote.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnNewCreditNote.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -505,11 +504,11 @@ namespace Garrorio.Studio.Forms.Tools
             // 
             this.btnPayment.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPayment.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPayment.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.btnPayment.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnPayment.BorderWidth = 4;
             this.btnPayment.Caption = "Make ;Payment";
             this.btnPayment.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnPayment.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnPayment.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPayment.GradientAngle = 0;
             this.btnPayment.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnPayment.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -531,7 +530,7 @@ namespace Garrorio.Studio.Forms.Tools
             // 
             // OptionsPanel
             // 
-            this.OptionsPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Straight;
+            this.OptionsPanel.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.OptionsPanel.BorderWidth = 4;
             this.OptionsPanel.Caption = "";
             this.OptionsPanel.Controls.Add(this.chkShowAll);

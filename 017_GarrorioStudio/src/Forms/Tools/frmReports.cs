@@ -446,7 +446,7 @@ namespace Garrorio.Studio.Forms.Tools
 			this.btnView.BorderWidth = 2;
 			this.btnView.Caption = "View";
 			this.btnView.Dock = System.Windows.Forms.DockStyle.Right;
-			this.btnView.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.LinearGradient;
+			this.btnView.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnView.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.btnView.ForeColor = System.Drawing.Color.Black;
 			this.btnView.GradientAngle = 45;
@@ -465,7 +465,7 @@ namespace Garrorio.Studio.Forms.Tools
 			this.btnView.Size = new System.Drawing.Size(80, 114);
 			this.btnView.SmartClick = false;
 			this.btnView.SmartClickInterval = 200;
-			this.btnView.State = Garrorio.Studio.UI.Widgets.WidgetState.Enabled;
+			this.btnView.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
 			this.btnView.StretchedDrawing = false;
 			this.btnView.TabIndex = 5;
 			this.btnView.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

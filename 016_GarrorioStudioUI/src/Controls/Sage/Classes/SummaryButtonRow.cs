@@ -32,6 +32,11 @@ namespace Garrorio.Studio.UI.Controls.Sage.Classes
             this.DaysList = DaysList;
         }
 
+        public override string Caption
+        {
+            get { return caption; }
+        }
+
         public override Control GetControl()
         {
             ccGradientPanel panel = new ccGradientPanel();

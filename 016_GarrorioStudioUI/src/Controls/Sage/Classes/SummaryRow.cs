@@ -29,6 +29,14 @@ namespace Garrorio.Studio.UI.Controls.Sage.Classes
         }
 
         /// <summary>
+        /// The row's name in the first column.
+        /// </summary>
+        public virtual string Caption
+        {
+            get { return SummaryRowType.ToString(); }
+        }
+
+        /// <summary>
         /// Builds a fresh 30px panel on each call and points this.panel at it, so ShowData and
         /// GetCurrentRowData act on the control returned last.
         /// </summary>

@@ -86,12 +86,12 @@ namespace Garrorio.Studio.Classes.Validation.CustomValidators
 
             // In new mode any row with the same value counts as taken; in edit mode the record's
             // own Id is excluded so saving an unchanged value passes.
-            if (Mode == FormMode.NewMode)
+            if (Mode == FormMode.New)
             {
                 EqualsFilter Filter1 = new EqualsFilter(property, GeneralUtils.GetPropertyValue(obj, property));
                 f = Filter1;
             }
-            else if (Mode == FormMode.EditMode)
+            else if (Mode == FormMode.Edit)
             {
                 AndFilter AndFilter1 = new AndFilter();
                 AndFilter1.Add(new EqualsFilter(property, GeneralUtils.GetPropertyValue(obj, property)));

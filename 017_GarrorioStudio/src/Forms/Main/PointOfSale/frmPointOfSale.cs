@@ -200,7 +200,7 @@ return false;
 frmEmployeeList frm=new frmEmployeeList();
 frm.Text="Select Employee for assigning Tips";
 object employee=null;
-if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,ref employee))
+if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,out employee))
 {
 // AmountChanged writes the tip and payments to the header before the sale ends.
 form.Tips=System.Math.Abs(form.OutstandingAmount);
@@ -327,11 +327,11 @@ this.tableLayoutPanel1.TabIndex=0;
 // 
 this.btnClient.BorderColor=System.Drawing.Color.DarkBlue;
 this.btnClient.BorderStyle=System.Windows.Forms.BorderStyle.FixedSingle;
-this.btnClient.BorderType=Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+this.btnClient.BorderType=Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 this.btnClient.BorderWidth=2;
 this.btnClient.Caption="Client";
 this.btnClient.Dock=System.Windows.Forms.DockStyle.Fill;
-this.btnClient.DrawingType=Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+this.btnClient.DrawingType=Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 this.btnClient.Font=new System.Drawing.Font("Verdana",10F,System.Drawing.FontStyle.Bold,System.Drawing.GraphicsUnit.Point,((byte)(0)));
 this.btnClient.ForeColor=System.Drawing.Color.WhiteSmoke;
 this.btnClient.GradientAngle=45;
@@ -364,11 +364,11 @@ this.btnClient.Click+=new System.EventHandler(this.btnClient_Click);
 // 
 this.btnTransaction.BorderColor=System.Drawing.Color.DarkBlue;
 this.btnTransaction.BorderStyle=System.Windows.Forms.BorderStyle.FixedSingle;
-this.btnTransaction.BorderType=Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+this.btnTransaction.BorderType=Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 this.btnTransaction.BorderWidth=2;
 this.btnTransaction.Caption="Transactions";
 this.btnTransaction.Dock=System.Windows.Forms.DockStyle.Fill;
-this.btnTransaction.DrawingType=Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+this.btnTransaction.DrawingType=Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 this.btnTransaction.Font=new System.Drawing.Font("Verdana",10F,System.Drawing.FontStyle.Bold,System.Drawing.GraphicsUnit.Point,((byte)(0)));
 this.btnTransaction.ForeColor=System.Drawing.Color.WhiteSmoke;
 this.btnTransaction.GradientAngle=45;
@@ -412,11 +412,11 @@ this.panel2.TabIndex=10;
 // 
 this.btnRemoveClient.BorderColor=System.Drawing.Color.DarkBlue;
 this.btnRemoveClient.BorderStyle=System.Windows.Forms.BorderStyle.FixedSingle;
-this.btnRemoveClient.BorderType=Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+this.btnRemoveClient.BorderType=Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 this.btnRemoveClient.BorderWidth=2;
 this.btnRemoveClient.Caption="Remove Client";
 this.btnRemoveClient.Dock=System.Windows.Forms.DockStyle.Right;
-this.btnRemoveClient.DrawingType=Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+this.btnRemoveClient.DrawingType=Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 this.btnRemoveClient.Font=new System.Drawing.Font("Verdana",10F,System.Drawing.FontStyle.Bold,System.Drawing.GraphicsUnit.Point,((byte)(0)));
 this.btnRemoveClient.ForeColor=System.Drawing.Color.WhiteSmoke;
 this.btnRemoveClient.GradientAngle=45;
@@ -467,7 +467,7 @@ this.cmbClients.SelectedValueChanged+=new System.EventHandler(this.cmbClients_Se
 // 
 // ccGradientPanel1
 // 
-this.ccGradientPanel1.BorderType=Garrorio.Studio.UI.Widgets.BorderType.ThreeD;
+this.ccGradientPanel1.BorderType=Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 this.ccGradientPanel1.BorderWidth=4;
 this.ccGradientPanel1.Caption="Client";
 this.ccGradientPanel1.Dock=System.Windows.Forms.DockStyle.Top;
@@ -518,7 +518,7 @@ dataGridViewCellStyle5.WrapMode=System.Windows.Forms.DataGridViewTriState.False;
 this.grdMain.DefaultCellStyle=dataGridViewCellStyle5;
 this.grdMain.Dock=System.Windows.Forms.DockStyle.Fill;
 this.grdMain.EmptyRowRequired=true;
-this.grdMain.GridMode=Garrorio.Studio.UI.Widgets.GridMode.SingleSelect;
+this.grdMain.GridMode=Garrorio.Studio.UI.Widgets.GridMode.Edit;
 this.grdMain.HeaderGradientAngle=90;
 this.grdMain.HeaderGradientColor1=System.Drawing.Color.FromArgb(((int)(((byte)(132)))),((int)(((byte)(150)))),((int)(((byte)(165)))));
 this.grdMain.HeaderGradientColor2=System.Drawing.Color.FromArgb(((int)(((byte)(198)))),((int)(((byte)(199)))),((int)(((byte)(214)))));
@@ -649,7 +649,7 @@ base.RefreshData();
 this.RefreshClientCombo();
 
 // In Clone mode during checkout, InputParameter holds the SalesHeader to select or add.
-if(form.Mode==Garrorio.Studio.UI.Constants.FormMode.Clone&&form.CheckOutProcessing)
+if(form.Mode==Garrorio.Studio.UI.Constants.FormMode.Edit&&form.CheckOutProcessing)
 {
 var header=(Garrorio.Studio.Entity.SalesHeader)form.InputParameter;
 CheckAndAddClient(header);
@@ -750,7 +750,7 @@ RefreshGrid();
 else if(e.ColumnIndex==this.gcolPrice.Index)
 {
 e.Cancel=false;
-e.EditorType=Garrorio.Studio.UI.Constants.InputType.Currency;
+e.EditorType=Garrorio.Studio.UI.Constants.InputType.Double;
 }
 else if(e.ColumnIndex==this.gcolQty.Index)
 {
@@ -762,7 +762,7 @@ else if(e.ColumnIndex==this.gcolDiscount.Index)
 e.Cancel=true;
 Garrorio.Studio.UI.Dialogs.NumberDialog dlg=new Garrorio.Studio.UI.Dialogs.NumberDialog();
 string strNum=string.Empty;
-if(dlg.Execute("Enter Discount %",Garrorio.Studio.UI.Constants.InputType.Currency,string.Empty,ref strNum))
+if(dlg.Execute("Enter Discount %",Garrorio.Studio.UI.Constants.InputType.Double,string.Empty,out strNum))
 {
 double number=Draroria.Empire.Utility.GeneralUtils.Dbl(strNum);
 // The row is taken from GridList by index, so GridList must stay in step with the grid rows.
@@ -943,7 +943,7 @@ item.InternalService=serviceDA.GetById(detail.ServiceId);
 }
 else if(detail.GiftCertificateId.HasValue)
 {
-item.ItemType=Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.GiftVoucher;
+item.ItemType=Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.GiftCertificate;
 item.InternalGiftCertificate=gcDA.GetById(detail.GiftCertificateId);
 }
 item.Discount=detail.Discount;
@@ -1052,7 +1052,7 @@ private void SaveCurrentItem()
 object service=ActiveGridItem.InternalProduct;
 if(ActiveGridItem.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.Service)
 service=ActiveGridItem.InternalService;
-else if(ActiveGridItem.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.GiftVoucher)
+else if(ActiveGridItem.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.GiftCertificate)
 service=ActiveGridItem.InternalGiftCertificate;
 // The header is created here on the first item for a client, so adding an item can persist a new
 // POS header.
@@ -1065,7 +1065,7 @@ private bool GetQuantity()
 {
 Garrorio.Studio.UI.Dialogs.NumberDialog dlg=new Garrorio.Studio.UI.Dialogs.NumberDialog();
 string strNum=string.Empty;
-if(dlg.Execute("Enter Quantity",Garrorio.Studio.UI.Constants.InputType.Integer,"",ref strNum))
+if(dlg.Execute("Enter Quantity",Garrorio.Studio.UI.Constants.InputType.Integer,"",out strNum))
 {
 // Product stock is updated as soon as the quantity is entered, before the line is saved.
 ActiveGridItem.Quantity=Draroria.Empire.Utility.GeneralUtils.Int(strNum);
@@ -1082,7 +1082,7 @@ private bool GetItem()
 {
 Garrorio.Studio.Forms.Others.frmProductOrSubService frm=GlobalUtils.CreateForm<Garrorio.Studio.Forms.Others.
 frmProductOrSubService>();
-if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,ref obj))
+if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,out obj))
 {
 ActiveGridItem.ItemType=(Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum)obj;
 //select the product first
@@ -1103,7 +1103,7 @@ if(ActiveGridItem.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.Se
 {
 Garrorio.Studio.Forms.Setup.frmServiceSelectionEx frmSer=new Garrorio.Studio.Forms.Setup.frmServiceSelectionEx();
 frmSer.EnsureSingleSelection=true;
-if(frmSer.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,ref obj))
+if(frmSer.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,out obj))
 {
 ActiveGridItem.InternalService=frmSer.Service;
 // The taxed price is written back onto the selected service object.
@@ -1113,10 +1113,10 @@ return true;
 }
 }
 else
-if(ActiveGridItem.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.GiftVoucher)
+if(ActiveGridItem.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.GiftCertificate)
 {
 Garrorio.Studio.Forms.Setup.GiftVoucher.GiftVoucherSelForm frmGift=new Garrorio.Studio.Forms.Setup.GiftVoucher.GiftVoucherSelForm();
-if(frmGift.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,ref obj))
+if(frmGift.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,out obj))
 {
 ActiveGridItem.InternalGiftCertificate=frmGift.GiftCertificate as Garrorio.Studio.Entity.GiftCertificate;
 // Gift vouchers are priced at their face amount without tax.
@@ -1197,7 +1197,7 @@ return true;
 }
 Garrorio.Studio.Forms.Others.frmEmployeesList frm=GlobalUtils.CreateForm<Garrorio.Studio.Forms.Others.frmEmployeesList>();
 frm.ActiveSalesHeader=GetActiveSalesHeader(false);
-if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,ref obj))
+if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,out obj))
 {
 ActiveGridItem.Employee=(Garrorio.Studio.Entity.Employee)obj;
 return true;
@@ -1286,7 +1286,7 @@ lateAppt=form.cmbClients.SelectedItem as Garrorio.Studio.Forms.Main.PointOfSale.
 if(lateAppt==null||lateAppt.Client==null)
 throw new System.ApplicationException("No client selected!");
 result=salesBL.CheckAndCreateSalesHeaderEntry(lateAppt.Client,null,Garrorio.Studio.BusinessLogic.
-SalesHeaderTransactionType.POS);
+SalesHeaderTransactionType.Sale);
 lateAppt.Header=result;
 }
 
@@ -1350,7 +1350,7 @@ form.ResetAllAmounts();
 /// <param name="Quantity"></param>
 private void UpdateStock(Garrorio.Studio.Entity.Product product,double Quantity)
 {
-double result=stockBL.UpdateCurrentStockOfProduct(product,Quantity,Garrorio.Studio.BusinessLogic.UpdateStockType.DebitOrSell);
+double result=stockBL.UpdateCurrentStockOfProduct(product,Quantity,Garrorio.Studio.BusinessLogic.UpdateStockType.Decrease);
 }
 
 public override void GiftCertificateButtonClicked() 

@@ -40,7 +40,7 @@ namespace Garrorio.Studio.Forms.Sage.Dialog
       // 
       // ccGradientPanel2
       // 
-      this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+      this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
       this.ccGradientPanel2.BorderWidth = 4;
       this.ccGradientPanel2.Caption = "Transmitting ... Please wait";
       this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

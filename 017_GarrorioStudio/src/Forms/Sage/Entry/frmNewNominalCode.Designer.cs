@@ -99,7 +99,7 @@ namespace Garrorio.Studio.Forms.Sage.Entry
 			// 
 			// lblContactNo
 			// 
-			this.lblContactNo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+			this.lblContactNo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.lblContactNo.BorderWidth = 4;
 			this.lblContactNo.Caption = "Description";
 			this.lblContactNo.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -117,7 +117,7 @@ namespace Garrorio.Studio.Forms.Sage.Entry
 			// 
 			// lblNewName
 			// 
-			this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+			this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.lblNewName.BorderWidth = 4;
 			this.lblNewName.Caption = "Name";
 			this.lblNewName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

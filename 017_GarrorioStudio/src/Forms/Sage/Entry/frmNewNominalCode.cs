@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Forms;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.UI.Common;
 using Garrorio.Studio.UI.Validators;
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.DomainModel;
 using Garrorio.Studio.BusinessLogic;
 using Reports = Garrorio.Studio.Reports;
-using Accounting.Sage.BLL;
 using Accounting.Sage.Entity;
 
 namespace Garrorio.Studio.Forms.Sage.Entry
@@ -24,7 +21,7 @@ namespace Garrorio.Studio.Forms.Sage.Entry
         {
             // The "as" cast yields null when InputParameter is not a SageNominalCode, replacing
             // the default entity.
-            if (Mode == FormMode.Add)
+            if (Mode == FormMode.New)
                 nominalcode = InputParameter as SageNominalCode;
             // In Edit mode the insert in Save numbers from NominalCodeStart, so zero is treated as
             // unset and stops the dialog before it opens.

@@ -143,7 +143,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel14
             // 
             this.ccGradientPanel14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel14.BorderWidth = 4;
             this.ccGradientPanel14.Caption = "Referred By";
             this.ccGradientPanel14.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -163,7 +163,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel9
             // 
             this.ccGradientPanel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel9.BorderWidth = 4;
             this.ccGradientPanel9.Caption = "Occupation";
             this.ccGradientPanel9.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -251,7 +251,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel8
             // 
             this.ccGradientPanel8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel8.BorderWidth = 4;
             this.ccGradientPanel8.Caption = "Age Group";
             this.ccGradientPanel8.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -271,7 +271,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel10
             // 
             this.ccGradientPanel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel10.BorderWidth = 4;
             this.ccGradientPanel10.Caption = "Preferred Employee";
             this.ccGradientPanel10.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -291,7 +291,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel15
             // 
             this.ccGradientPanel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel15.BorderWidth = 4;
             this.ccGradientPanel15.Caption = "Date of Birth";
             this.ccGradientPanel15.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -311,7 +311,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel7
             // 
             this.ccGradientPanel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Gender";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -331,7 +331,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel6
             // 
             this.ccGradientPanel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Marital Status";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -351,7 +351,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             // ccGradientPanel12
             // 
             this.ccGradientPanel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel12.BorderWidth = 4;
             this.ccGradientPanel12.Caption = "Warning Message";
             this.ccGradientPanel12.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -374,7 +374,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             this.txtWarningMessage.BindingProperty = "WarningMessage";
             this.txtWarningMessage.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtWarningMessage.ForeColor = System.Drawing.Color.Black;
-            this.txtWarningMessage.InputType = Garrorio.Studio.UI.Constants.InputType.Normal;
+            this.txtWarningMessage.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtWarningMessage.KeyboardAssistanceRequired = true;
             this.txtWarningMessage.LabelCaption = null;
             this.txtWarningMessage.Location = new System.Drawing.Point(186, 348);

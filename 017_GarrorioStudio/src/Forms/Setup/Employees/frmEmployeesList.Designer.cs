@@ -86,7 +86,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = false;
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(209, 208, 190);
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(219, 218, 200);

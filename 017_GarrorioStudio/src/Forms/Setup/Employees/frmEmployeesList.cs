@@ -33,7 +33,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             GridList.Clear();
             // Rebuilt from a fresh session on every refresh, sorted ascending by the "Position"
             // property, so the grid order follows position rather than name.
-            foreach (Employee _employee in new EmployeeDA(GlobalUtils.GetSession()).GetAll(new Garrorio.Studio.DataAccess.Framework.AscendingSorter("Position")))
+            foreach (Employee _employee in new EmployeeDA(GlobalUtils.GetSession()).GetAll(new RalriNix.AscendingSorter("Position")))
             {
                 // The grid's photo column binds to "EmployeePhoto"; each employee gets this form
                 // as its photo source so the image can be fetched through GetPhoto.
@@ -153,7 +153,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
 
         protected override void Help()
         {
-            new Wizards.Help.Forms.HelpRunnerForm().Execute(Wizards.Help.Classes.TutorialTopic.Employee);
+            new Wizards.Help.Forms.HelpRunnerForm().Execute(Wizards.Help.Classes.TutorialTopic.CreateEmployee);
         }
         #endregion
     }

@@ -148,7 +148,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Known As *";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -171,7 +171,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.txtAlias.DoubleValue = 0;
             this.txtAlias.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAlias.ForeColor = System.Drawing.Color.Black;
-            this.txtAlias.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.txtAlias.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtAlias.IntegerValue = 0;
             this.txtAlias.KeyboardAssistanceRequired = true;
             this.txtAlias.LabelCaption = null;
@@ -185,7 +185,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "First Name *";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -208,7 +208,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.txtFirstName.DoubleValue = 0;
             this.txtFirstName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtFirstName.ForeColor = System.Drawing.Color.Black;
-            this.txtFirstName.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.txtFirstName.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtFirstName.IntegerValue = 0;
             this.txtFirstName.KeyboardAssistanceRequired = true;
             this.txtFirstName.LabelCaption = null;
@@ -222,7 +222,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Last Name *";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -245,7 +245,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.txtLastName.DoubleValue = 0;
             this.txtLastName.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtLastName.ForeColor = System.Drawing.Color.Black;
-            this.txtLastName.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.txtLastName.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtLastName.IntegerValue = 0;
             this.txtLastName.KeyboardAssistanceRequired = true;
             this.txtLastName.LabelCaption = null;
@@ -259,7 +259,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Address";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -282,7 +282,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.ccTextBox4.DoubleValue = 0;
             this.ccTextBox4.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ccTextBox4.ForeColor = System.Drawing.Color.Black;
-            this.ccTextBox4.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.ccTextBox4.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.ccTextBox4.IntegerValue = 0;
             this.ccTextBox4.KeyboardAssistanceRequired = true;
             this.ccTextBox4.LabelCaption = null;
@@ -301,7 +301,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.ccTextBox5.DoubleValue = 0;
             this.ccTextBox5.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ccTextBox5.ForeColor = System.Drawing.Color.Black;
-            this.ccTextBox5.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.ccTextBox5.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.ccTextBox5.IntegerValue = 0;
             this.ccTextBox5.KeyboardAssistanceRequired = true;
             this.ccTextBox5.LabelCaption = null;
@@ -320,7 +320,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.ccTextBox6.DoubleValue = 0;
             this.ccTextBox6.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ccTextBox6.ForeColor = System.Drawing.Color.Black;
-            this.ccTextBox6.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.ccTextBox6.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.ccTextBox6.IntegerValue = 0;
             this.ccTextBox6.KeyboardAssistanceRequired = true;
             this.ccTextBox6.LabelCaption = null;
@@ -334,7 +334,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel5
             // 
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Suburb";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -352,7 +352,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel6
             // 
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Street / Road";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -370,7 +370,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel7
             // 
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "House Name or Number";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -393,7 +393,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.ccTextBox7.DoubleValue = 0;
             this.ccTextBox7.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ccTextBox7.ForeColor = System.Drawing.Color.Black;
-            this.ccTextBox7.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.ccTextBox7.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.ccTextBox7.IntegerValue = 0;
             this.ccTextBox7.KeyboardAssistanceRequired = true;
             this.ccTextBox7.LabelCaption = null;
@@ -407,7 +407,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel8
             // 
-            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel8.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel8.BorderWidth = 4;
             this.ccGradientPanel8.Caption = "Post Code";
             this.ccGradientPanel8.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -430,7 +430,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.txtPIN.DoubleValue = 0;
             this.txtPIN.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPIN.ForeColor = System.Drawing.Color.Black;
-            this.txtPIN.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnythingMaskedIntegers;
+            this.txtPIN.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtPIN.IntegerValue = 0;
             this.txtPIN.KeyboardAssistanceRequired = true;
             this.txtPIN.LabelCaption = null;
@@ -446,7 +446,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel9
             // 
-            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel9.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel9.BorderWidth = 4;
             this.ccGradientPanel9.Caption = "PIN";
             this.ccGradientPanel9.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -465,7 +465,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // ccWorkAreaPanel1
             // 
             this.ccWorkAreaPanel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FullBorder;
+            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel1.BorderWidth = 4;
             this.ccWorkAreaPanel1.Caption = "";
             this.ccWorkAreaPanel1.Controls.Add(this.imgPhoto);
@@ -496,10 +496,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             this.btnLoadImage.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnLoadImage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnLoadImage.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.btnLoadImage.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnLoadImage.BorderWidth = 4;
             this.btnLoadImage.Caption = "Change";
-            this.btnLoadImage.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnLoadImage.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnLoadImage.GradientAngle = 0;
             this.btnLoadImage.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnLoadImage.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -559,7 +559,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel10
             // 
-            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel10.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel10.BorderWidth = 4;
             this.ccGradientPanel10.Caption = "Mobile";
             this.ccGradientPanel10.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -577,7 +577,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel11
             // 
-            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel11.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel11.BorderWidth = 4;
             this.ccGradientPanel11.Caption = "Home";
             this.ccGradientPanel11.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -595,7 +595,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel12
             // 
-            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel12.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel12.BorderWidth = 4;
             this.ccGradientPanel12.Caption = "Contact Numbers";
             this.ccGradientPanel12.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -613,7 +613,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel13
             // 
-            this.ccGradientPanel13.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel13.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel13.BorderWidth = 4;
             this.ccGradientPanel13.Caption = "Other Details";
             this.ccGradientPanel13.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -631,7 +631,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel14
             // 
-            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel14.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel14.BorderWidth = 4;
             this.ccGradientPanel14.Caption = "Level";
             this.ccGradientPanel14.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -667,7 +667,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel15
             // 
-            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel15.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel15.BorderWidth = 4;
             this.ccGradientPanel15.Caption = "Position";
             this.ccGradientPanel15.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -704,10 +704,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             this.btnPaymentDetails.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPaymentDetails.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPaymentDetails.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.btnPaymentDetails.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnPaymentDetails.BorderWidth = 4;
             this.btnPaymentDetails.Caption = "Set Payment Details";
-            this.btnPaymentDetails.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnPaymentDetails.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPaymentDetails.GradientAngle = 0;
             this.btnPaymentDetails.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnPaymentDetails.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -751,7 +751,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // pnlNominalCode
             // 
-            this.pnlNominalCode.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.pnlNominalCode.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.pnlNominalCode.BorderWidth = 4;
             this.pnlNominalCode.Caption = "Nominal Code";
             this.pnlNominalCode.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -770,7 +770,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             // ccGradientPanel16
             // 
-            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorderWithShadow;
+            this.ccGradientPanel16.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel16.BorderWidth = 4;
             this.ccGradientPanel16.Caption = "Town / City";
             this.ccGradientPanel16.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -793,7 +793,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             this.ccTextBox3.DoubleValue = 0;
             this.ccTextBox3.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ccTextBox3.ForeColor = System.Drawing.Color.Black;
-            this.ccTextBox3.InputType = Garrorio.Studio.UI.Constants.InputType.TextAnything;
+            this.ccTextBox3.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.ccTextBox3.IntegerValue = 0;
             this.ccTextBox3.KeyboardAssistanceRequired = true;
             this.ccTextBox3.LabelCaption = null;
@@ -809,10 +809,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             this.btnAccessRights.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnAccessRights.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnAccessRights.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.btnAccessRights.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnAccessRights.BorderWidth = 4;
             this.btnAccessRights.Caption = "Set Access Rights";
-            this.btnAccessRights.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnAccessRights.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnAccessRights.GradientAngle = 0;
             this.btnAccessRights.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnAccessRights.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -836,10 +836,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             this.btnFingerPrint.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnFingerPrint.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnFingerPrint.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.btnFingerPrint.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnFingerPrint.BorderWidth = 4;
             this.btnFingerPrint.Caption = "Set Fingerprint";
-            this.btnFingerPrint.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnFingerPrint.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnFingerPrint.GradientAngle = 0;
             this.btnFingerPrint.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnFingerPrint.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
@@ -862,10 +862,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees
             // 
             this.btnRemove.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnRemove.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.FlatBorder;
+            this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnRemove.BorderWidth = 4;
             this.btnRemove.Caption = "-";
-            this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Gradient;
+            this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnRemove.GradientAngle = 0;
             this.btnRemove.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnRemove.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

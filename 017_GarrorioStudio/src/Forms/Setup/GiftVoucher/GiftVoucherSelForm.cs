@@ -146,7 +146,7 @@ namespace Garrorio.Studio.Forms.Setup.GiftVoucher
             this.grdMain.DefaultCellStyle = defaultCellStyle;
             this.grdMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = false;
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);

@@ -96,7 +96,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             // 
             // ccWorkAreaPanel1
             // 
-            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel1.BorderWidth = 4;
             this.ccWorkAreaPanel1.Caption = "";
             this.ccWorkAreaPanel1.Controls.Add(this.grdPackages);
@@ -147,7 +147,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             this.grdPackages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdPackages.EmptyRowRequired = false;
             this.grdPackages.GridColor = System.Drawing.Color.FromArgb(0, 0, 64);
-            this.grdPackages.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.grdPackages.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdPackages.HeaderGradientAngle = 90;
             this.grdPackages.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.grdPackages.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);
@@ -193,7 +193,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             // 
             // ccWorkAreaPanel3
             // 
-            this.ccWorkAreaPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccWorkAreaPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel3.BorderWidth = 4;
             this.ccWorkAreaPanel3.Caption = "";
             this.ccWorkAreaPanel3.Controls.Add(this.lblNoProducts);
@@ -257,7 +257,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             this.grdProducts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdProducts.EmptyRowRequired = false;
             this.grdProducts.GridColor = System.Drawing.Color.FromArgb(0, 0, 64);
-            this.grdProducts.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.grdProducts.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdProducts.HeaderGradientAngle = 90;
             this.grdProducts.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.grdProducts.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);
@@ -300,7 +300,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Products in selected Package";
             this.ccGradientPanel2.Dock = System.Windows.Forms.DockStyle.Top;
@@ -320,7 +320,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             // 
             // ccWorkAreaPanel2
             // 
-            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccWorkAreaPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccWorkAreaPanel2.BorderWidth = 4;
             this.ccWorkAreaPanel2.Caption = "";
             this.ccWorkAreaPanel2.Controls.Add(this.lblNoServices);
@@ -385,7 +385,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             this.grdServices.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdServices.EmptyRowRequired = false;
             this.grdServices.GridColor = System.Drawing.Color.FromArgb(0, 0, 64);
-            this.grdServices.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.grdServices.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdServices.HeaderGradientAngle = 90;
             this.grdServices.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.grdServices.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);
@@ -435,7 +435,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Rounded;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Services in selected Package";
             this.ccGradientPanel1.Dock = System.Windows.Forms.DockStyle.Top;

@@ -39,7 +39,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             grdProducts.IdProperty = "Id";
             grdServices.IdProperty = "Id";
 
-            if(Mode == FormMode.Lookup)
+            if(Mode == FormMode.Select)
                 btnCancel.Visible = true;
         }
 
@@ -133,7 +133,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             object retObj = null;
             // The list reloads only when the child form reports success; a cancelled dialog leaves
             // the grids as they are.
-            if (frm.Execute(FormMode.New, null, ref retObj))
+            if (frm.Execute(FormMode.New, null, out retObj))
                 RefreshData();
         }
 

@@ -42,7 +42,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 		{
 			// Both lists are filled only in Selecting mode; in any other mode they stay empty and
 			// both grids show nothing.
-			if (this.Mode == FormMode.Selecting)
+			if (this.Mode == FormMode.Select)
 			{
 				this.Title = "Add/Remove Products";
 
@@ -250,10 +250,10 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			// 
 			this.btnRemove.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnRemove.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Thick;
+			this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnRemove.BorderWidth = 4;
 			this.btnRemove.Caption = "";
-			this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+			this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnRemove.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
 			this.btnRemove.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnRemove.GradientAngle = 0;
@@ -273,7 +273,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.btnRemove.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			theme1.BackColor1 = System.Drawing.Color.FromArgb(137, 154, 169);
 			theme1.BackColor2 = System.Drawing.Color.FromArgb(235, 237, 247);
-			theme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme1.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme1.BackgroundTexture = null;
 			theme1.BorderColor = System.Drawing.Color.White;
 			theme1.ForeColor = System.Drawing.Color.White;
@@ -300,10 +300,10 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			// 
 			this.btnAdd.BorderColor = System.Drawing.Color.DarkBlue;
 			this.btnAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.btnAdd.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Thick;
+			this.btnAdd.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.btnAdd.BorderWidth = 4;
 			this.btnAdd.Caption = "";
-			this.btnAdd.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+			this.btnAdd.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
 			this.btnAdd.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
 			this.btnAdd.ForeColor = System.Drawing.Color.WhiteSmoke;
 			this.btnAdd.GradientAngle = 0;
@@ -323,7 +323,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.btnAdd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			theme2.BackColor1 = System.Drawing.Color.FromArgb(137, 154, 169);
 			theme2.BackColor2 = System.Drawing.Color.FromArgb(235, 237, 247);
-			theme2.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme2.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme2.BackgroundTexture = null;
 			theme2.BorderColor = System.Drawing.Color.White;
 			theme2.ForeColor = System.Drawing.Color.White;
@@ -410,7 +410,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.grdSelectedProducts.TabIndex = 8;
 			theme3.BackColor1 = System.Drawing.Color.FromArgb(249, 249, 253);
 			theme3.BackColor2 = System.Drawing.Color.White;
-			theme3.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme3.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme3.BackgroundTexture = null;
 			theme3.BorderColor = System.Drawing.Color.LightGray;
 			theme3.ForeColor = System.Drawing.Color.Black;
@@ -432,7 +432,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			theme4.Header3dForeColor = System.Drawing.Color.Black;
 			theme5.BackColor1 = System.Drawing.Color.FromArgb(133, 151, 166);
 			theme5.BackColor2 = System.Drawing.Color.FromArgb(206, 207, 222);
-			theme5.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme5.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme5.BackgroundTexture = null;
 			theme5.BorderColor = System.Drawing.Color.White;
 			theme5.ForeColor = System.Drawing.Color.White;
@@ -469,7 +469,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			// 
 			// pnlSkill
 			// 
-			this.pnlSkill.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Thick;
+			this.pnlSkill.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.pnlSkill.BorderWidth = 4;
 			this.pnlSkill.Caption = "Products Selected";
 			this.pnlSkill.Dock = System.Windows.Forms.DockStyle.Top;
@@ -485,7 +485,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.pnlSkill.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			theme6.BackColor1 = System.Drawing.Color.FromArgb(133, 151, 166);
 			theme6.BackColor2 = System.Drawing.Color.FromArgb(206, 207, 222);
-			theme6.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme6.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme6.BackgroundTexture = null;
 			theme6.BorderColor = System.Drawing.Color.White;
 			theme6.ForeColor = System.Drawing.Color.White;
@@ -570,7 +570,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.grdAvailableProducts.TabIndex = 8;
 			theme7.BackColor1 = System.Drawing.Color.FromArgb(249, 249, 253);
 			theme7.BackColor2 = System.Drawing.Color.White;
-			theme7.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme7.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme7.BackgroundTexture = null;
 			theme7.BorderColor = System.Drawing.Color.LightGray;
 			theme7.ForeColor = System.Drawing.Color.Black;
@@ -592,7 +592,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			theme8.Header3dForeColor = System.Drawing.Color.Black;
 			theme9.BackColor1 = System.Drawing.Color.FromArgb(133, 151, 166);
 			theme9.BackColor2 = System.Drawing.Color.FromArgb(206, 207, 222);
-			theme9.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme9.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme9.BackgroundTexture = null;
 			theme9.BorderColor = System.Drawing.Color.White;
 			theme9.ForeColor = System.Drawing.Color.White;
@@ -629,7 +629,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			// 
 			// ccGradientPanel2
 			// 
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Thick;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Available Products";
 			this.ccGradientPanel2.Dock = System.Windows.Forms.DockStyle.Top;
@@ -645,7 +645,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.ccGradientPanel2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			theme10.BackColor1 = System.Drawing.Color.FromArgb(133, 151, 166);
 			theme10.BackColor2 = System.Drawing.Color.FromArgb(206, 207, 222);
-			theme10.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme10.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme10.BackgroundTexture = null;
 			theme10.BorderColor = System.Drawing.Color.White;
 			theme10.ForeColor = System.Drawing.Color.White;
@@ -678,7 +678,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 			this.lblNoProducts.Text = "No Products for the Package";
 			theme11.BackColor1 = System.Drawing.Color.FromArgb(133, 151, 166);
 			theme11.BackColor2 = System.Drawing.Color.FromArgb(206, 207, 222);
-			theme11.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.SolidColor;
+			theme11.BackgroundDrawingType = Garrorio.Studio.UI.Themes.ThemeDrawType.Color;
 			theme11.BackgroundTexture = null;
 			theme11.BorderColor = System.Drawing.Color.White;
 			theme11.ForeColor = System.Drawing.Color.White;

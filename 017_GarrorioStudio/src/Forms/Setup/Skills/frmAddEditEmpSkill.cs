@@ -265,7 +265,7 @@ namespace Garrorio.Studio.Forms.Setup.Skills
             // 
             // pnlSkill
             // 
-            this.pnlSkill.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.pnlSkill.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlSkill.BorderWidth = 4;
             this.pnlSkill.Caption = "Selected Skill";
             this.pnlSkill.Dock = System.Windows.Forms.DockStyle.Top;
@@ -285,7 +285,7 @@ namespace Garrorio.Studio.Forms.Setup.Skills
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Available Skills";
             this.ccGradientPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -329,10 +329,10 @@ namespace Garrorio.Studio.Forms.Setup.Skills
             // 
             this.btnRemove.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnRemove.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.btnRemove.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnRemove.BorderWidth = 4;
             this.btnRemove.Caption = "";
-            this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+            this.btnRemove.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnRemove.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnRemove.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnRemove.GradientAngle = 0;
@@ -362,10 +362,10 @@ namespace Garrorio.Studio.Forms.Setup.Skills
             // 
             this.btnAdd.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnAdd.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.btnAdd.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnAdd.BorderWidth = 4;
             this.btnAdd.Caption = "";
-            this.btnAdd.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Image;
+            this.btnAdd.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnAdd.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
             this.btnAdd.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.btnAdd.GradientAngle = 0;

@@ -141,14 +141,14 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
         private void UpdateCurrentBalanceOfSupplier()
         {
             if (Mode == FormMode.New)
-                expenseBL.UpdateCurrentBalance(creditnote.ProductSupplier, creditnote.TotalAmount, UpdateTypeEnum.Delete);
+                expenseBL.UpdateCurrentBalance(creditnote.ProductSupplier, creditnote.TotalAmount, UpdateTypeEnum.Decrease);
             else if (Mode == FormMode.Edit)
             {
                 // On edit only the change is applied to the supplier's balance: the new total
                 // minus the total loaded when the form opened. For example, a note first saved at
                 // 100 and now saved at 120 passes 20; lowering it to 80 passes -20. Both cases use
-                // UpdateTypeEnum.Delete, the same direction as a new note.
-                expenseBL.UpdateCurrentBalance(creditnote.ProductSupplier, creditnote.TotalAmount - PreviousAmount, UpdateTypeEnum.Delete);
+                // UpdateTypeEnum.Decrease, the same direction as a new note.
+                expenseBL.UpdateCurrentBalance(creditnote.ProductSupplier, creditnote.TotalAmount - PreviousAmount, UpdateTypeEnum.Decrease);
             }
         }
         private void AssignDatas()
@@ -170,7 +170,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             if (cmbSupplier.SelectedIndex == 1)
             {
                 frmNewSupplier frm = new frmNewSupplier();
-                if (frm.Execute(FormMode.New))
+                if (frm.Execute(FormMode.New, (object)null))
                 {
                     RefreshSuppliersCombo();
                     cmbSupplier.SetSelectionByEntity(frm.OutputParameter);
@@ -192,7 +192,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             if (cmbExpenseCategory.SelectedIndex == 1)
             {
                 frmBaseDialog frm = GlobalUtils.GetMainForm().GetDialogForm("frmNewExpenseCategory");
-                if (frm.Execute(FormMode.New))
+                if (frm.Execute(FormMode.New, (object)null))
                 {
                     RefreshExpenseCategoryCombo();
                     cmbExpenseCategory.SetSelectionByEntity(frm.OutputParameter);
@@ -439,7 +439,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // lblCategory
             // 
             this.lblCategory.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.lblCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.lblCategory.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblCategory.BorderWidth = 4;
             this.lblCategory.Caption = "Supplier";
             this.lblCategory.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -459,7 +459,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel3
             // 
             this.ccGradientPanel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Date";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -490,7 +490,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel4
             // 
             this.ccGradientPanel4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Description";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -514,7 +514,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             this.txtDesc.DoubleValue = 0;
             this.txtDesc.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDesc.ForeColor = System.Drawing.Color.Black;
-            this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.NormalText;
+            this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtDesc.IntegerValue = 0;
             this.txtDesc.KeyboardAssistanceRequired = true;
             this.txtDesc.LabelCaption = "Product Name";
@@ -548,7 +548,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel1
             // 
             this.ccGradientPanel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Expense Category";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -572,7 +572,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             this.txtTotalAmount.DoubleValue = 0;
             this.txtTotalAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotalAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtTotalAmount.InputType = Garrorio.Studio.UI.Constants.InputType.NumberWithDecimal;
+            this.txtTotalAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtTotalAmount.IntegerValue = 0;
             this.txtTotalAmount.KeyboardAssistanceRequired = true;
             this.txtTotalAmount.LabelCaption = "Product Name";
@@ -592,7 +592,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             this.txtTaxAmount.DoubleValue = 0;
             this.txtTaxAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTaxAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtTaxAmount.InputType = Garrorio.Studio.UI.Constants.InputType.NumberWithDecimal;
+            this.txtTaxAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtTaxAmount.IntegerValue = 0;
             this.txtTaxAmount.KeyboardAssistanceRequired = true;
             this.txtTaxAmount.LabelCaption = "Product Name";
@@ -608,7 +608,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel2
             // 
             this.ccGradientPanel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Total Amount";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -628,7 +628,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel5
             // 
             this.ccGradientPanel5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Tax Amount";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -652,7 +652,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             this.txtNetAmount.DoubleValue = 0;
             this.txtNetAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNetAmount.ForeColor = System.Drawing.Color.Black;
-            this.txtNetAmount.InputType = Garrorio.Studio.UI.Constants.InputType.NumberWithDecimal;
+            this.txtNetAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtNetAmount.IntegerValue = 0;
             this.txtNetAmount.KeyboardAssistanceRequired = true;
             this.txtNetAmount.LabelCaption = "Product Name";
@@ -668,7 +668,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel6
             // 
             this.ccGradientPanel6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Net Amount";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -706,7 +706,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             // ccGradientPanel7
             // 
             this.ccGradientPanel7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Left;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Tax";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

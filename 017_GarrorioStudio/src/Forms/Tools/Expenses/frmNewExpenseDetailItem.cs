@@ -283,7 +283,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			// ccGradientPanel1
 			// 
 			this.ccGradientPanel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Line;
+			this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel1.BorderWidth = 4;
 			this.ccGradientPanel1.Caption = "Net Amount";
 			this.ccGradientPanel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -323,7 +323,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			// ccGradientPanel2
 			// 
 			this.ccGradientPanel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Line;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Tax";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -361,7 +361,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			// ccGradientPanel3
 			// 
 			this.ccGradientPanel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Line;
+			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel3.BorderWidth = 4;
 			this.ccGradientPanel3.Caption = "Tax Amount";
 			this.ccGradientPanel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -401,7 +401,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			// ccGradientPanel4
 			// 
 			this.ccGradientPanel4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Line;
+			this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel4.BorderWidth = 4;
 			this.ccGradientPanel4.Caption = "Total Amount";
 			this.ccGradientPanel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -441,7 +441,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			// ccGradientPanel5
 			// 
 			this.ccGradientPanel5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-			this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Line;
+			this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel5.BorderWidth = 4;
 			this.ccGradientPanel5.Caption = "Description";
 			this.ccGradientPanel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -465,7 +465,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			this.txtDesc.DoubleValue = 0;
 			this.txtDesc.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtDesc.ForeColor = System.Drawing.Color.Black;
-			this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.Char;
+			this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.String;
 			this.txtDesc.IntegerValue = 0;
 			this.txtDesc.KeyboardAssistanceRequired = true;
 			this.txtDesc.LabelCaption = "Product Name";

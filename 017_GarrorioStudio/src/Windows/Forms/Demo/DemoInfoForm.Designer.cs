@@ -79,10 +79,10 @@ namespace Garrorio.Studio.Windows.Forms.Demo
             // 
             this.btnPurchaseRequest.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnPurchaseRequest.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnPurchaseRequest.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Raised;
+            this.btnPurchaseRequest.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.btnPurchaseRequest.BorderWidth = 2;
             this.btnPurchaseRequest.Caption = "Click here to send Purchase Request";
-            this.btnPurchaseRequest.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnPurchaseRequest.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnPurchaseRequest.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPurchaseRequest.ForeColor = System.Drawing.Color.Black;
             this.btnPurchaseRequest.GradientAngle = 45;
@@ -100,7 +100,7 @@ namespace Garrorio.Studio.Windows.Forms.Demo
             this.btnPurchaseRequest.Size = new System.Drawing.Size(416, 38);
             this.btnPurchaseRequest.SmartClick = false;
             this.btnPurchaseRequest.SmartClickInterval = 200;
-            this.btnPurchaseRequest.State = Garrorio.Studio.UI.Widgets.WidgetState.Up;
+            this.btnPurchaseRequest.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnPurchaseRequest.StretchedDrawing = false;
             this.btnPurchaseRequest.TabIndex = 2;
             this.btnPurchaseRequest.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -145,7 +145,7 @@ namespace Garrorio.Studio.Windows.Forms.Demo
         #region	Events
         private void btnPurchaseRequest_Click(object sender, EventArgs e)
         {
-            new Windows.Forms.DemoNPurchase.PurchaseForm().Execute(UI.Constants.FormMode.Add, null);
+            new Windows.Forms.DemoNPurchase.PurchaseForm().Execute(UI.Constants.FormMode.New, null);
             this.Close();
         }
         #endregion

@@ -7,10 +7,8 @@ using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Wizards;
 using Garrorio.Studio.Forms;
 using Garrorio.Studio.UI.Widgets;
-using Garrorio.Studio.Constants;
 using Garrorio.Studio.Reports;
 using Garrorio.Studio.Windows.Forms;
-using SageObjects = Hx.Sage.Client.Objects;
 using Draroria.Empire.Utility;
 
 
@@ -90,7 +88,7 @@ namespace Garrorio.Studio.Windows.Forms.DemoNPurchase
             this.txtEmail.DoubleValue = 0;
             this.txtEmail.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEmail.ForeColor = System.Drawing.Color.Black;
-            this.txtEmail.InputType = Garrorio.Studio.UI.Constants.InputType.Default;
+            this.txtEmail.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtEmail.IntegerValue = 0;
             this.txtEmail.KeyboardAssistanceRequired = true;
             this.txtEmail.LabelCaption = null;
@@ -104,7 +102,7 @@ namespace Garrorio.Studio.Windows.Forms.DemoNPurchase
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Set1;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Your Email *";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -127,7 +125,7 @@ namespace Garrorio.Studio.Windows.Forms.DemoNPurchase
             this.txtInfo.DoubleValue = 0;
             this.txtInfo.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtInfo.ForeColor = System.Drawing.Color.Black;
-            this.txtInfo.InputType = Garrorio.Studio.UI.Constants.InputType.Default;
+            this.txtInfo.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.txtInfo.IntegerValue = 0;
             this.txtInfo.KeyboardAssistanceRequired = true;
             this.txtInfo.LabelCaption = null;
@@ -143,7 +141,7 @@ namespace Garrorio.Studio.Windows.Forms.DemoNPurchase
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Set1;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Purchase Info";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -166,7 +164,7 @@ namespace Garrorio.Studio.Windows.Forms.DemoNPurchase
             this.ccTextBox1.DoubleValue = 0;
             this.ccTextBox1.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ccTextBox1.ForeColor = System.Drawing.Color.Black;
-            this.ccTextBox1.InputType = Garrorio.Studio.UI.Constants.InputType.Default;
+            this.ccTextBox1.InputType = Garrorio.Studio.UI.Constants.InputType.General;
             this.ccTextBox1.IntegerValue = 0;
             this.ccTextBox1.KeyboardAssistanceRequired = true;
             this.ccTextBox1.LabelCaption = null;
@@ -182,7 +180,7 @@ namespace Garrorio.Studio.Windows.Forms.DemoNPurchase
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Set1;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Price";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

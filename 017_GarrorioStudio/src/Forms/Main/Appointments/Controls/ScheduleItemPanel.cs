@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Garrorio.Studio.UI.Constants;
-using Garrorio.Studio.UI.UserControls;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Widgets.Core;
 using Garrorio.Studio.UI.Themes;
@@ -392,7 +391,7 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
         {
             Theme.BackgroundDrawingType = GlobalUtils.GetThemeManager().CurrentTheme.GetPanelTheme().BackgroundDrawingType;
 
-            if (Theme.BackgroundDrawingType == ThemeDrawType.GlassyPanel)
+            if (Theme.BackgroundDrawingType == ThemeDrawType.Glassy)
             {
                 this.Theme.GlassyGlowColor = color;
                 this.Theme.BackColor1 = Color.WhiteSmoke;
@@ -617,12 +616,12 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                     object client = null;
                     ClientDA da = new ClientDA(GlobalUtils.GetSession()); 
                     Client clt = da.GetById(ClientId);
-                    frmClient.Execute(FormMode.View, clt, ref client);
+                    frmClient.Execute(FormMode.View, clt, out client);
                     break;
                 case "mnuServices":
                     frmAppointmentServices addService = new frmAppointmentServices();
                     addService.AppointmentId = this.AppointmentId;
-                    addService.Execute(FormMode.Add, null);
+                    addService.Execute(FormMode.New, null);
                     break;
                 case "mnuNoshow":
                     if (ValidateStatus(Status, ScheduleItemStatusEnumeration.NoShow))

@@ -1,6 +1,5 @@
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI;
-using Garrorio.Studio.UI.Echo;
 using Garrorio.Studio.UI.Widgets;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.BusinessLogic;
@@ -84,7 +83,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Classes
         public ImageComboBoxItem GetImageComboBoxItem()
         {
             ImageComboBoxItem icb = new ImageComboBoxItem();
-            icb.Positioning = ImageTextPositioning.DefaultLeft;
+            icb.Positioning = ImageTextPositioning.ImageThenText;
             if (Header != null)
             {
                 Client cw = new ClientBL().GetWalkinClient();

@@ -114,7 +114,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Transactions
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = false;
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Normal;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(132)))), ((int)(((byte)(150)))), ((int)(((byte)(165)))));
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(198)))), ((int)(((byte)(199)))), ((int)(((byte)(214)))));
@@ -176,7 +176,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Transactions
             this.btnReceipt.BorderWidth = 4;
             this.btnReceipt.Caption = "Receipt";
             this.btnReceipt.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnReceipt.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnReceipt.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnReceipt.GradientAngle = 0;
             this.btnReceipt.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnReceipt.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

@@ -54,7 +54,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Transactions
                     if (detail.ItemType == SalesDetail.ItemTypeEnum.PRODUCT)
                     {
                         Product product = new ProductDA(GlobalUtils.GetSession()).GetById(detail.ProductId);
-                        stockBL.UpdateCurrentStockOfProduct(product, detail.Quantity, UpdateStockType.ADD);                        
+                        stockBL.UpdateCurrentStockOfProduct(product, detail.Quantity, UpdateStockType.Increase);                        
                     }
                 }
 

@@ -86,7 +86,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             // 
             // pnlSalesTotal
             // 
-            this.pnlSalesTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Sunken;
+            this.pnlSalesTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlSalesTotal.BorderWidth = 4;
             this.pnlSalesTotal.Caption = "(None)";
             this.pnlSalesTotal.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -104,7 +104,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             // 
             // pnlTipsTotal
             // 
-            this.pnlTipsTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Sunken;
+            this.pnlTipsTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlTipsTotal.BorderWidth = 4;
             this.pnlTipsTotal.Caption = "(None)";
             this.pnlTipsTotal.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -122,7 +122,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             // 
             // pnlProductsTotal
             // 
-            this.pnlProductsTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Sunken;
+            this.pnlProductsTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlProductsTotal.BorderWidth = 4;
             this.pnlProductsTotal.Caption = "(None)";
             this.pnlProductsTotal.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -140,7 +140,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             // 
             // pnlServicesTotal
             // 
-            this.pnlServicesTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Sunken;
+            this.pnlServicesTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlServicesTotal.BorderWidth = 4;
             this.pnlServicesTotal.Caption = "(None)";
             this.pnlServicesTotal.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -161,7 +161,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             this.txtUsageHistory.BackColor = System.Drawing.Color.White;
             this.txtUsageHistory.BindingProperty = null;
             this.txtUsageHistory.DoubleValue = 0D;
-            this.txtUsageHistory.InputType = Garrorio.Studio.UI.Constants.InputType.Text;
+            this.txtUsageHistory.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtUsageHistory.IntegerValue = 0D;
             this.txtUsageHistory.KeyboardAssistanceRequired = true;
             this.txtUsageHistory.LabelCaption = null;
@@ -177,7 +177,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             // 
             // pnlGiftVoucherTotal
             // 
-            this.pnlGiftVoucherTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Sunken;
+            this.pnlGiftVoucherTotal.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.pnlGiftVoucherTotal.BorderWidth = 4;
             this.pnlGiftVoucherTotal.Caption = "(None)";
             this.pnlGiftVoucherTotal.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

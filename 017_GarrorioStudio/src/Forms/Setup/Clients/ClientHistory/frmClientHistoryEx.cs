@@ -80,7 +80,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
                         ProductsTotal += detail.GetTotalAfterDiscount();
                     else if (detail.ItemType == SalesDetail.ItemTypeEnum.Service)
                         ServicesTotal += detail.GetTotalAfterDiscount();
-                    else if (detail.ItemType == SalesDetail.ItemTypeEnum.GiftVoucher)
+                    else if (detail.ItemType == SalesDetail.ItemTypeEnum.GiftCertificate)
                         GiftVoucherTotal += detail.GetTotalAfterDiscount();
 
                     // SalesTotal is price times quantity less discount, for example 2 at 30.00

@@ -41,7 +41,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 		protected override void FormInit()
 		{
 			this.TitlePanel.Caption = "Client Sales Details";
-			if (base.Mode == FormMode.VIEW_MODE)
+			if (base.Mode == FormMode.View)
 			{
 				this.salesSummary = (SalesSummary)base.InputParameter;
 				this.RefreshData();
@@ -95,7 +95,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 			this.ButtonPanel.Size = new System.Drawing.Size(450, 114);
 			this.PanelMain.Size = new System.Drawing.Size(452, 287);
 			this.TitlePanel.Size = new System.Drawing.Size(450, 27);
-			this.lblServicesValue.BorderType = BorderType.Flat;
+			this.lblServicesValue.BorderType = BorderType.Simple;
 			this.lblServicesValue.BorderWidth = 4;
 			this.lblServicesValue.Caption = "";
 			this.lblServicesValue.Font = new System.Drawing.Font("Verdana", 10f, System.Drawing.FontStyle.Bold);
@@ -111,7 +111,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 			this.lblServicesValue.Transparent = false;
 			this.lblServicesValue.XtraInfo = null;
 			this.lblServices.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
-			this.lblServices.BorderType = BorderType.Flat;
+			this.lblServices.BorderType = BorderType.Simple;
 			this.lblServices.BorderWidth = 4;
 			this.lblServices.Caption = "Services";
 			this.lblServices.Font = new System.Drawing.Font("Calibri", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
@@ -128,7 +128,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 			this.lblServices.Transparent = false;
 			this.lblServices.XtraInfo = null;
 			this.lblProducts.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
-			this.lblProducts.BorderType = BorderType.Flat;
+			this.lblProducts.BorderType = BorderType.Simple;
 			this.lblProducts.BorderWidth = 4;
 			this.lblProducts.Caption = "Products";
 			this.lblProducts.Font = new System.Drawing.Font("Calibri", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
@@ -144,7 +144,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 			this.lblProducts.Theme = (Theme)resources.GetObject("lblProducts.Theme");
 			this.lblProducts.Transparent = false;
 			this.lblProducts.XtraInfo = null;
-			this.lblProductsValue.BorderType = BorderType.Flat;
+			this.lblProductsValue.BorderType = BorderType.Simple;
 			this.lblProductsValue.BorderWidth = 4;
 			this.lblProductsValue.Caption = "";
 			this.lblProductsValue.Font = new System.Drawing.Font("Verdana", 10f, System.Drawing.FontStyle.Bold);
@@ -159,7 +159,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 			this.lblProductsValue.Theme = (Theme)resources.GetObject("lblProductsValue.Theme");
 			this.lblProductsValue.Transparent = false;
 			this.lblProductsValue.XtraInfo = null;
-			this.lblTipsValue.BorderType = BorderType.Flat;
+			this.lblTipsValue.BorderType = BorderType.Simple;
 			this.lblTipsValue.BorderWidth = 4;
 			this.lblTipsValue.Caption = "";
 			this.lblTipsValue.Font = new System.Drawing.Font("Verdana", 10f, System.Drawing.FontStyle.Bold);
@@ -175,7 +175,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
 			this.lblTipsValue.Transparent = false;
 			this.lblTipsValue.XtraInfo = null;
 			this.lblTips.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
-			this.lblTips.BorderType = BorderType.Flat;
+			this.lblTips.BorderType = BorderType.Simple;
 			this.lblTips.BorderWidth = 4;
 			this.lblTips.Caption = "Tips";
 			this.lblTips.Font = new System.Drawing.Font("Calibri", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);

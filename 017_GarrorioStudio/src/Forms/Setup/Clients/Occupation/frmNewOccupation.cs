@@ -33,7 +33,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.Occupation
 			base.SetTitle("Occupation");
 			// In new mode the freshly constructed occupation is kept, so Save inserts it; in edit
 			// mode the passed entity is bound and later updated.
-			if (base.Mode == FormMode.EDIT_MODE)
+			if (base.Mode == FormMode.Edit)
 			{
 				this.occupation = (base.InputParameter as Garrorio.Studio.Entity.Occupation);
 			}
@@ -70,11 +70,11 @@ namespace Garrorio.Studio.Forms.Setup.Clients.Occupation
 		/// </summary>
 		protected override bool Save()
 		{
-			if (base.Mode == FormMode.NEW_MODE)
+			if (base.Mode == FormMode.New)
 			{
 				DataAccess.DA.GetInstance().GetOccupationDA().Insert(this.occupation);
 			}
-			else if (base.Mode == FormMode.EDIT_MODE)
+			else if (base.Mode == FormMode.Edit)
 			{
 				DataAccess.DA.GetInstance().GetOccupationDA().Update(this.occupation);
 			}
@@ -115,7 +115,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.Occupation
 			this.TitlePanel.Size = new System.Drawing.Size(579, 30);
 			this.lblLastName.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
 			this.lblLastName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.lblLastName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+			this.lblLastName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.lblLastName.BorderWidth = 4;
 			this.lblLastName.Caption = "Description";
 			this.lblLastName.Font = new System.Drawing.Font("Verdana", 10f, System.Drawing.FontStyle.Bold);
@@ -133,7 +133,7 @@ namespace Garrorio.Studio.Forms.Setup.Clients.Occupation
 			this.lblLastName.XtraInfo = "Quick";
 			this.lblFirstName.BackColor = System.Drawing.Color.FromArgb(231, 231, 231);
 			this.lblFirstName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.lblFirstName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+			this.lblFirstName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.lblFirstName.BorderWidth = 4;
 			this.lblFirstName.Caption = "Name";
 			this.lblFirstName.Font = new System.Drawing.Font("Verdana", 10f, System.Drawing.FontStyle.Bold);

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RalriNix;
-using RalriNix.ExceptionHandling;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Reports;
@@ -86,7 +85,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry
             // the same instance is inserted or updated and then returned to the caller.
             base.SetUIToEntity(level);
 
-            if (Mode == FormMode.Add)
+            if (Mode == FormMode.New)
                 da.Insert(level);
             else
                 da.Update(level);
@@ -150,7 +149,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry
             this.txtName.BindingProperty = "Name";
             this.txtName.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtName.ForeColor = System.Drawing.Color.Black;
-            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtName.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtName.KeyboardAssistanceRequired = true;
             this.txtName.LabelCaption = null;
             this.txtName.Location = new System.Drawing.Point(174, 16);
@@ -167,7 +166,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry
             this.txtDesc.BindingProperty = "Description";
             this.txtDesc.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDesc.ForeColor = System.Drawing.Color.Black;
-            this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.Alphanumeric;
+            this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtDesc.KeyboardAssistanceRequired = true;
             this.txtDesc.LabelCaption = null;
             this.txtDesc.Location = new System.Drawing.Point(175, 59);
@@ -180,7 +179,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry
             // 
             // lblContactNo
             // 
-            this.lblContactNo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Solid;
+            this.lblContactNo.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblContactNo.BorderWidth = 4;
             this.lblContactNo.Caption = "Description";
             this.lblContactNo.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -198,7 +197,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry
             // 
             // lblNewName
             // 
-            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Solid;
+            this.lblNewName.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.lblNewName.BorderWidth = 4;
             this.lblNewName.Caption = "Name";
             this.lblNewName.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

@@ -138,7 +138,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Misc
 			this.txtHourlyRate.BindingProperty = "FirstName";
 			this.txtHourlyRate.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtHourlyRate.ForeColor = System.Drawing.Color.Black;
-			this.txtHourlyRate.InputType = Garrorio.Studio.UI.Constants.InputType.Numeric;
+			this.txtHourlyRate.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
 			this.txtHourlyRate.KeyboardAssistanceRequired = true;
 			this.txtHourlyRate.LabelCaption = null;
 			this.txtHourlyRate.Location = new System.Drawing.Point(189, 61);
@@ -156,7 +156,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Misc
 			this.txtBasicSalary.BindingProperty = "Alias";
 			this.txtBasicSalary.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtBasicSalary.ForeColor = System.Drawing.Color.Black;
-			this.txtBasicSalary.InputType = Garrorio.Studio.UI.Constants.InputType.Numeric;
+			this.txtBasicSalary.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
 			this.txtBasicSalary.KeyboardAssistanceRequired = true;
 			this.txtBasicSalary.LabelCaption = null;
 			this.txtBasicSalary.Location = new System.Drawing.Point(189, 21);
@@ -170,7 +170,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Misc
 			// 
 			// ccGradientPanel3
 			// 
-			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SteelBlue;
+			this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel3.BorderWidth = 4;
 			this.ccGradientPanel3.Caption = "Started Date";
 			this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -188,7 +188,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Misc
 			// 
 			// ccGradientPanel2
 			// 
-			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SteelBlue;
+			this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel2.BorderWidth = 4;
 			this.ccGradientPanel2.Caption = "Hourly Rate";
 			this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -206,7 +206,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Misc
 			// 
 			// ccGradientPanel1
 			// 
-			this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.SteelBlue;
+			this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
 			this.ccGradientPanel1.BorderWidth = 4;
 			this.ccGradientPanel1.Caption = "Basic Salary";
 			this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);

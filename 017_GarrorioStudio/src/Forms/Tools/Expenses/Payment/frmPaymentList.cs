@@ -126,7 +126,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle3;
             this.grdMain.Dock = DockStyle.Fill;
             this.grdMain.EmptyRowRequired = true;
-            this.grdMain.GridMode = GridMode.ReadOnly;
+            this.grdMain.GridMode = GridMode.View;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = Color.FromArgb(132, 150, 165);
             this.grdMain.HeaderGradientColor2 = Color.FromArgb(198, 199, 214);
@@ -269,7 +269,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
             else
             {
                 var frm = new frmPaymentEntry();
-                if (frm.Execute(FormMode.Update, row)) RefreshData();
+                if (frm.Execute(FormMode.Edit, row)) RefreshData();
             }
         }
 
@@ -281,7 +281,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
         private void ShowPaymentEntryForm()
         {
             var frm = new frmPaymentEntry();
-            var success = frm.Execute(FormMode.Create, header);
+            var success = frm.Execute(FormMode.New, header);
             if (success) RefreshData();
         }
 
@@ -302,7 +302,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
                 DA.Delete(entry);
 
                 // Deleting a payment removes its amount from the supplier's current balance.
-                expenseBL.UpdateCurrentBalance(entry.ProductSupplier, entry.Amount, UpdateTypeEnum.Remove);
+                expenseBL.UpdateCurrentBalance(entry.ProductSupplier, entry.Amount, UpdateTypeEnum.Decrease);
 
                 grdMain.RefreshRows(GridList);
             }

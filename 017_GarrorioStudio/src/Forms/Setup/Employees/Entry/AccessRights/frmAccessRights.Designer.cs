@@ -78,7 +78,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             // 
             // ccWorkAreaPanel1
             // 
-            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.ccWorkAreaPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.ccWorkAreaPanel1.BorderWidth = 4;
             this.ccWorkAreaPanel1.Caption = "";
             this.ccWorkAreaPanel1.Controls.Add(this.btnCheckNone);
@@ -100,10 +100,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             // 
             this.btnCheckNone.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCheckNone.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCheckNone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnCheckNone.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnCheckNone.BorderWidth = 4;
             this.btnCheckNone.Caption = "Check None";
-            this.btnCheckNone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnCheckNone.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCheckNone.GradientAngle = 0;
             this.btnCheckNone.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnCheckNone.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -113,7 +113,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             this.btnCheckNone.Size = new System.Drawing.Size(121, 30);
             this.btnCheckNone.SmartClick = false;
             this.btnCheckNone.SmartClickInterval = 200;
-            this.btnCheckNone.State = Garrorio.Studio.UI.Widgets.WidgetState.Up;
+            this.btnCheckNone.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnCheckNone.TabIndex = 0;
             this.btnCheckNone.Text = "ccButton1";
             this.btnCheckNone.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -126,10 +126,10 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             // 
             this.btnCheckAll.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCheckAll.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCheckAll.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnCheckAll.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnCheckAll.BorderWidth = 4;
             this.btnCheckAll.Caption = "Check All";
-            this.btnCheckAll.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Normal;
+            this.btnCheckAll.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCheckAll.GradientAngle = 0;
             this.btnCheckAll.GradientColor1 = System.Drawing.Color.FromArgb(250, 250, 254);
             this.btnCheckAll.GradientColor2 = System.Drawing.Color.FromArgb(210, 210, 214);
@@ -139,7 +139,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             this.btnCheckAll.Size = new System.Drawing.Size(121, 30);
             this.btnCheckAll.SmartClick = false;
             this.btnCheckAll.SmartClickInterval = 200;
-            this.btnCheckAll.State = Garrorio.Studio.UI.Widgets.WidgetState.Up;
+            this.btnCheckAll.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
             this.btnCheckAll.TabIndex = 0;
             this.btnCheckAll.Text = "ccButton1";
             this.btnCheckAll.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -177,7 +177,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle2;
             this.grdMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMain.EmptyRowRequired = false;
-            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Full;
+            this.grdMain.GridMode = Garrorio.Studio.UI.Widgets.GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = System.Drawing.Color.FromArgb(132, 150, 165);
             this.grdMain.HeaderGradientColor2 = System.Drawing.Color.FromArgb(198, 199, 214);

@@ -97,7 +97,7 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.AccessRights
             // handler received them.
             if(e.ColumnIndex == this.gcolIsAllowed.Index)
             {
-                e.EditorType = Garrorio.Studio.UI.Constants.InputType.BooleanCheckbox;
+                e.EditorType = Garrorio.Studio.UI.Constants.InputType.Boolean;
                 e.Cancel = false;
             }
         }

@@ -135,7 +135,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Payment Type";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -183,7 +183,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Amount";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -204,7 +204,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             this.txtAmount.BindingProperty = null;
             this.txtAmount.DoubleValue = 0;
             this.txtAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.CurrencyString;
+            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtAmount.IntegerValue = 0;
             this.txtAmount.KeyboardAssistanceRequired = true;
             this.txtAmount.LabelCaption = null;
@@ -218,7 +218,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Description";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -239,7 +239,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             this.txtDesc.BindingProperty = null;
             this.txtDesc.DoubleValue = 0;
             this.txtDesc.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.AlphaNumeric;
+            this.txtDesc.InputType = Garrorio.Studio.UI.Constants.InputType.String;
             this.txtDesc.IntegerValue = 0;
             this.txtDesc.KeyboardAssistanceRequired = true;
             this.txtDesc.LabelCaption = null;
@@ -253,7 +253,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel4
             // 
-            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel4.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel4.BorderWidth = 4;
             this.ccGradientPanel4.Caption = "Date";
             this.ccGradientPanel4.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -284,10 +284,10 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             this.btnCreditNoteDetails.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnCreditNoteDetails.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnCreditNoteDetails.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Flat;
+            this.btnCreditNoteDetails.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Simple;
             this.btnCreditNoteDetails.BorderWidth = 4;
             this.btnCreditNoteDetails.Caption = "(None)";
-            this.btnCreditNoteDetails.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Solid;
+            this.btnCreditNoteDetails.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnCreditNoteDetails.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCreditNoteDetails.GradientAngle = 0;
             this.btnCreditNoteDetails.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
@@ -309,7 +309,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel5
             // 
-            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel5.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel5.BorderWidth = 4;
             this.ccGradientPanel5.Caption = "Supplier";
             this.ccGradientPanel5.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -362,7 +362,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel6
             // 
-            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel6.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel6.BorderWidth = 4;
             this.ccGradientPanel6.Caption = "Exp. Category";
             this.ccGradientPanel6.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -380,7 +380,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // ccGradientPanel7
             // 
-            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.RaisedInner;
+            this.ccGradientPanel7.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel7.BorderWidth = 4;
             this.ccGradientPanel7.Caption = "Balance";
             this.ccGradientPanel7.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -398,7 +398,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             // pnlCurrentBalance
             // 
-            this.pnlCurrentBalance.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.pnlCurrentBalance.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.pnlCurrentBalance.BorderWidth = 4;
             this.pnlCurrentBalance.Caption = "0.00";
             this.pnlCurrentBalance.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -418,10 +418,10 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             // 
             this.btnSetPaid.BorderColor = System.Drawing.Color.DarkBlue;
             this.btnSetPaid.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.btnSetPaid.BorderType = Garrorio.Studio.UI.Widgets.BorderType.NoBorder;
+            this.btnSetPaid.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.btnSetPaid.BorderWidth = 4;
             this.btnSetPaid.Caption = "Unpaid List";
-            this.btnSetPaid.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Solid;
+            this.btnSetPaid.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
             this.btnSetPaid.GradientAngle = 0;
             this.btnSetPaid.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
             this.btnSetPaid.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));

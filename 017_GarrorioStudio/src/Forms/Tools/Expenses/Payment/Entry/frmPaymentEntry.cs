@@ -56,7 +56,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             GlobalUtils.ComboBox_Fill( cmbSupplier, new ProductSupplierDA( GlobalUtils.GetSession() ).GetAll(), "- Select -" );
             GlobalUtils.ComboBox_Fill( cmbExpenseCategory, new ExpenseCategoryDA( GlobalUtils.GetSession() ).GetAll(), "- Select -" );
 
-            if( Mode == FormMode.AddRecord )
+            if( Mode == FormMode.New )
             {
                 if( InputParameter is ExpenseHeader )
                 {
@@ -64,7 +64,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
                     cmbSupplier.SetSelectionByEntity( header.ProductSupplier );
                 }
             }
-            else if( Mode == FormMode.EditRecord )
+            else if( Mode == FormMode.Edit )
             {
                 payment = InputParameter as ExpensePayment;
                 // Kept so that saving an edit can adjust the supplier balance by the change in
@@ -77,7 +77,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
         {
             base.RefreshData();
 
-            if( Mode == FormMode.EditRecord )
+            if( Mode == FormMode.Edit )
             {
                 cmbSupplier.SetSelectionByEntity( payment.ProductSupplier );
                 cmbExpenseCategory.SetSelectionByEntity( payment.ExpenseCategory );
@@ -183,7 +183,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
                 payment.CreditNote = creditnote;
             }
 
-            if (Mode == FormMode.AddRecord)
+            if (Mode == FormMode.New)
                 DA.Insert(payment);
             else
                 DA.Update(payment);
@@ -197,10 +197,10 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
 
         private void UpdateCurrentBalanceOfSupplier()
         {
-            if( Mode == FormMode.AddRecord )
-                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount, UpdateTypeEnum.increase );
-            else if( Mode == FormMode.EditRecord )
-                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount - PreviousAmount, UpdateTypeEnum.increase );
+            if( Mode == FormMode.New )
+                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount, UpdateTypeEnum.Increase );
+            else if( Mode == FormMode.Edit )
+                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount - PreviousAmount, UpdateTypeEnum.Increase );
         }
 
         /// <summary>
@@ -211,7 +211,8 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
         {
             frmExpenses frm = new frmExpenses();
             frm.ProductSupplier = payment.ProductSupplier;
-            if (frm.ExecuteModal(FormMode.SelectRecord, null))
+            object output = null;
+            if (frm.ExecuteModal(FormMode.Select, null, ref output))
             {
                 if (frm.OutputParameter != null)
                 {

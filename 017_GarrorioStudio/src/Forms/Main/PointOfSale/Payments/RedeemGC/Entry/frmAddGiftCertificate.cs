@@ -48,7 +48,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
 
             // In Add mode the input is the sale header being paid; in Edit mode it is the existing
             // redemption to change.
-            if (this.Mode == FormMode.Add)
+            if (this.Mode == FormMode.New)
                 SalesHeader = InputParameter as SalesHeader;
             else
                 redeemgc = InputParameter as RedeemGiftCertificate;
@@ -104,7 +104,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
         
         protected override bool Save()
         {
-            if (Mode == FormMode.Add)
+            if (Mode == FormMode.New)
                 redeemgc = new RedeemGiftCertificate();
             redeemgc.GiftCertificate = cmbGiftCerts.SelectedItem as GiftCertificate;
             redeemgc.Amount = txtAmount.GetDoubleValue();
@@ -112,7 +112,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
 
             // Only a new redemption is linked to the sale header; an edited one keeps its existing
             // link.
-            if (this.Mode == FormMode.Add)
+            if (this.Mode == FormMode.New)
             {
                 redeemgc.SalesHeader = SalesHeader;
                 da.Insert(redeemgc);
@@ -205,7 +205,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
             // 
             // ccGradientPanel1
             // 
-            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel1.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel1.BorderWidth = 4;
             this.ccGradientPanel1.Caption = "Gift Voucher";
             this.ccGradientPanel1.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -223,7 +223,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
             // 
             // ccGradientPanel2
             // 
-            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel2.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel2.BorderWidth = 4;
             this.ccGradientPanel2.Caption = "Amount";
             this.ccGradientPanel2.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -243,7 +243,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
             // 
             this.txtAmount.BindingProperty = null;
             this.txtAmount.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.DecimalNumber;
+            this.txtAmount.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtAmount.KeyboardAssistanceRequired = true;
             this.txtAmount.LabelCaption = null;
             this.txtAmount.Location = new System.Drawing.Point(189, 74);
@@ -256,7 +256,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
             // 
             // ccGradientPanel3
             // 
-            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Etched;
+            this.ccGradientPanel3.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
             this.ccGradientPanel3.BorderWidth = 4;
             this.ccGradientPanel3.Caption = "Number";
             this.ccGradientPanel3.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold);
@@ -276,7 +276,7 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Payments.RedeemGC.Entry
             // 
             this.txtNumber.BindingProperty = null;
             this.txtNumber.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtNumber.InputType = Garrorio.Studio.UI.Constants.InputType.DecimalNumber;
+            this.txtNumber.InputType = Garrorio.Studio.UI.Constants.InputType.Double;
             this.txtNumber.KeyboardAssistanceRequired = true;
             this.txtNumber.LabelCaption = null;
             this.txtNumber.Location = new System.Drawing.Point(189, 123);

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Garrorio.Studio.Forms.Main;
+using Garrorio.Studio.UI.Widgets;
+using Xunit;
+
+namespace Garrorio.Studio.Tests.Program
+{
+    /// <summary>
+    /// The program's start as Program.Main runs it (AppUtils.ApplicationInitialize), against the
+    /// database the build makes from 017_GarrorioStudio/Database/Garrorio.Supercut.sql, put where
+    /// DbManager opens it.
+    /// </summary>
+    [Collection("UI")]
+    public class MainWindowTests
+    {
+        private static frmMain main;
+
+        private static frmMain Main()
+        {
+            if (main == null)
+            {
+                string db = DbManager.GetInstance().GetDatabaseFilePath();
+                Directory.CreateDirectory(Path.GetDirectoryName(db));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "Garrorio.Supercut.mdb"), db, true);
+                Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+
+                main = AppUtils.ApplicationInitialize();
+                main.Show();
+                Application.DoEvents();
+            }
+            return main;
+        }
+
+        private static T Field<T>(string name)
+        {
+            return (T)typeof(frmMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main());
+        }
+
+        [Fact]
+        public void InitialisationBuildsTheMainWindowWithItsBars()
+        {
+            frmMain form = Main();
+
+            Assert.Same(form, GlobalUtils.GetMainForm());
+            Assert.Equal("Garrorio Studio", form.Text);
+            Assert.Equal(new[] { "Main", "Tools", "Stock", "Setup" },
+                new[] { Field<ccBar>("MainBar").HeaderButton.Caption, Field<ccBar>("ToolsBar").HeaderButton.Caption, Field<ccBar>("StockBar").HeaderButton.Caption, Field<ccBar>("SetupBar").HeaderButton.Caption });
+            Assert.Equal("Appointments", Field<ccOutlookButton>("btnAppointments").Caption);
+            Assert.Equal("Stocktake", Field<ccOutlookButton>("btnStockTaking").Caption);
+            Assert.Equal("Resources", Field<ccOutlookButton>("btnResources").Caption);
+        }
+
+        /// <summary>
+        /// Clicks every button of the side bars and the footer's Attendance button through the
+        /// handlers the main window attached. Modal screens are closed as soon as they show.
+        /// </summary>
+        [Fact]
+        public void EachButtonOpensItsScreenWithoutAnException()
+        {
+            frmMain form = Main();
+            List<Exception> errors = new List<Exception>();
+            ThreadExceptionEventHandler record = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += record;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 300 };
+            closer.Tick += (s, e) =>
+            {
+                List<Form> open = new List<Form>();
+                foreach (Form f in Application.OpenForms)
+                    open.Add(f);
+                foreach (Form f in open)
+                    if (f.Modal)
+                        f.Close();
+            };
+            closer.Start();
+            try
+            {
+                MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (FieldInfo field in typeof(frmMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                {
+                    if (field.FieldType != typeof(ccOutlookButton) && field.Name != "btnAttendance")
+                        continue;
+                    try
+                    {
+                        onClick.Invoke(field.GetValue(form), new object[] { EventArgs.Empty });
+                        Application.DoEvents();
+                    }
+                    catch (TargetInvocationException ex)
+                    {
+                        errors.Add(new Exception(field.Name, ex.InnerException));
+                    }
+                }
+            }
+            finally
+            {
+                closer.Stop();
+                Application.ThreadException -= record;
+            }
+            Assert.Empty(errors);
+            // The roster opens only when there are employees; the new database has none.
+            List<string> screens = new List<string>();
+            foreach (Form screen in form.GetFormsList())
+                screens.Add(screen.GetType().Name);
+            screens.Sort(StringComparer.Ordinal);
+            Assert.Equal(new[] { "frmAppointmentBook", "frmPointOfSale", "frmWalkinManager", "frmExpenses", "frmClients",
+                "frmReports", "frmWages", "frmBackup", "frmProducts", "frmOrderProducts", "frmStocktake",
+                "frmEmployeesList", "frmServices", "frmSkills", "frmEmployeeSkills", "frmResource", "frmSageConsolidation" }.OrderBy(n => n, StringComparer.Ordinal), screens);
+        }
+    }
+}
