@@ -575,6 +575,7 @@ namespace Garrorio.Studio.Reports
             foreach (ReportDataSource rds in reportdatasourcelist)
             {
                 Viewer.LocalReport.DataSources.Add(rds);
+                HasData |= rds.Value is IList && ((IList)rds.Value).Count > 0;
             }
 
             // The data sources are added before the report is named and refreshed, so

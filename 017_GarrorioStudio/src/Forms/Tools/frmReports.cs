@@ -39,9 +39,9 @@ namespace Garrorio.Studio.Forms.Tools
 
 		// NOTE:	Make sure these 2 assembly and namespace states are the same as in
 		// the reports project
-		private const string ReportAssembly = "Salon.Sales.Reports.dll";
+		private const string ReportAssembly = "Garrorio.Studio.Reports.dll";
 
-		private const string ReportRootNamespace = "Salon.Sales.Reports";
+		private const string ReportRootNamespace = "Garrorio.Studio.Reports";
 
 		protected ccImageButton btnView;
 
@@ -97,7 +97,7 @@ namespace Garrorio.Studio.Forms.Tools
 					if (!File.Exists(assembly))
 						throw new ApplicationException("Report assembly file not found!\nFile: " + ReportAssembly);
 					// The type name is the root namespace plus the node's Tag, e.g.
-					// "Salon.Sales.Reports" + "." + "Stocks.StockTakeReport"; a Tag that names no
+					// "Garrorio.Studio.Reports" + "." + "Stocks.StockTakeReport"; a Tag that names no
 					// type in that file fails here, and the created object must derive from
 					// BaseReport or the cast below throws.
 					object obj = Activator.CreateInstanceFrom(
