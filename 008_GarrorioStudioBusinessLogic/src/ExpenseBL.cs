@@ -68,7 +68,17 @@ namespace Garrorio.Studio.BusinessLogic
 
         public double GetExpenseCategoryTotal(ExpenseCategory category, DateTime ondate)
         {
-            return 0;
+            ExpensePaymentDA da = new ExpensePaymentDA(BLUtils.GetSession());
+            AndFilter filter = new AndFilter();
+            filter.Add(new EqualsFilter("ExpenseCategoryId", category.Id));
+            filter.Add(new EqualsFilter("Date", ondate, MatchType.DateOnly));
+
+            double total = 0;
+            foreach (ExpensePayment payment in da.FindAll(filter))
+            {
+                total += payment.Amount;
+            }
+            return total;
         }
 
         public double GetExpenseCategoryCashTotal(ExpenseCategory category, DateTime ondate)

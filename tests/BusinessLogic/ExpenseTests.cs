@@ -49,5 +49,26 @@ namespace Garrorio.Studio.Tests.BusinessLogic
                 Assert.Equal(0, new AmountOutwardHeaderDA(ctx.Session).GetCountOf() + new AmountOutwardDetailDA(ctx.Session).GetCountOf());
             }
         }
+
+        [Fact]
+        public void TheCategoryTotalCountsEveryPaymentOfThatCategoryOnThatDay()
+        {
+            using (BLTestContext ctx = new BLTestContext())
+            {
+                ExpenseCategory stock = new ExpenseCategory { Name = "Stock" };
+                ExpenseCategory rent = new ExpenseCategory { Name = "Rent" };
+                new ExpenseCategoryDA(ctx.Session).Insert(stock);
+                new ExpenseCategoryDA(ctx.Session).Insert(rent);
+                ExpensePaymentDA da = new ExpensePaymentDA(ctx.Session);
+                da.Insert(new ExpensePayment { ExpenseCategoryId = stock.Id, PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.Cash, Date = DateTime.Now, Amount = 40 });
+                da.Insert(new ExpensePayment { ExpenseCategoryId = stock.Id, PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.Bank, Date = DateTime.Now, Amount = 25 });
+                da.Insert(new ExpensePayment { ExpenseCategoryId = stock.Id, PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.Cash, Date = DateTime.Today.AddDays(-1), Amount = 7 });
+                da.Insert(new ExpensePayment { ExpenseCategoryId = rent.Id, PaymentTypeEnum = ExpensePayment.PaymentTypeEnumeration.Bank, Date = DateTime.Now, Amount = 500 });
+
+                ExpenseBL bl = new ExpenseBL();
+                Assert.Equal(65, bl.GetExpenseCategoryTotal(stock, DateTime.Today));
+                Assert.Equal(40, bl.GetExpenseCategoryCashTotal(stock, DateTime.Today));
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Draroria.Empire.Utility;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
+using Garrorio.Studio.Forms.Tools;
 using Garrorio.Studio.Reports.Appointment;
 using Garrorio.Studio.Reports.Clients;
 using Garrorio.Studio.Reports.POS;
@@ -176,6 +177,75 @@ namespace Garrorio.Studio.Tests.Reports
                 Assert.Equal(new[] { "Cut", "Colour" }, rows.Select(row => row["Description"]));
                 Assert.All(rows, row => Assert.Equal("Anna Bell [0123]", row["ClientName"]));
                 Assert.All(rows, row => Assert.Equal("Confirmed", row["Status"]));
+            }
+        }
+            [Fact]
+        public void EveryReportOfTheReportsScreenOpensWithTheRowsOfItsQuery()
+        {
+            using (ReportTestHost host = new ReportTestHost())
+            {
+                RalriNixSession s = host.Session;
+                DateTime today = DateTime.Today;
+                Visit visit = new Visit { ClientId = 1, Date = today.AddDays(-1) };
+                new VisitDA(s).Insert(visit);
+                new VisitDA(s).Insert(new Visit { ClientId = 1, Date = today.AddDays(-10) });
+                new EmployeeDA(s).Insert(new Employee { FirstName = "Emma", Active = true });
+                new EmployeeDA(s).Insert(new Employee { FirstName = "Finn", Active = false });
+                ServiceCategory nails = new ServiceCategory { Name = "Nails" }, hair = new ServiceCategory { Name = "Hair" };
+                new ServiceCategoryDA(s).Insert(nails);
+                new ServiceCategoryDA(s).Insert(hair);
+                Service manicure = new Service { Name = "Manicure", ServiceCategoryId = nails.Id }, cut = new Service { Name = "Cut", ServiceCategoryId = hair.Id };
+                new ServiceDA(s).Insert(manicure);
+                new ServiceDA(s).Insert(cut);
+                Func<int, int, double, double, Service, SalesHeader> sale = (daysAgo, status, card, cash, service) =>
+                {
+                    SalesHeader header = new SalesHeader { Status = status, EndOfSaleDate = today.AddDays(-daysAgo), CardPayment = card, CashPayment = cash };
+                    new SalesHeaderDA(s).Insert(header);
+                    new SalesDetailDA(s).Insert(new SalesDetail { SalesHeaderId = header.Id, ServiceId = service.Id, Quantity = 1, Price = card + cash });
+                    return header;
+                };
+                SalesHeader byCard = sale(1, 1, 30, 0, manicure), inCash = sale(2, 1, 0, 20, cut);
+                sale(10, 1, 15, 0, cut);
+                sale(1, 0, 40, 0, cut);
+                new ExpenseHeaderDA(s).Insert(new ExpenseHeader { Description = "Rent", InvoiceDate = today.AddDays(-1) });
+                new ExpenseHeaderDA(s).Insert(new ExpenseHeader { Description = "Old", InvoiceDate = today.AddDays(-10) });
+                new ProductDA(s).Insert(new Product { Name = "Gel", CurrentStock = 5, WarningStock = 5 });
+                new ProductDA(s).Insert(new Product { Name = "Wax", CurrentStock = 2, WarningStock = 3 });
+                new ProductDA(s).Insert(new Product { Name = "Oil", CurrentStock = 10, WarningStock = 3 });
+                // The rows each new report should show: data source, column, cells.
+                Dictionary<string, string[]> expected = new Dictionary<string, string[]>
+                {
+                    { "Clients.ClientVisit_Report", new[] { "Salon_Sales_Entities_Visit", "Id", visit.Id.ToString() } },
+                    { "Employees.Employee_ListAll_Report", new[] { "Salon_Sales_Entities_Employee", "FirstName", "Emma", "Finn" } },
+                    { "Services.ServiceByCategory", new[] { "Salon_Sales_Entities_Views_ServiceSalesView", "CategoryName", "Hair", "Nails" } },
+                    { "Transactions.CreditCardReport", new[] { "Salon_Sales_Entities_Views_TransactionView", "Id", byCard.Id.ToString() } },
+                    { "Transactions.ExpenseReport", new[] { "Salon_Sales_Entities_ExpenseHeader", "Description", "Rent" } },
+                    { "Transactions.PaymentTypeBreakDown", new[] { "Salon_Sales_Entities_Views_TransactionView", "PaymentTypeDisplay", "Card", "Cash" } },
+                    { "Stocks.ProductsOnWarningLevel", new[] { "Salon_Sales_Entities_Product", "Name", "Gel", "Wax" } },
+                };
+                // A date dialog is answered with its "last week" choice; other dialogs are cancelled.
+                Timer answer = new Timer { Interval = 50 };
+                answer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && form.Visible);
+                    if (dialog is DateDialog) ((Button)dialog.Controls.Find("btnDone", true).Single()).PerformClick();
+                    else if (dialog != null) dialog.DialogResult = DialogResult.Cancel;
+                };
+                answer.Start();
+
+                using (frmReports screen = new frmReports())
+                {
+                    TreeView tree = ModulesTestHost.Get<TreeView>(screen, "trvMain");
+                    foreach (TreeNode node in tree.Nodes.Cast<TreeNode>().SelectMany(group => group.Nodes.Cast<TreeNode>()))
+                    {
+                        tree.SelectedNode = node;
+                        ModulesTestHost.Call(screen, "btnView_Click", null, EventArgs.Empty);
+                        string[] rows;
+                        if (expected.TryGetValue((string)node.Tag, out rows))
+                            Assert.Equal(rows.Skip(2), ReportTestHost.ShownTable(rows[0]).Select(row => row[rows[1]]));
+                    }
+                }
+                answer.Stop();
             }
         }
     }
