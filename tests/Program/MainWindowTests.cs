@@ -111,5 +111,20 @@ namespace Garrorio.Studio.Tests.Program
                 "frmReports", "frmWages", "frmBackup", "frmProducts", "frmOrderProducts", "frmStocktake",
                 "frmEmployeesList", "frmServices", "frmSkills", "frmEmployeeSkills", "frmResource", "frmSageConsolidation" }.OrderBy(n => n, StringComparer.Ordinal), screens);
         }
+    
+
+        [Fact]
+        public void CalendarPreselectsTodayAndGivesBackTheDate()
+        {
+            Main();
+            frmCalendar calendar = new frmCalendar();
+            MethodInfo refresh = typeof(frmCalendar).GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo save = typeof(frmCalendar).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            refresh.Invoke(calendar, null);
+            Assert.True((bool)save.Invoke(calendar, null));
+            Assert.Equal(DateTime.Today, calendar.OutputParameter);
+            calendar.Dispose();
+        }
     }
 }

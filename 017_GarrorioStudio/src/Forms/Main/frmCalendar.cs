@@ -109,7 +109,7 @@ namespace Garrorio.Studio.Forms.Main
 			this.CalAppoint.Header.YearSelectors = true;
 			this.CalAppoint.ImageList = null;
 			this.CalAppoint.Location = new System.Drawing.Point(7, 55);
-			this.CalAppoint.MaxDate = new System.DateTime(2017, 4, 11, 16, 55, 51, 843);
+			this.CalAppoint.MaxDate = new System.DateTime(9998, 12, 31);
 			this.CalAppoint.MinDate = new System.DateTime(1997, 4, 11, 16, 55, 51, 843);
 			this.CalAppoint.Month.BackgroundImage = null;
 			this.CalAppoint.Month.BorderStyles.Normal = System.Windows.Forms.ButtonBorderStyle.Solid;
