@@ -225,7 +225,7 @@ namespace Draroria.Empire.Utility
 		/// </summary>
 		public static object GetPropertyValue(this object obj, string property)
 		{
-			if (obj == null)
+			if (obj == null || string.IsNullOrEmpty(property))
 				return null;
 			PropertyInfo info = obj.GetType().GetProperty(property);
 			if (info == null)
@@ -239,6 +239,8 @@ namespace Draroria.Empire.Utility
 		/// </summary>
 		public static bool SetPropertyValue(object obj, string property, object value)
 		{
+			if (string.IsNullOrEmpty(property))
+				return false;
 			PropertyInfo info = obj.GetType().GetProperty(property);
 			if (info == null || !info.CanWrite)
 				return false;
@@ -326,6 +328,8 @@ namespace Draroria.Empire.Utility
 					combo.Items.Add(item);
 			foreach (object item in list)
 				combo.Items.Add(item);
+			if (combo.Items.Count > 0)
+				combo.SelectedIndex = 0;
 		}
 
 		public static void ListBox_Fill(ListBox listBox, IList list, params string[] firstItems)

@@ -169,6 +169,7 @@ namespace Garrorio.Studio.UI.Forms
 
         protected virtual void Done()
         {
+            Result = true;
             CloseForm();
         }
 

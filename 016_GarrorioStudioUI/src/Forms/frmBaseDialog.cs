@@ -231,13 +231,14 @@ namespace Garrorio.Studio.UI.Forms
 
         /// <summary>
         /// FormFinalize runs before the form is disposed, so a subclass can still read its controls
-        /// there. Disposing a form shown with ShowDialog ends the modal loop and returns control to
+        /// there. Closing a form shown with ShowDialog ends the modal loop and returns control to
         /// InternalExecute.
         /// </summary>
         protected void CloseForm()
         {
             FormFinalize();
             UIUtils.GetInteractBackInterface().RemoveFormReference(this);
+            Close();
             base.Dispose();
         }
 

@@ -284,7 +284,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtRangeStart.BindingProperty = "RangeStart";
             this.txtRangeStart.Font = new System.Drawing.Font("Calibri", 14.25F);
             this.txtRangeStart.ForeColor = System.Drawing.Color.Black;
-            this.txtRangeStart.InputType = Garrorio.Studio.UI.Constants.InputType.String;
+            this.txtRangeStart.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
             this.txtRangeStart.KeyboardAssistanceRequired = true;
             this.txtRangeStart.LabelCaption = null;
             this.txtRangeStart.Location = new System.Drawing.Point(158, 275);
@@ -301,7 +301,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             this.txtRangeEnd.BindingProperty = "RangeEnd";
             this.txtRangeEnd.Font = new System.Drawing.Font("Calibri", 14.25F);
             this.txtRangeEnd.ForeColor = System.Drawing.Color.Black;
-            this.txtRangeEnd.InputType = Garrorio.Studio.UI.Constants.InputType.String;
+            this.txtRangeEnd.InputType = Garrorio.Studio.UI.Constants.InputType.Integer;
             this.txtRangeEnd.KeyboardAssistanceRequired = true;
             this.txtRangeEnd.LabelCaption = null;
             this.txtRangeEnd.Location = new System.Drawing.Point(407, 275);
