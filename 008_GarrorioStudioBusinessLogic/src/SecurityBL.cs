@@ -296,15 +296,15 @@ namespace Garrorio.Studio.BusinessLogic
         {
             IList list = new ArrayList();
 
-            // Only garrorio*.exe and garrorio*.dll files in the execution folder are scanned.
-            string[] exefiles = System.IO.Directory.GetFiles(Draroria.Empire.Utility.GeneralUtils.GetExecutionFolder(), "garrorio*.exe");
+            // Only Garrorio*.exe and Garrorio*.dll files in the execution folder are scanned.
+            string[] exefiles = System.IO.Directory.GetFiles(Draroria.Empire.Utility.GeneralUtils.GetExecutionFolder(), "Garrorio*.exe");
 
             foreach (string file in exefiles)
             {
                 list.Add(file);
             }
 
-            exefiles = System.IO.Directory.GetFiles(Draroria.Empire.Utility.GeneralUtils.GetExecutionFolder(), "garrorio*.dll");
+            exefiles = System.IO.Directory.GetFiles(Draroria.Empire.Utility.GeneralUtils.GetExecutionFolder(), "Garrorio*.dll");
 
             foreach (string file in exefiles)
             {

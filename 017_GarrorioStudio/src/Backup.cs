@@ -5,8 +5,8 @@ namespace Garrorio.Studio
     public class Backup
     {
         /// <summary>
-        /// Returns false for a blank or whitespace name; File.Copy throws if the target file
-        /// already exists.
+        /// Returns false for a blank or whitespace name; an existing target file is overwritten,
+        /// as the save dialog has asked.
         /// </summary>
         public bool DoBackup(string Filename)
         {
@@ -15,7 +15,7 @@ namespace Garrorio.Studio
             if (Filename == String.Empty)
                 return false;
 
-            System.IO.File.Copy(GlobalUtils.GetDatabaseFilePath(), Filename);
+            System.IO.File.Copy(GlobalUtils.GetDatabaseFilePath(), Filename, true);
             
             return true;
         }

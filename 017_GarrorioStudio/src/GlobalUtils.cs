@@ -733,9 +733,10 @@ namespace Garrorio.Studio
 
         private static bool PromptUserLogin()
         {
-            CurrentLoggedInEmployee = new Employee();
-            CurrentLoggedInEmployee.IsAdministrator = true;
-            return true;
+            object employee = null;
+            if (new Garrorio.Studio.Employees.Login.frmLogin().Execute(FormMode.None, null, out employee))
+                return Login((Employee)employee);
+            return false;
         }
 
         public static bool Login(Employee employee)

@@ -1,5 +1,8 @@
 using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
 using Garrorio.Studio.BusinessLogic;
+using Garrorio.Studio.BusinessLogic.Interfaces;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Xunit;
@@ -9,6 +12,18 @@ namespace Garrorio.Studio.Tests.BusinessLogic
     [Collection("BusinessLogic")]
     public class SecurityTests
     {
+        /// <summary>
+        /// SecurityBL names a refused screen from the program's screens, which need the running
+        /// program (Program/LoginTests); here it is handed this one instead.
+        /// </summary>
+        private class ClientsScreen : IAccessRight
+        {
+            public bool IsEnabled() { return true; }
+            public string GetResourceId() { return "Clients"; }
+            public string GetDisplayName() { return "Clients"; }
+            public string GetGroupName() { return "Main"; }
+        }
+
         [Fact]
         public void AScreenOpensOnlyForAnEmployeeWithTheRightToIt()
         {
@@ -20,6 +35,8 @@ namespace Garrorio.Studio.Tests.BusinessLogic
                 rights.Insert(new AccessRight { EmployeeId = ben.Id, ResourceId = "Clients", ActionEnum = AccessRight.ActionEnumeration.Open, IsAllowed = false });
                 rights.Insert(new AccessRight { EmployeeId = carl.Id, ResourceId = "Clients", Action = "[All]", IsAllowed = true });
                 SecurityBL bl = new SecurityBL();
+                IList<IAccessRight> forms = (IList<IAccessRight>)typeof(SecurityBL).GetField("FormsList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                forms.Add(new ClientsScreen());
 
                 Assert.True(bl.CanDoAction(anna.Id, "Clients", AccessRight.ActionEnumeration.Open));
                 Assert.False(bl.CanDoAction(ben.Id, "Clients", AccessRight.ActionEnumeration.Open));
@@ -29,6 +46,7 @@ namespace Garrorio.Studio.Tests.BusinessLogic
                 ctx.LoggedInEmployee = ben;
                 Assert.False(bl.CanOpenForm("Clients"));
                 Assert.Single(ctx.Warnings);
+                forms.Clear();
                 ctx.LoggedInEmployee = anna;
                 Assert.True(bl.CanOpenForm("Clients"));
                 // Configuration is for administrators, or for whoever knows the administrative PIN.

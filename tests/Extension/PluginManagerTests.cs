@@ -22,10 +22,10 @@ namespace Garrorio.Studio.Tests.Extension
                 PluginManager manager = new PluginManager();
                 manager.LoadPlugins();
 
-                Assert.Equal(new[] { "AppSettingsPlugin", "ExpenseCategoryPlugin", "GiftCertificatesPlugin", "SalonSettingsPlugin", "ShiftTypesPlugin" },
+                Assert.Equal(new[] { "AppSettingsPlugin", "ExpenseCategoryPlugin", "GiftCertificatesPlugin", "LevelPlugin", "SalonSettingsPlugin", "ShiftTypesPlugin" },
                     manager.Plugins.Select(p => p.Type.Name).OrderBy(n => n).ToArray());
                 Assert.All(manager.Plugins, p => Assert.Equal("Garrorio.Studio.Plugin.extensions.dll", Path.GetFileName(p.File)));
-                Assert.Equal(5, manager.Plugins.Select(p => manager.CreatePluginInstance(p).GetId()).Distinct().Count());
+                Assert.Equal(6, manager.Plugins.Select(p => manager.CreatePluginInstance(p).GetId()).Distinct().Count());
                 Assert.Empty(host.Exceptions);
             }
         }
@@ -48,7 +48,7 @@ namespace Garrorio.Studio.Tests.Extension
                     typeof(frmConfiguration).GetMethod("ButtonClickEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { button, EventArgs.Empty });
 
                 Control client = (Control)typeof(frmConfiguration).GetField("pnlClient", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                Assert.Equal(new[] { "frmApplicationSettings", "frmExpenseCategoryList", "frmGiftCertificates", "frmSalonSettings", "frmShifts" },
+                Assert.Equal(new[] { "frmApplicationSettings", "frmExpenseCategoryList", "frmGiftCertificates", "frmLevelList", "frmSalonSettings", "frmShifts" },
                     client.Controls.Cast<Control>().Select(c => c.Name).OrderBy(n => n).ToArray());
                 Assert.Equal("1111", client.Controls["frmApplicationSettings"].Controls.Find("txtAdminPIN", true).Single().Text);
                 Assert.Equal(3, ((DataGridView)client.Controls["frmShifts"].Controls.Find("grdMain", true).Single()).Rows.Cast<DataGridViewRow>().Count(r => r.Tag != null));

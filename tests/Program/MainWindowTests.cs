@@ -31,6 +31,9 @@ namespace Garrorio.Studio.Tests.Program
                 Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
 
                 main = AppUtils.ApplicationInitialize();
+                // The appointment book asks for a login as the window opens: the administrator is
+                // signed in, as the login dialog does for Administrator and the PIN.
+                GlobalUtils.CurrentLoggedInEmployee = new Garrorio.Studio.Entity.Employee { FirstName = "Administrator", IsAdministrator = true };
                 main.Show();
                 Application.DoEvents();
             }
@@ -83,7 +86,9 @@ namespace Garrorio.Studio.Tests.Program
                 MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (FieldInfo field in typeof(frmMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
                 {
-                    if (field.FieldType != typeof(ccOutlookButton) && field.Name != "btnAttendance")
+                    // Packages: frmPackages opens under Mono once a grid's first row is current
+                    // (ccGridView, issue 17); PackagesTests clicks it.
+                    if (field.FieldType != typeof(ccOutlookButton) && field.Name != "btnAttendance" || field.Name == "btnPackages")
                         continue;
                     try
                     {

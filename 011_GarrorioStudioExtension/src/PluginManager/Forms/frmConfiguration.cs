@@ -115,6 +115,8 @@ namespace Garrorio.Studio.Extension.PluginManager.Forms
                 else
                     WriteDuplicatePluginInfo(p, ip);
             }
+
+            barMain.RearrangeBars();
         }
 
 

@@ -118,6 +118,7 @@ namespace Garrorio.Studio.Forms.Main
             this.btnSkills = new Garrorio.Studio.UI.Widgets.ccOutlookButton();
             this.btnEmployeeSkills = new Garrorio.Studio.UI.Widgets.ccOutlookButton();
             this.btnResources = new Garrorio.Studio.UI.Widgets.ccOutlookButton();
+            this.btnPackages = new Garrorio.Studio.UI.Widgets.ccOutlookButton();
             this.GapPanel = new Garrorio.Studio.UI.Widgets.ccGradientPanel();
             this.HeaderPanel = new Garrorio.Studio.UI.Widgets.ccGradientPanel();
             this.btnHelp = new Garrorio.Studio.UI.Widgets.ccImageButton();
@@ -234,6 +235,7 @@ namespace Garrorio.Studio.Forms.Main
             this.FooterPanel.ToolTipText = null;
             this.FooterPanel.Transparent = false;
             this.FooterPanel.XtraInfo = null;
+            this.FooterPanel.Click += new System.EventHandler(this.FooterPanel_Click);
             // 
             // btnAttendance
             // 
@@ -961,10 +963,12 @@ namespace Garrorio.Studio.Forms.Main
             this.btnServices,
             this.btnSkills,
             this.btnEmployeeSkills,
-            this.btnResources});
+            this.btnResources,
+            this.btnPackages});
             this.SetupBar.Caption = "";
             this.SetupBar.Controls.Add(this.btnEmployees);
             this.SetupBar.Controls.Add(this.btnResources);
+            this.SetupBar.Controls.Add(this.btnPackages);
             this.SetupBar.Controls.Add(this.btnServices);
             this.SetupBar.Controls.Add(this.btnSkills);
             this.SetupBar.Controls.Add(this.btnEmployeeSkills);
@@ -1157,6 +1161,41 @@ namespace Garrorio.Studio.Forms.Main
             this.btnResources.Transparent = false;
             this.btnResources.UseVisualStyleBackColor = true;
             this.btnResources.XtraInfo = null;
+            // 
+            // btnPackages
+            // 
+            this.btnPackages.BorderColor = System.Drawing.Color.DarkBlue;
+            this.btnPackages.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.btnPackages.BorderType = Garrorio.Studio.UI.Widgets.BorderType.Style3D;
+            this.btnPackages.BorderWidth = 4;
+            this.btnPackages.Caption = "5";
+            this.btnPackages.DrawingType = Garrorio.Studio.UI.Widgets.DrawingType.Simple;
+            this.btnPackages.GradientAngle = 0;
+            this.btnPackages.GradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(254)))));
+            this.btnPackages.GradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(214)))));
+            this.btnPackages.Image = ((System.Drawing.Image)(resources.GetObject("btnPackages.Image")));
+            this.btnPackages.ImageAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.btnPackages.ImageHeight = 45;
+            this.btnPackages.ImageOnly = false;
+            this.btnPackages.ImageTopPadding = 0;
+            this.btnPackages.ImageWidth = 56;
+            this.btnPackages.Index = 5;
+            this.btnPackages.Location = new System.Drawing.Point(0, 0);
+            this.btnPackages.MakeFirstPixelColorTransparent = false;
+            this.btnPackages.Name = "btnPackages";
+            this.btnPackages.ParentPanel = null;
+            this.btnPackages.Size = new System.Drawing.Size(75, 75);
+            this.btnPackages.SmartClick = false;
+            this.btnPackages.SmartClickInterval = 200;
+            this.btnPackages.State = Garrorio.Studio.UI.Widgets.WidgetState.Normal;
+            this.btnPackages.StretchedDrawing = false;
+            this.btnPackages.TabIndex = 0;
+            this.btnPackages.Text = "Packages";
+            this.btnPackages.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.btnPackages.ToolTipText = null;
+            this.btnPackages.Transparent = false;
+            this.btnPackages.UseVisualStyleBackColor = true;
+            this.btnPackages.XtraInfo = null;
             // 
             // GapPanel
             // 
@@ -1356,6 +1395,7 @@ namespace Garrorio.Studio.Forms.Main
         private Garrorio.Studio.UI.Widgets.ccOutlookButton btnSkills;
         private Garrorio.Studio.UI.Widgets.ccOutlookButton btnEmployeeSkills;
         private Garrorio.Studio.UI.Widgets.ccOutlookButton btnResources;
+        private Garrorio.Studio.UI.Widgets.ccOutlookButton btnPackages;
         private Garrorio.Studio.UI.Widgets.ccOutlookButton btnAppointments;
         private Garrorio.Studio.UI.Widgets.ccOutlookButton btnPointOfSale;
         private Garrorio.Studio.UI.Widgets.ccOutlookButton btnClients;
@@ -1728,6 +1768,9 @@ namespace Garrorio.Studio.Forms.Main
 
             btnResources.Caption = "Resources";
             btnResources.Click += new EventHandler(btnResources_Click);
+
+            btnPackages.Caption = "Packages";
+            btnPackages.Click += new EventHandler(btnPackages_Click);
 
             btnProductOrdering.Caption = "Order";
             btnProductOrdering.Click += new EventHandler(btnProductOrdering_Click);

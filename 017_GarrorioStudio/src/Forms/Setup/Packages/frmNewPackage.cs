@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using RalriNix;
+using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.UI.Constants;
@@ -13,7 +14,8 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 {
     /// <summary>
     /// Adds a package, or in Edit mode changes the one given as InputParameter: its name, price,
-    /// expiry date and the products it holds, picked with frmSelectProducts.
+    /// expiry date, the services it holds, picked with frmServiceSelectionEx (a new pick replaces
+    /// them), and the products it holds, picked with frmSelectProducts.
     /// </summary>
     public class frmNewPackage : frmBaseDialog
     {
@@ -22,9 +24,12 @@ namespace Garrorio.Studio.Forms.Setup.Packages
         private ccDateTimePicker dteExpiryDate;
         private ccImageButton btnProducts;
         private ccGradientPanel pnlProducts;
+        private ccImageButton btnServices;
+        private ccGradientPanel pnlServices;
 
         private Package package;
         private IList products = new ArrayList();
+        private IList services = new ArrayList();
         private PackageDA da = new PackageDA(GlobalUtils.GetSession());
 
         public frmNewPackage()
@@ -39,6 +44,8 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             this.dteExpiryDate = new ccDateTimePicker();
             this.btnProducts = new ccImageButton();
             this.pnlProducts = new ccGradientPanel();
+            this.btnServices = new ccImageButton();
+            this.pnlServices = new ccGradientPanel();
             this.BodyPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -62,11 +69,25 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             this.pnlProducts.Size = new System.Drawing.Size(293, 26);
             this.BodyPanel.Controls.Add(this.btnProducts);
             this.BodyPanel.Controls.Add(this.pnlProducts);
-            this.BodyPanel.Size = new System.Drawing.Size(493, 155);
+            // 
+            // btnServices
+            // 
+            this.btnServices.Caption = "Services";
+            this.btnServices.Location = new System.Drawing.Point(7, 152);
+            this.btnServices.Size = new System.Drawing.Size(180, 40);
+            this.btnServices.Click += new EventHandler(btnServices_Click);
+            // 
+            // pnlServices
+            // 
+            this.pnlServices.Location = new System.Drawing.Point(193, 158);
+            this.pnlServices.Size = new System.Drawing.Size(293, 26);
+            this.BodyPanel.Controls.Add(this.btnServices);
+            this.BodyPanel.Controls.Add(this.pnlServices);
+            this.BodyPanel.Size = new System.Drawing.Size(493, 201);
             // 
             // frmNewPackage
             // 
-            this.ClientSize = new System.Drawing.Size(503, 330);
+            this.ClientSize = new System.Drawing.Size(503, 376);
             this.Name = "frmNewPackage";
             this.BodyPanel.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -94,6 +115,9 @@ namespace Garrorio.Studio.Forms.Setup.Packages
                 ProductDA productDA = new ProductDA(GlobalUtils.GetSession());
                 foreach (PackageProduct link in da.GetPackageProductList(package))
                     products.Add(productDA.GetById(link.ProductId));
+                ServiceDA serviceDA = new ServiceDA(GlobalUtils.GetSession());
+                foreach (PackageService link in da.GetPackageServiceList(package))
+                    services.Add(serviceDA.GetById(link.ServiceId));
             }
             else
             {
@@ -109,6 +133,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             txtPrice.DoubleValue = package.Price;
             dteExpiryDate.Value = package.ExpiryDate;
             pnlProducts.Caption = products.Count.ToString() + " product(s)";
+            pnlServices.Caption = services.Count.ToString() + " service(s)";
         }
 
         protected override bool InputsValid()
@@ -125,12 +150,15 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             package.ExpiryDate = dteExpiryDate.Value;
 
             PackageProductDA productDA = new PackageProductDA(GlobalUtils.GetSession());
+            PackageServiceDA serviceDA = new PackageServiceDA(GlobalUtils.GetSession());
             if (Mode == FormMode.Edit)
             {
                 da.Update(package);
-                // The product links are written anew: the stored ones go first.
+                // The product and service links are written anew: the stored ones go first.
                 foreach (PackageProduct link in productDA.FindAll(new EqualsFilter("PackageId", package.Id)))
                     productDA.Delete(link);
+                foreach (PackageService link in serviceDA.FindAll(new EqualsFilter("PackageId", package.Id)))
+                    serviceDA.Delete(link);
             }
             else
                 da.Insert(package);
@@ -141,6 +169,14 @@ namespace Garrorio.Studio.Forms.Setup.Packages
                 link.PackageId = package.Id;
                 link.ProductId = product.Id;
                 productDA.Insert(link);
+            }
+
+            foreach (Service service in services)
+            {
+                PackageService link = new PackageService();
+                link.PackageId = package.Id;
+                link.ServiceId = service.Id;
+                serviceDA.Insert(link);
             }
 
             OutputParameter = package;
@@ -154,6 +190,19 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             {
                 products = frm.OutputParameterList;
                 pnlProducts.Caption = products.Count.ToString() + " product(s)";
+            }
+        }
+
+        private void btnServices_Click(object sender, EventArgs e)
+        {
+            frmServiceSelectionEx frm = new frmServiceSelectionEx();
+            object selected = null;
+            if (frm.Execute(FormMode.New, null, out selected))
+            {
+                services = new ArrayList();
+                foreach (SelectedService ss in (IList)selected)
+                    services.Add(ss.Service);
+                pnlServices.Caption = services.Count.ToString() + " service(s)";
             }
         }
     }
