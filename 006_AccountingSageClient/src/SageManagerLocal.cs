@@ -571,6 +571,8 @@ namespace Accounting.Sage.Client
                 list.Add(CodeStart);
                 sr.InputList = list;
                 SageResponse result = sutils.InvokeMethod("InsertNominalCode", sr);
+                // Over Remoting nc is a copy, so the code given to it comes back in ResultList.
+                if (result.ResultList != null) nc.Code = (result.ResultList[0] as SageNominalCode).Code;
                 return result.Result;
             }
             return false;

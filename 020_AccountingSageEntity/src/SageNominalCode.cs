@@ -41,5 +41,19 @@ namespace Accounting.Sage.Entity
         {
             return code + " - " + name;
         }
+
+        /// <summary>
+        /// The same account when the code is the same, so a code read again from Sage is found in
+        /// a list of codes read earlier.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj is SageNominalCode && (obj as SageNominalCode).code == code;
+        }
+
+        public override int GetHashCode()
+        {
+            return code == null ? 0 : code.GetHashCode();
+        }
     }
 }

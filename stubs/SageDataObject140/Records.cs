@@ -181,6 +181,7 @@ namespace SageDataObject140
 			}
 			else
 				Table()[current] = Company.Copy(buffer);
+			workspace.Company.Save();
 			adding = false;
 			editing = false;
 			return true;
@@ -415,6 +416,7 @@ namespace SageDataObject140
 				line["HEADER_NUMBER"] = postingNumber;
 				splits.Add(line);
 			}
+			company.Save();
 			return true;
 		}
 
@@ -431,6 +433,7 @@ namespace SageDataObject140
 			}
 			foreach (int number in new int[] { invoiceSplit, paymentSplit })
 				splits[number - 1]["AMOUNT_PAID"] = Convert.ToDouble(Company.Get(splits[number - 1], "AMOUNT_PAID")) + amount;
+			workspace.Company.Save();
 			return true;
 		}
 

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 
 namespace SageDataObject140
 {
@@ -119,31 +120,48 @@ namespace SageDataObject140
 	}
 
 	/// <summary>
-	/// The records of one company folder, kept in memory for the life of the process. A record's
-	/// number is its place in its table, counted from 1.
+	/// The records of one company folder, kept in the file SDOCompany.dat in that folder: each
+	/// Connect reads it and each write saves it, so they last between runs. A record's number is
+	/// its place in its table, counted from 1.
 	/// </summary>
+	[Serializable]
 	internal class Company
 	{
-		private static Dictionary<string, Company> companies = new Dictionary<string, Company>();
+		private static object files = new object();
+		[NonSerialized]
+		private string file;
 		private Dictionary<string, List<Dictionary<string, object>>> tables = new Dictionary<string, List<Dictionary<string, object>>>();
 
 		internal static Company Open(string dataPath)
 		{
-			string key = Path.GetFullPath(dataPath).TrimEnd('/', '\\');
-			lock (companies)
+			string file = Path.Combine(dataPath, "SDOCompany.dat");
+			lock (files)
 			{
 				Company company;
-				if (!companies.TryGetValue(key, out company))
+				if (File.Exists(file))
+					using (FileStream stream = File.OpenRead(file))
+						company = (Company)new BinaryFormatter().Deserialize(stream);
+				else
 				{
 					company = new Company();
 					Dictionary<string, object> control = NewRow();
 					for (int i = 0; i <= 99; i++)
 						control["T" + i + "_DESCRIPTION"] = String.Empty;
 					company.Table("ControlData").Add(control);
-					companies[key] = company;
 				}
+				company.file = file;
 				return company;
 			}
+		}
+
+		/// <summary>
+		/// Writes the records to the company's file.
+		/// </summary>
+		internal void Save()
+		{
+			lock (files)
+				using (FileStream stream = File.Create(file))
+					new BinaryFormatter().Serialize(stream, this);
 		}
 
 		internal List<Dictionary<string, object>> Table(string name)

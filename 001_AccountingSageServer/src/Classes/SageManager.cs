@@ -367,6 +367,7 @@ namespace Accounting.Sage.Server.Classes{
             if(request.InputList!=null){
                 ArrayList list=request.InputList as ArrayList;
                 response.Result=new NominalCodeManager(request).Insert(list[0] as SageNominalCode,(int)list[1]);
+                response.ResultList=list;
             }else response.ErrorMessage="Invalid Request! Request Object not specified.";
             return response;
         }

@@ -917,7 +917,7 @@ namespace Garrorio.Studio.Forms.Sage
             sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.CashCarryFwd));
             sageControl.AddRow(new SummaryButtonRow("Banked", SummaryRowTypeEnumeration.Banked, this.DaysList));
             AddPdqSummaryRow();
-            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.ExpenseCategory));
+            sageControl.AddRow(new SummaryRow(SummaryRowTypeEnumeration.CashBroughtFwd));
         }
 
         private void AddPdqSummaryRow()

@@ -19,13 +19,13 @@ namespace Garrorio.Studio.Forms.Sage.Entry
 
         protected override void FormInit()
         {
-            // The "as" cast yields null when InputParameter is not a SageNominalCode, replacing
-            // the default entity.
-            if (Mode == FormMode.New)
+            // In Edit mode InputParameter is the code being edited; in New mode it is the suggested
+            // name, and the default entity is kept.
+            if (Mode == FormMode.Edit)
                 nominalcode = InputParameter as SageNominalCode;
-            // In Edit mode the insert in Save numbers from NominalCodeStart, so zero is treated as
+            // In New mode the insert in Save numbers from NominalCodeStart, so zero is treated as
             // unset and stops the dialog before it opens.
-            if ((Mode == FormMode.Edit) && (NominalCodeStart==0))
+            if ((Mode == FormMode.New) && (NominalCodeStart==0))
                 throw new ApplicationException("NominalCodeStart not set!");
         }
 
@@ -41,8 +41,8 @@ namespace Garrorio.Studio.Forms.Sage.Entry
         {
             SetEntityToUI(nominalcode);
 
-            // The name from InputParameter overwrites the bound Name after the entity is shown.
-            if ((Mode == FormMode.Edit) && (InputParameter != null))
+            // The suggested name from InputParameter overwrites the bound Name after the entity is shown.
+            if ((Mode == FormMode.New) && (InputParameter != null))
                 txtName.Text = InputParameter.ToString();
         }
 
@@ -63,7 +63,7 @@ namespace Garrorio.Studio.Forms.Sage.Entry
             // Copies the text boxes into the entity before it is written and returned.
             SetUIToEntity(nominalcode);
 
-            if (Mode == FormMode.Edit)
+            if (Mode == FormMode.New)
                 GlobalUtils.GetSageManagerLocal().InsertNominalCode(nominalcode, NominalCodeStart);
             else
                 GlobalUtils.GetSageManagerLocal().UpdateNominalCode(nominalcode);
