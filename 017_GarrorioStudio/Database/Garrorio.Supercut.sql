@@ -38,7 +38,7 @@ CREATE TRIGGER tAttendance_NewId AFTER INSERT ON tAttendance WHEN NEW.cId IS NUL
 CREATE TABLE tBankCode (cId INT PRIMARY KEY, cCode TEXT);
 CREATE TRIGGER tBankCode_NewId AFTER INSERT ON tBankCode WHEN NEW.cId IS NULL BEGIN UPDATE tBankCode SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tBankCode) WHERE rowid = NEW.rowid; END;
 
-CREATE TABLE tClient (cId INT PRIMARY KEY, cFirstName TEXT, cLastName TEXT, cTitle TEXT, cType TEXT, cActive BIT, cAddressLine1 TEXT, cAddressLine2 TEXT, cHomePhone TEXT, cMobilePhone TEXT, cDateOfBirth DATETIME, cOccupationId INT, cPreferredEmployeeId INT, cReferredByClientId INT, cUsageHistory TEXT, cMessage TEXT, cWarningMessage TEXT);
+CREATE TABLE tClient (cId INT PRIMARY KEY, cFirstName TEXT, cLastName TEXT, cTitle TEXT, cType TEXT, cActive BIT, cAddressLine1 TEXT, cAddressLine2 TEXT, cHomePhone TEXT, cMobilePhone TEXT, cDateOfBirth DATETIME, cOccupationId INT, cPreferredEmployeeId INT, cReferredByClientId INT, cUsageHistory TEXT, cMessage TEXT, cWarningMessage TEXT, cEmail TEXT, cSuburb TEXT, cState TEXT, cZip TEXT, cWorkPhone TEXT, cFax TEXT, cGender TEXT, cMaritalStatus TEXT, cAgeGroup TEXT);
 CREATE TRIGGER tClient_NewId AFTER INSERT ON tClient WHEN NEW.cId IS NULL BEGIN UPDATE tClient SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tClient) WHERE rowid = NEW.rowid; END;
 
 CREATE TABLE tCreditNote (cId INT PRIMARY KEY, cSupplierId INT, cExpenseCategoryId INT, cTaxId INT, cEntryDate DATETIME, cDescription TEXT, cNetAmount DOUBLE, cTaxAmount DOUBLE, cTotalAmount DOUBLE, cPosted BIT);
@@ -77,7 +77,7 @@ CREATE TRIGGER tLevel_NewId AFTER INSERT ON tLevel WHEN NEW.cId IS NULL BEGIN UP
 CREATE TABLE tLoginLogout (cId INT PRIMARY KEY, cEmployeeId INT, cLoginTime DATETIME, cLogoutTime DATETIME);
 CREATE TRIGGER tLoginLogout_NewId AFTER INSERT ON tLoginLogout WHEN NEW.cId IS NULL BEGIN UPDATE tLoginLogout SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tLoginLogout) WHERE rowid = NEW.rowid; END;
 
-CREATE TABLE tOccupation (cId INT PRIMARY KEY, cName TEXT);
+CREATE TABLE tOccupation (cId INT PRIMARY KEY, cName TEXT, cDescription TEXT);
 CREATE TRIGGER tOccupation_NewId AFTER INSERT ON tOccupation WHEN NEW.cId IS NULL BEGIN UPDATE tOccupation SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tOccupation) WHERE rowid = NEW.rowid; END;
 
 CREATE TABLE tOrder (cId INT PRIMARY KEY, cOrderNumber INT, cSupplierId INT, cStatus TEXT, cOrderedDate DATETIME, cReceivedDate DATETIME, cInvoiceNumber TEXT, cNotes TEXT, cTotalPrice DOUBLE);

@@ -6,6 +6,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AccessRight
     /// Inherits       : Garrorio.Studio.Entity.Bases._AccessRight
     /// </summary>
+    [Serializable]
     public class AccessRight : Garrorio.Studio.Entity.Bases._AccessRight
     {
         /// <summary>

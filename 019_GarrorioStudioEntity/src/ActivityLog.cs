@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ActivityLog
     /// Inherits       : Garrorio.Studio.Entity.Bases._ActivityLog
     /// </summary>
+    [System.Serializable]
     public class ActivityLog : Garrorio.Studio.Entity.Bases._ActivityLog
     {
     }

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AmountInwardDetail
     /// Inherits       : Garrorio.Studio.Entity.Bases._AmountInwardDetail
     /// </summary>
+    [System.Serializable]
     public class AmountInwardDetail : Garrorio.Studio.Entity.Bases._AmountInwardDetail
     {
     }

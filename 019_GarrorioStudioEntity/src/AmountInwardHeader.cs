@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AmountInwardHeader
     /// Inherits       : Garrorio.Studio.Entity.Bases._AmountInwardHeader
     /// </summary>
+    [System.Serializable]
     public class AmountInwardHeader : Garrorio.Studio.Entity.Bases._AmountInwardHeader
     {
         /// <summary>

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AmountOutwardDetail
     /// Inherits       : Garrorio.Studio.Entity.Bases._AmountOutwardDetail
     /// </summary>
+    [System.Serializable]
     public class AmountOutwardDetail : Garrorio.Studio.Entity.Bases._AmountOutwardDetail
     {
     }

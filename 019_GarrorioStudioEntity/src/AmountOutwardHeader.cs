@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AmountOutwardHeader
     /// Inherits       : Garrorio.Studio.Entity.Bases._AmountOutwardHeader
     /// </summary>
+    [System.Serializable]
     public class AmountOutwardHeader : Garrorio.Studio.Entity.Bases._AmountOutwardHeader
     {
         /// <summary>

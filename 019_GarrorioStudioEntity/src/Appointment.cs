@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Appointment
     /// Inherits       : Garrorio.Studio.Entity.Bases._Appointment
     /// </summary>
+    [System.Serializable]
     public class Appointment : Garrorio.Studio.Entity.Bases._Appointment
     {
         private Client _Client;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AppointmentService
     /// Inherits       : Garrorio.Studio.Entity.Bases._AppointmentService
     /// </summary>
+    [System.Serializable]
     public class AppointmentService : Garrorio.Studio.Entity.Bases._AppointmentService
     {
         /// <summary>

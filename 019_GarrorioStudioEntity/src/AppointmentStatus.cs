@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : AppointmentStatus
     /// Inherits       : Garrorio.Studio.Entity.Bases._AppointmentStatus
     /// </summary>
+    [System.Serializable]
     public class AppointmentStatus : Garrorio.Studio.Entity.Bases._AppointmentStatus
     {
     }

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Attendance
     /// Inherits       : Garrorio.Studio.Entity.Bases._Attendance
     /// </summary>
+    [System.Serializable]
     public class Attendance : Garrorio.Studio.Entity.Bases._Attendance
     {
         private Employee _Employee;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : BankCode
     /// Inherits       : Garrorio.Studio.Entity.Bases._BankCode
     /// </summary>
+    [System.Serializable]
     public class BankCode : Garrorio.Studio.Entity.Bases._BankCode
     {
     }

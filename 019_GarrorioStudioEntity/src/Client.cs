@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Client
     /// Inherits       : Garrorio.Studio.Entity.Bases._Client
     /// </summary>
+    [System.Serializable]
     public class Client : Garrorio.Studio.Entity.Bases._Client
     {
         private Occupation _Occupation;

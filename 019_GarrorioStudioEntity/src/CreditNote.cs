@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : CreditNote
     /// Inherits       : Garrorio.Studio.Entity.Bases._CreditNote
     /// </summary>
+    [System.Serializable]
     public class CreditNote : Garrorio.Studio.Entity.Bases._CreditNote
     {
         private ProductSupplier _ProductSupplier;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : DbVersion
     /// Inherits       : Garrorio.Studio.Entity.Bases._DbVersion
     /// </summary>
+    [System.Serializable]
     public class DbVersion : Garrorio.Studio.Entity.Bases._DbVersion
     {
     }

@@ -22,6 +22,14 @@ namespace Garrorio.Studio.Entity
         }
 
         /// <summary>
+        /// The alias, as the stylist pickers and employee lists show it.
+        /// </summary>
+        public override string ToString()
+        {
+            return Alias ?? string.Empty;
+        }
+
+        /// <summary>
         /// True when a PIN has been set.
         /// </summary>
         public bool HasPIN

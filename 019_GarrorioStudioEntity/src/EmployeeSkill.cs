@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : EmployeeSkill
     /// Inherits       : Garrorio.Studio.Entity.Bases._EmployeeSkill
     /// </summary>
+    [System.Serializable]
     public class EmployeeSkill : Garrorio.Studio.Entity.Bases._EmployeeSkill
     {
         private Skill _Skill;

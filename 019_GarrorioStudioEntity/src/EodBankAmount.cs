@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : EodBankAmount
     /// Inherits       : Garrorio.Studio.Entity.Bases._EodBankAmount
     /// </summary>
+    [System.Serializable]
     public class EodBankAmount : Garrorio.Studio.Entity.Bases._EodBankAmount
     {
     }

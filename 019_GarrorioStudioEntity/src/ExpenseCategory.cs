@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ExpenseCategory
     /// Inherits       : Garrorio.Studio.Entity.Bases._ExpenseCategory
     /// </summary>
+    [System.Serializable]
     public class ExpenseCategory : Garrorio.Studio.Entity.Bases._ExpenseCategory
     {
     }

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ExpenseDetail
     /// Inherits       : Garrorio.Studio.Entity.Bases._ExpenseDetail
     /// </summary>
+    [System.Serializable]
     public class ExpenseDetail : Garrorio.Studio.Entity.Bases._ExpenseDetail
     {
         private ExpenseHeader _ExpenseHeader;

@@ -8,6 +8,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ExpenseHeader
     /// Inherits       : Garrorio.Studio.Entity.Bases._ExpenseHeader
     /// </summary>
+    [System.Serializable]
     public class ExpenseHeader : Garrorio.Studio.Entity.Bases._ExpenseHeader
     {
         private ProductSupplier _ProductSupplier;

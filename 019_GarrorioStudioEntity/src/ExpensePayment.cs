@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ExpensePayment
     /// Inherits       : Garrorio.Studio.Entity.Bases._ExpensePayment
     /// </summary>
+    [System.Serializable]
     public class ExpensePayment : Garrorio.Studio.Entity.Bases._ExpensePayment
     {
         private ProductSupplier _ProductSupplier;

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : GiftCertificate
     /// Inherits       : Garrorio.Studio.Entity.Bases._GiftCertificate
     /// </summary>
+    [System.Serializable]
     public class GiftCertificate : Garrorio.Studio.Entity.Bases._GiftCertificate
     {
         private Tax _Tax;

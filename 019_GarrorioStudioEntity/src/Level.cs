@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Level
     /// Inherits       : Garrorio.Studio.Entity.Bases._Level
     /// </summary>
+    [System.Serializable]
     public class Level : Garrorio.Studio.Entity.Bases._Level
     {
     }

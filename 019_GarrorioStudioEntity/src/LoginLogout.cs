@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : LoginLogout
     /// Inherits       : Garrorio.Studio.Entity.Bases._LoginLogout
     /// </summary>
+    [System.Serializable]
     public class LoginLogout : Garrorio.Studio.Entity.Bases._LoginLogout
     {
     }

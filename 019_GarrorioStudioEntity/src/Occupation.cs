@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Occupation
     /// Inherits       : Garrorio.Studio.Entity.Bases._Occupation
     /// </summary>
+    [System.Serializable]
     public class Occupation : Garrorio.Studio.Entity.Bases._Occupation
     {
     }

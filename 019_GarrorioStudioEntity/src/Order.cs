@@ -8,6 +8,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Order
     /// Inherits       : Garrorio.Studio.Entity.Bases._Order
     /// </summary>
+    [System.Serializable]
     public class Order : Garrorio.Studio.Entity.Bases._Order
     {
         private ProductSupplier _ProductSupplier;

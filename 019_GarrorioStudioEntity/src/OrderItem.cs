@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : OrderItem
     /// Inherits       : Garrorio.Studio.Entity.Bases._OrderItem
     /// </summary>
+    [System.Serializable]
     public class OrderItem : Garrorio.Studio.Entity.Bases._OrderItem
     {
         private Order _Order;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Package
     /// Inherits       : Garrorio.Studio.Entity.Bases._Package
     /// </summary>
+    [System.Serializable]
     public class Package : Garrorio.Studio.Entity.Bases._Package
     {
         public string PriceFormatted

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : PackageProduct
     /// Inherits       : Garrorio.Studio.Entity.Bases._PackageProduct
     /// </summary>
+    [System.Serializable]
     public class PackageProduct : Garrorio.Studio.Entity.Bases._PackageProduct
     {
     }

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : PackageService
     /// Inherits       : Garrorio.Studio.Entity.Bases._PackageService
     /// </summary>
+    [System.Serializable]
     public class PackageService : Garrorio.Studio.Entity.Bases._PackageService
     {
     }

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : PaymentType
     /// Inherits       : Garrorio.Studio.Entity.Bases._PaymentType
     /// </summary>
+    [System.Serializable]
     public class PaymentType : Garrorio.Studio.Entity.Bases._PaymentType
     {
     }

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Product
     /// Inherits       : Garrorio.Studio.Entity.Bases._Product
     /// </summary>
+    [System.Serializable]
     public class Product : Garrorio.Studio.Entity.Bases._Product
     {
         private ProductCategory _ProductCategory;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ProductCategory
     /// Inherits       : Garrorio.Studio.Entity.Bases._ProductCategory
     /// </summary>
+    [System.Serializable]
     public class ProductCategory : Garrorio.Studio.Entity.Bases._ProductCategory
     {
     }

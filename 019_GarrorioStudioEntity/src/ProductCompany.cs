@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ProductCompany
     /// Inherits       : Garrorio.Studio.Entity.Bases._ProductCompany
     /// </summary>
+    [System.Serializable]
     public class ProductCompany : Garrorio.Studio.Entity.Bases._ProductCompany
     {
     }

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ProductLine
     /// Inherits       : Garrorio.Studio.Entity.Bases._ProductLine
     /// </summary>
+    [System.Serializable]
     public class ProductLine : Garrorio.Studio.Entity.Bases._ProductLine
     {
     }

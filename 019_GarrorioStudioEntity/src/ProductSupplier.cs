@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ProductSupplier
     /// Inherits       : Garrorio.Studio.Entity.Bases._ProductSupplier
     /// </summary>
+    [System.Serializable]
     public class ProductSupplier : Garrorio.Studio.Entity.Bases._ProductSupplier
     {
         public string CurrentBalanceFormatted

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : RedeemGiftCertificate
     /// Inherits       : Garrorio.Studio.Entity.Bases._RedeemGiftCertificate
     /// </summary>
+    [System.Serializable]
     public class RedeemGiftCertificate : Garrorio.Studio.Entity.Bases._RedeemGiftCertificate
     {
         private SalesHeader _SalesHeader;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Resource
     /// Inherits       : Garrorio.Studio.Entity.Bases._Resource
     /// </summary>
+    [System.Serializable]
     public class Resource : Garrorio.Studio.Entity.Bases._Resource
     {
     }

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ResourceAllocation
     /// Inherits       : Garrorio.Studio.Entity.Bases._ResourceAllocation
     /// </summary>
+    [System.Serializable]
     public class ResourceAllocation : Garrorio.Studio.Entity.Bases._ResourceAllocation
     {
     }

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Roster
     /// Inherits       : Garrorio.Studio.Entity.Bases._Roster
     /// </summary>
+    [System.Serializable]
     public class Roster : Garrorio.Studio.Entity.Bases._Roster
     {
         private Employee _Employee;

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : SMSAppointment
     /// Inherits       : Garrorio.Studio.Entity.Bases._SMSAppointment
     /// </summary>
+    [System.Serializable]
     public class SMSAppointment : Garrorio.Studio.Entity.Bases._SMSAppointment
     {
         private Appointment _Appointment;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : SageConsolidation
     /// Inherits       : Garrorio.Studio.Entity.Bases._SageConsolidation
     /// </summary>
+    [System.Serializable]
     public class SageConsolidation : Garrorio.Studio.Entity.Bases._SageConsolidation
     {
     }

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : SageLog
     /// Inherits       : Garrorio.Studio.Entity.Bases._SageLog
     /// </summary>
+    [System.Serializable]
     public class SageLog : Garrorio.Studio.Entity.Bases._SageLog
     {
         private Employee _Employee;

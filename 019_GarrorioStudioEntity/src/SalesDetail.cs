@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : SalesDetail
     /// Inherits       : Garrorio.Studio.Entity.Bases._SalesDetail
     /// </summary>
+    [System.Serializable]
     public class SalesDetail : Garrorio.Studio.Entity.Bases._SalesDetail
     {
         private Employee _Employee;

@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : SalesHeader
     /// Inherits       : Garrorio.Studio.Entity.Bases._SalesHeader
     /// </summary>
+    [System.Serializable]
     public class SalesHeader : Garrorio.Studio.Entity.Bases._SalesHeader
     {
         private Client _Client;

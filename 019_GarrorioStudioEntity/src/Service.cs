@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Service
     /// Inherits       : Garrorio.Studio.Entity.Bases._Service
     /// </summary>
+    [System.Serializable]
     public class Service : Garrorio.Studio.Entity.Bases._Service
     {
         private ServiceCategory _ServiceCategory;

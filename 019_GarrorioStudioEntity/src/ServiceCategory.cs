@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ServiceCategory
     /// Inherits       : Garrorio.Studio.Entity.Bases._ServiceCategory
     /// </summary>
+    [System.Serializable]
     public class ServiceCategory : Garrorio.Studio.Entity.Bases._ServiceCategory
     {
     }

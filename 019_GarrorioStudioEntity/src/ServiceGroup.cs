@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : ServiceGroup
     /// Inherits       : Garrorio.Studio.Entity.Bases._ServiceGroup
     /// </summary>
+    [System.Serializable]
     public class ServiceGroup : Garrorio.Studio.Entity.Bases._ServiceGroup
     {
     }

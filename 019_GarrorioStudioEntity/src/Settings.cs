@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Settings
     /// Inherits       : Garrorio.Studio.Entity.Bases._Settings
     /// </summary>
+    [System.Serializable]
     public class Settings : Garrorio.Studio.Entity.Bases._Settings
     {
     }

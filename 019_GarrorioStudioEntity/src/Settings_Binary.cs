@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Settings_Binary
     /// Inherits       : Garrorio.Studio.Entity.Bases._Settings_Binary
     /// </summary>
+    [System.Serializable]
     public class Settings_Binary : Garrorio.Studio.Entity.Bases._Settings_Binary
     {
         public Settings_Binary()

@@ -6,6 +6,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Shift
     /// Inherits       : Garrorio.Studio.Entity.Bases._Shift
     /// </summary>
+    [System.Serializable]
     public class Shift : Garrorio.Studio.Entity.Bases._Shift
     {
         /// <summary>

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Skill
     /// Inherits       : Garrorio.Studio.Entity.Bases._Skill
     /// </summary>
+    [System.Serializable]
     public class Skill : Garrorio.Studio.Entity.Bases._Skill
     {
     }

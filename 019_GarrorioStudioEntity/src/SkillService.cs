@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : SkillService
     /// Inherits       : Garrorio.Studio.Entity.Bases._SkillService
     /// </summary>
+    [System.Serializable]
     public class SkillService : Garrorio.Studio.Entity.Bases._SkillService
     {
         private string _ServiceName;

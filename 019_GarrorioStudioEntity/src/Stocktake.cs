@@ -7,6 +7,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Stocktake
     /// Inherits       : Garrorio.Studio.Entity.Bases._Stocktake
     /// </summary>
+    [System.Serializable]
     public class Stocktake : Garrorio.Studio.Entity.Bases._Stocktake
     {
         private Employee _Employee;

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : StocktakeItem
     /// Inherits       : Garrorio.Studio.Entity.Bases._StocktakeItem
     /// </summary>
+    [System.Serializable]
     public class StocktakeItem : Garrorio.Studio.Entity.Bases._StocktakeItem
     {
     }

@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Tax
     /// Inherits       : Garrorio.Studio.Entity.Bases._Tax
     /// </summary>
+    [System.Serializable]
     public class Tax : Garrorio.Studio.Entity.Bases._Tax
     {
     }

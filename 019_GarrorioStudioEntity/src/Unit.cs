@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Unit
     /// Inherits       : Garrorio.Studio.Entity.Bases._Unit
     /// </summary>
+    [System.Serializable]
     public class Unit : Garrorio.Studio.Entity.Bases._Unit
     {
     }

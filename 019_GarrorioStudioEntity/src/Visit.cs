@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Visit
     /// Inherits       : Garrorio.Studio.Entity.Bases._Visit
     /// </summary>
+    [System.Serializable]
     public class Visit : Garrorio.Studio.Entity.Bases._Visit
     {
         /// <summary>

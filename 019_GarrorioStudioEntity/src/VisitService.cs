@@ -4,6 +4,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : VisitService
     /// Inherits       : Garrorio.Studio.Entity.Bases._VisitService
     /// </summary>
+    [System.Serializable]
     public class VisitService : Garrorio.Studio.Entity.Bases._VisitService
     {
     }

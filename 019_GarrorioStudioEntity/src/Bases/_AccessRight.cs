@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAccessRight
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tAccessRight")]
-    public class _AccessRight : BaseEntity
+    public class _AccessRight : StudioEntity
     {
         #region Membes
         private string _Action;

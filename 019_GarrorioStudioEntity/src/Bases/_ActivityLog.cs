@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tActivityLog
     /// </summary>
+    [Serializable]
     [TableAttribute("tActivityLog")]
-    public class _ActivityLog : BaseEntity
+    public class _ActivityLog : StudioEntity
     {
         #region Membes
         private string _Action;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAmountInwardDetail
     /// </summary>
+    [Serializable]
     [TableAttribute("tAmountInwardDetail")]
-    public class _AmountInwardDetail : BaseEntity
+    public class _AmountInwardDetail : StudioEntity
     {
         #region Membes
         private double _Amount;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAmountInwardHeader
     /// </summary>
+    [Serializable]
     [TableAttribute("tAmountInwardHeader")]
-    public class _AmountInwardHeader : BaseEntity
+    public class _AmountInwardHeader : StudioEntity
     {
         #region Membes
         private DateTime _CreatedOn;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAmountOutwardDetail
     /// </summary>
+    [Serializable]
     [TableAttribute("tAmountOutwardDetail")]
-    public class _AmountOutwardDetail : BaseEntity
+    public class _AmountOutwardDetail : StudioEntity
     {
         #region Membes
         private double _Amount;

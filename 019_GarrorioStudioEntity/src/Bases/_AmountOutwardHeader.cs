@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAmountOutwardHeader
     /// </summary>
+    [Serializable]
     [TableAttribute("tAmountOutwardHeader")]
-    public class _AmountOutwardHeader : BaseEntity
+    public class _AmountOutwardHeader : StudioEntity
     {
         #region Membes
         private DateTime _CreatedOn;

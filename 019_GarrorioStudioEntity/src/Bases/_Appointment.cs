@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAppointment
     /// </summary>
+    [Serializable]
     [TableAttribute("tAppointment")]
-    public class _Appointment : BaseEntity
+    public class _Appointment : StudioEntity
     {
         #region Membes
         private int? _ClientId;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAppointmentService
     /// </summary>
+    [Serializable]
     [TableAttribute("tAppointmentService")]
-    public class _AppointmentService : BaseEntity
+    public class _AppointmentService : StudioEntity
     {
         #region Membes
         private int _AppointmentId;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAppointmentStatus
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tAppointmentStatus")]
-    public class _AppointmentStatus : BaseEntity
+    public class _AppointmentStatus : StudioEntity
     {
         #region Membes
         private int _Id;

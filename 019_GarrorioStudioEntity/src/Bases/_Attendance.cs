@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tAttendance
     /// </summary>
+    [Serializable]
     [TableAttribute("tAttendance")]
-    public class _Attendance : BaseEntity
+    public class _Attendance : StudioEntity
     {
         #region Membes
         private int _Action;

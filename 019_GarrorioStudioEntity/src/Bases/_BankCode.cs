@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tBankCode
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tBankCode")]
-    public class _BankCode : BaseEntity
+    public class _BankCode : StudioEntity
     {
         #region Membes
         private string _Code;

@@ -10,27 +10,37 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tClient
     /// </summary>
+    [Serializable]
     [TableAttribute("tClient")]
-    public class _Client : BaseEntity
+    public class _Client : StudioEntity
     {
         #region Membes
-        private bool _Active;
+        private bool _Active = true;
         private string _AddressLine1;
         private string _AddressLine2;
+        private string _AgeGroup;
         private DateTime _DateOfBirth;
+        private string _Email;
+        private string _Fax;
         private string _FirstName;
+        private string _Gender;
         private string _HomePhone;
         private int _Id;
         private string _LastName;
+        private string _MaritalStatus;
         private string _Message;
         private string _MobilePhone;
         private int? _OccupationId;
         private int? _PreferredEmployeeId;
         private int? _ReferredByClientId;
+        private string _State;
+        private string _Suburb;
         private string _Title;
-        private string _Type;
+        private string _Type = "U";
         private string _UsageHistory;
         private string _WarningMessage;
+        private string _WorkPhone;
+        private string _Zip;
         #endregion
         #region Fields
         #region Client Fields
@@ -55,6 +65,13 @@ namespace Garrorio.Studio.Entity.Bases
           set{ _AddressLine2 = value;}
        }
 
+       [FieldAttribute("cAgeGroup")]
+       public string AgeGroup
+       {
+          get{ return _AgeGroup;}
+          set{ _AgeGroup = value;}
+       }
+
        [FieldAttribute("cDateOfBirth")]
        public DateTime DateOfBirth
        {
@@ -62,11 +79,32 @@ namespace Garrorio.Studio.Entity.Bases
           set{ _DateOfBirth = value;}
        }
 
+       [FieldAttribute("cEmail")]
+       public string Email
+       {
+          get{ return _Email;}
+          set{ _Email = value;}
+       }
+
+       [FieldAttribute("cFax")]
+       public string Fax
+       {
+          get{ return _Fax;}
+          set{ _Fax = value;}
+       }
+
        [FieldAttribute("cFirstName")]
        public string FirstName
        {
           get{ return _FirstName;}
           set{ _FirstName = value;}
+       }
+
+       [FieldAttribute("cGender")]
+       public string Gender
+       {
+          get{ return _Gender;}
+          set{ _Gender = value;}
        }
 
        [FieldAttribute("cHomePhone")]
@@ -88,6 +126,13 @@ namespace Garrorio.Studio.Entity.Bases
        {
           get{ return _LastName;}
           set{ _LastName = value;}
+       }
+
+       [FieldAttribute("cMaritalStatus")]
+       public string MaritalStatus
+       {
+          get{ return _MaritalStatus;}
+          set{ _MaritalStatus = value;}
        }
 
        [FieldAttribute("cMessage")]
@@ -125,6 +170,20 @@ namespace Garrorio.Studio.Entity.Bases
           set{ _ReferredByClientId = value;}
        }
 
+       [FieldAttribute("cState")]
+       public string State
+       {
+          get{ return _State;}
+          set{ _State = value;}
+       }
+
+       [FieldAttribute("cSuburb")]
+       public string Suburb
+       {
+          get{ return _Suburb;}
+          set{ _Suburb = value;}
+       }
+
        [FieldAttribute("cTitle")]
        public string Title
        {
@@ -151,6 +210,20 @@ namespace Garrorio.Studio.Entity.Bases
        {
           get{ return _WarningMessage;}
           set{ _WarningMessage = value;}
+       }
+
+       [FieldAttribute("cWorkPhone")]
+       public string WorkPhone
+       {
+          get{ return _WorkPhone;}
+          set{ _WorkPhone = value;}
+       }
+
+       [FieldAttribute("cZip")]
+       public string Zip
+       {
+          get{ return _Zip;}
+          set{ _Zip = value;}
        }
 
         #endregion

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tCreditNote
     /// </summary>
+    [Serializable]
     [TableAttribute("tCreditNote")]
-    public class _CreditNote : BaseEntity
+    public class _CreditNote : StudioEntity
     {
         #region Membes
         private string _Description;

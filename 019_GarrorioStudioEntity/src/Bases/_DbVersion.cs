@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tDbVersion
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tDbVersion")]
-    public class _DbVersion : BaseEntity
+    public class _DbVersion : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -12,10 +12,10 @@ namespace Garrorio.Studio.Entity.Bases
     /// </summary>
     [Serializable]
     [TableAttribute("tEmployee")]
-    public class _Employee : BaseEntity
+    public class _Employee : StudioEntity
     {
         #region Membes
-        private bool _Active;
+        private bool _Active = true;
         private string _Alias;
         private double _BasicSalary;
         private string _FirstName;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tEmployeeSkill
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tEmployeeSkill")]
-    public class _EmployeeSkill : BaseEntity
+    public class _EmployeeSkill : StudioEntity
     {
         #region Membes
         private int _EmployeeId;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tEodBankAmount
     /// </summary>
+    [Serializable]
     [TableAttribute("tEodBankAmount")]
-    public class _EodBankAmount : BaseEntity
+    public class _EodBankAmount : StudioEntity
     {
         #region Membes
         private double _Amount;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tExpenseCategory
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tExpenseCategory")]
-    public class _ExpenseCategory : BaseEntity
+    public class _ExpenseCategory : StudioEntity
     {
         #region Membes
         private string _Description;

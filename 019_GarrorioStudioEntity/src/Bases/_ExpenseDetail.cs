@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tExpenseDetail
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tExpenseDetail")]
-    public class _ExpenseDetail : BaseEntity
+    public class _ExpenseDetail : StudioEntity
     {
         #region Membes
         private string _Description;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tExpenseHeader
     /// </summary>
+    [Serializable]
     [TableAttribute("tExpenseHeader")]
-    public class _ExpenseHeader : BaseEntity
+    public class _ExpenseHeader : StudioEntity
     {
         #region Membes
         private string _Description;

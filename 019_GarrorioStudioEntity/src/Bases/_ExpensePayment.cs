@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tExpensePayment
     /// </summary>
+    [Serializable]
     [TableAttribute("tExpensePayment")]
-    public class _ExpensePayment : BaseEntity
+    public class _ExpensePayment : StudioEntity
     {
         #region Membes
         private double _Amount;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tGiftCertificate
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tGiftCertificate")]
-    public class _GiftCertificate : BaseEntity
+    public class _GiftCertificate : StudioEntity
     {
         #region Membes
         private bool _Active;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tLevel
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tLevel")]
-    public class _Level : BaseEntity
+    public class _Level : StudioEntity
     {
         #region Membes
         private string _Description;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tLoginLogout
     /// </summary>
+    [Serializable]
     [TableAttribute("tLoginLogout")]
-    public class _LoginLogout : BaseEntity
+    public class _LoginLogout : StudioEntity
     {
         #region Membes
         private int _EmployeeId;

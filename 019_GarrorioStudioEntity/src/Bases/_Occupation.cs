@@ -9,15 +9,24 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tOccupation
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tOccupation")]
-    public class _Occupation : BaseEntity
+    public class _Occupation : StudioEntity
     {
         #region Membes
+        private string _Description;
         private int _Id;
         private string _Name;
         #endregion
         #region Fields
         #region Occupation Fields
+       [FieldAttribute("cDescription")]
+       public string Description
+       {
+          get{ return _Description;}
+          set{ _Description = value;}
+       }
+
        [FieldAttribute("cId")]
        public int Id
        {

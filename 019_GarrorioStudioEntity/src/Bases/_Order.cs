@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tOrder
     /// </summary>
+    [Serializable]
     [TableAttribute("tOrder")]
-    public class _Order : BaseEntity
+    public class _Order : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tOrderItem
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tOrderItem")]
-    public class _OrderItem : BaseEntity
+    public class _OrderItem : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tPackage
     /// </summary>
+    [Serializable]
     [TableAttribute("tPackage")]
-    public class _Package : BaseEntity
+    public class _Package : StudioEntity
     {
         #region Membes
         private DateTime _ExpiryDate;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tPackageProduct
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tPackageProduct")]
-    public class _PackageProduct : BaseEntity
+    public class _PackageProduct : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tPackageService
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tPackageService")]
-    public class _PackageService : BaseEntity
+    public class _PackageService : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tPaymentType
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tPaymentType")]
-    public class _PaymentType : BaseEntity
+    public class _PaymentType : StudioEntity
     {
         #region Membes
         private int _Id;

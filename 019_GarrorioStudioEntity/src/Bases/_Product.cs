@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tProduct
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tProduct")]
-    public class _Product : BaseEntity
+    public class _Product : StudioEntity
     {
         #region Membes
         private string _Barcode;

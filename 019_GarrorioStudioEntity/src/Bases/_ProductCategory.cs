@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tProductCategory
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tProductCategory")]
-    public class _ProductCategory : BaseEntity
+    public class _ProductCategory : StudioEntity
     {
         #region Membes
         private int _Id;

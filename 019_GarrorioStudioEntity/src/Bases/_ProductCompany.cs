@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tProductCompany
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tProductCompany")]
-    public class _ProductCompany : BaseEntity
+    public class _ProductCompany : StudioEntity
     {
         #region Membes
         private string _Address;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tProductLine
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tProductLine")]
-    public class _ProductLine : BaseEntity
+    public class _ProductLine : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tProductSupplier
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tProductSupplier")]
-    public class _ProductSupplier : BaseEntity
+    public class _ProductSupplier : StudioEntity
     {
         #region Membes
         private string _AccountReferenceCode;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tRedeemGiftCertificate
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tRedeemGiftCertificate")]
-    public class _RedeemGiftCertificate : BaseEntity
+    public class _RedeemGiftCertificate : StudioEntity
     {
         #region Membes
         private double _Amount;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tResource
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tResource")]
-    public class _Resource : BaseEntity
+    public class _Resource : StudioEntity
     {
         #region Membes
         private bool _Active;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tResourceAllocation
     /// </summary>
+    [Serializable]
     [TableAttribute("tResourceAllocation")]
-    public class _ResourceAllocation : BaseEntity
+    public class _ResourceAllocation : StudioEntity
     {
         #region Membes
         private DateTime _Date;

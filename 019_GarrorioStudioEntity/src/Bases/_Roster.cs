@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tRoster
     /// </summary>
+    [Serializable]
     [TableAttribute("tRoster")]
-    public class _Roster : BaseEntity
+    public class _Roster : StudioEntity
     {
         #region Membes
         private DateTime _Date;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSMSAppointment
     /// </summary>
+    [Serializable]
     [TableAttribute("tSMSAppointment")]
-    public class _SMSAppointment : BaseEntity
+    public class _SMSAppointment : StudioEntity
     {
         #region Membes
         private int _AppointmentId;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSageConsolidation
     /// </summary>
+    [Serializable]
     [TableAttribute("tSageConsolidation")]
-    public class _SageConsolidation : BaseEntity
+    public class _SageConsolidation : StudioEntity
     {
         #region Membes
         private double _ClosingBalance;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSageLog
     /// </summary>
+    [Serializable]
     [TableAttribute("tSageLog")]
-    public class _SageLog : BaseEntity
+    public class _SageLog : StudioEntity
     {
         #region Membes
         private double _ClosingBalance;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSalesDetail
     /// </summary>
+    [Serializable]
     [TableAttribute("tSalesDetail")]
-    public class _SalesDetail : BaseEntity
+    public class _SalesDetail : StudioEntity
     {
         #region Membes
         private int _AppointmentServiceId;

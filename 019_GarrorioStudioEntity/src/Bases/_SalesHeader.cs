@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSalesHeader
     /// </summary>
+    [Serializable]
     [TableAttribute("tSalesHeader")]
-    public class _SalesHeader : BaseEntity
+    public class _SalesHeader : StudioEntity
     {
         #region Membes
         private int? _AmountInwardHeaderId;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tService
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tService")]
-    public class _Service : BaseEntity
+    public class _Service : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tServiceCategory
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tServiceCategory")]
-    public class _ServiceCategory : BaseEntity
+    public class _ServiceCategory : StudioEntity
     {
         #region Membes
         private string _Description;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tServiceGroup
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tServiceGroup")]
-    public class _ServiceGroup : BaseEntity
+    public class _ServiceGroup : StudioEntity
     {
         #region Membes
         private int _Id;

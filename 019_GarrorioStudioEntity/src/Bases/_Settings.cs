@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSettings
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tSettings")]
-    public class _Settings : BaseEntity
+    public class _Settings : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSettings_Binary
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tSettings_Binary")]
-    public class _Settings_Binary : BaseEntity
+    public class _Settings_Binary : StudioEntity
     {
         #region Membes
         private int _Id;

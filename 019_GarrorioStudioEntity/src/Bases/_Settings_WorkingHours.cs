@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSettings_WorkingHours
     /// </summary>
+    [Serializable]
     [TableAttribute("tSettings_WorkingHours")]
-    public class _Settings_WorkingHours : BaseEntity
+    public class _Settings_WorkingHours : StudioEntity
     {
         #region Membes
         private int _DayOfWeek;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tShift
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tShift")]
-    public class _Shift : BaseEntity
+    public class _Shift : StudioEntity
     {
         #region Membes
         private int _BackColorArgb;

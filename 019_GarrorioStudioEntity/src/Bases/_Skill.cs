@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSkill
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tSkill")]
-    public class _Skill : BaseEntity
+    public class _Skill : StudioEntity
     {
         #region Membes
         private string _Description;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tSkillService
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tSkillService")]
-    public class _SkillService : BaseEntity
+    public class _SkillService : StudioEntity
     {
         #region Membes
         private int _Id;

@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tStocktake
     /// </summary>
+    [Serializable]
     [TableAttribute("tStocktake")]
-    public class _Stocktake : BaseEntity
+    public class _Stocktake : StudioEntity
     {
         #region Membes
         private string _Description;

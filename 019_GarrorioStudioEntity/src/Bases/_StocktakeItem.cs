@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tStocktakeItem
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tStocktakeItem")]
-    public class _StocktakeItem : BaseEntity
+    public class _StocktakeItem : StudioEntity
     {
         #region Membes
         private int _Id;

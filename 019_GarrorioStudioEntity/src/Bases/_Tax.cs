@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tTax
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tTax")]
-    public class _Tax : BaseEntity
+    public class _Tax : StudioEntity
     {
         #region Membes
         private int _Id;

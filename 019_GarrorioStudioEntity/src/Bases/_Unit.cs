@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tUnit
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tUnit")]
-    public class _Unit : BaseEntity
+    public class _Unit : StudioEntity
     {
         #region Membes
         private int _Id;

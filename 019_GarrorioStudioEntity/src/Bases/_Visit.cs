@@ -10,8 +10,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tVisit
     /// </summary>
+    [Serializable]
     [TableAttribute("tVisit")]
-    public class _Visit : BaseEntity
+    public class _Visit : StudioEntity
     {
         #region Membes
         private int? _AppointmentId;

@@ -9,8 +9,9 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tVisitService
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tVisitService")]
-    public class _VisitService : BaseEntity
+    public class _VisitService : StudioEntity
     {
         #region Membes
         private int _Duration;

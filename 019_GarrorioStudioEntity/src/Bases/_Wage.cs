@@ -12,7 +12,7 @@ namespace Garrorio.Studio.Entity.Bases
     /// </summary>
     [Serializable]
     [TableAttribute("tWage")]
-    public class _Wage : BaseEntity
+    public class _Wage : StudioEntity
     {
         #region Membes
         private double _AmountPaid;
