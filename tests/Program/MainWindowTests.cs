@@ -34,6 +34,17 @@ namespace Garrorio.Studio.Tests.Program
                 main.Show();
                 Application.DoEvents();
             }
+            // Other tests hand the static hosts and the data access to databases of their own;
+            // the program's are put back as AppUtils and DbManager set them.
+            Draroria.Empire.Utility.GeneralUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.UI.UIUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.BusinessLogic.BLUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Extension.PluginManager.ConfigUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Stock.StockUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Employees.EmployeeUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Reports.ReportUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.DataAccess.DA.GetInstance().Session = GlobalUtils.GetSession();
+            Garrorio.Studio.DataAccess.DAFactory.SetFactory(Garrorio.Studio.DataAccess.DA.GetInstance());
             return main;
         }
 
