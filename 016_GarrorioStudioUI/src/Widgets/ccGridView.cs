@@ -371,6 +371,11 @@ namespace Garrorio.Studio.UI.Widgets
             }
 
             EnsureMinimumRows(list);
+            // .NET makes the first row current once rows are added; Mono does not before the grid
+            // is shown, so it is made current here.
+            if (CurrentCell == null && Rows.Count > 0)
+                foreach (DataGridViewCell cell in Rows[0].Cells)
+                    if (cell.Visible) { CurrentCell = cell; break; }
         }
     
         private void RefreshRow(DataGridViewRow row, object entity)
@@ -460,6 +465,10 @@ namespace Garrorio.Studio.UI.Widgets
 
         private void CellClickEvent(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono raises CellClick before it selects the clicked row (.NET after), so the row is
+            // selected here, before this and any later click handler reads the selection.
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Rows[e.RowIndex].Selected)
+                CurrentCell = this[e.ColumnIndex, e.RowIndex];
             if (this.GridMode == GridMode.View) return;
 
             if (List != null)

@@ -85,11 +85,11 @@ namespace Garrorio.Studio.Employees.Rosters
             this.rosterView.BorderType = Garrorio.Studio.UI.Widgets.BorderType.None;
             this.rosterView.BorderWidth = 4;
             this.rosterView.Caption = "";
-            this.rosterView.DayHeaderHeight = 15;
-            this.rosterView.DayHeaderWidth = 35;
+            this.rosterView.DayHeaderHeight = 25;
+            this.rosterView.DayHeaderWidth = 100;
             this.rosterView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rosterView.EmployeeHeaderHeight = 30;
-            this.rosterView.EmployeeHeaderWidth = 45;
+            this.rosterView.EmployeeHeaderHeight = 100;
+            this.rosterView.EmployeeHeaderWidth = 110;
             this.rosterView.Location = new System.Drawing.Point(4, 4);
             this.rosterView.Name = "rosterView";
             this.rosterView.Size = new System.Drawing.Size(789, 393);

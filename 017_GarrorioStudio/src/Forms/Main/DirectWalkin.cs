@@ -41,10 +41,11 @@ namespace Garrorio.Studio.Forms.Main
             // are copied.
             FindService();
             // get the dynamic identifier. ex. Image from the camera
+            // A typed identifier is shown as the name: the Identifier columns hold images only.
             if (v.IdentifierType == (int)WalkinIdentifierType.FreeHand)
                 DynamicIdentifier = v.IdentifierImage.GetImageFromBytes();
             else
-                DynamicIdentifier = v.IdentifierText;
+                Name = v.IdentifierText;
         }
 
         public override object DynamicIdentifier

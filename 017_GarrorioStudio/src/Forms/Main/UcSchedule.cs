@@ -374,7 +374,7 @@ namespace Garrorio.Studio.Forms.Main
             this.dgHeader.Size = new System.Drawing.Size(868, 124);
             this.dgHeader.TabIndex = 8;
             this.dgHeader.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgHeader_CellPainting);
-            this.dgHeader.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgHeader_CellClick);
+            this.dgHeader.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgHeader_MouseClick);
             // 
             // dgTime
             // 
@@ -1140,6 +1140,7 @@ namespace Garrorio.Studio.Forms.Main
                             RequestData(ScheduleDate, true);
                     }
                     break;
+                case ScheduleItemStatusEnumeration.Confirmed:
                 case ScheduleItemStatusEnumeration.NotCome:
                     UpdateAppointmentStatus(item);
                     break;
@@ -1148,6 +1149,8 @@ namespace Garrorio.Studio.Forms.Main
                     break;
                 case ScheduleItemStatusEnumeration.UndoCheckOut:
                     UndoCheckOut(item);
+                    if (RequestData != null)
+                        RequestData(ScheduleDate, true);
                     break;
                 default:
                     break;
@@ -1240,6 +1243,14 @@ namespace Garrorio.Studio.Forms.Main
                                 RequestData(ScheduleDate, true);
                     }
             }
+        }
+        /// <summary>
+        /// Mono raises no CellClick for a row-header cell, so the click is hit-tested here.
+        /// </summary>
+        private void dgHeader_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dgHeader.HitTest(e.X, e.Y);
+            dgHeader_CellClick(sender, new DataGridViewCellEventArgs(hit.ColumnIndex, hit.RowIndex));
         }
         private void dgHeader_CellClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -44,10 +44,10 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
         private AppointmentDA appDA = new AppointmentDA(GlobalUtils.GetSession());
         private SalesBL salesBL = new SalesBL();
         private ccGradientPanel HeadingPanel = new ccGradientPanel();
-        private ccPanelThemedLabel SizingPanel = new ccPanelThemedLabel();
+        private ccPanelThemedLabel SizingPanel = new StatusLabel();
         private Panel HeadPanel = new Panel();
         private ccButton ButtonPanel = new ccButton();
-        private ccPanelThemedLabel lblServiceName = new ccPanelThemedLabel();
+        private ccPanelThemedLabel lblServiceName = new StatusLabel();
 
         private DataGridView DviewHeader;
         private DataGridView DviewParent;
@@ -116,6 +116,16 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
         #endregion
 
         #region Properties
+
+        /// <summary>
+        /// A booking keeps the theme SetColor gave it, so applying the scheme leaves its status
+        /// colour in place and the scheme's shared panel theme is never changed through it.
+        /// </summary>
+        public override Theme Theme
+        {
+            get { return theme; }
+            set { }
+        }
 
         public ScheduleItemStatusEnumeration Status
         {
@@ -384,11 +394,13 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
 
         /// <summary>
         /// The status colour goes into the glow colour for glassy themes, or into the first
-        /// gradient colour otherwise. The theme's drawing type is read again each time, so a theme
-        /// switch is picked up on the next status change.
+        /// gradient colour otherwise, of the booking's own copy of the panel theme. The theme's
+        /// drawing type is read again each time, so a theme switch is picked up on the next
+        /// status change.
         /// </summary>
         private void SetColor(Color color)
         {
+            theme = new ThemeUtils().CreateThemeFrom(GlobalUtils.GetThemeManager().CurrentTheme.GetPanelTheme());
             Theme.BackgroundDrawingType = GlobalUtils.GetThemeManager().CurrentTheme.GetPanelTheme().BackgroundDrawingType;
 
             if (Theme.BackgroundDrawingType == ThemeDrawType.Glassy)
@@ -448,7 +460,8 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                 HeadingPanel.Caption = this.ClientName;
             // A cell that is on screen gives its exact rectangle. Otherwise the position is
             // estimated from the size of the first column and first row, relative to the first
-            // displayed row. This can put the item outside the visible area.
+            // displayed row. This can put the item outside the visible area. (Mono reports no
+            // cell as displayed and keeps FirstDisplayedCell null, so it always estimates.)
             if (DviewParent[CellColumnIndex, CellRowIndex].Displayed)
             {
                 Rectangle cellRect = DviewParent.GetCellDisplayRectangle(CellColumnIndex, CellRowIndex, false);
@@ -460,7 +473,7 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
             }
             else
             {
-                int positionRow = CellRowIndex - DviewParent.FirstDisplayedCell.RowIndex;
+                int positionRow = CellRowIndex - DviewParent.FirstDisplayedScrollingRowIndex;
                 int positionY = DviewParent.Rows[0].Height * positionRow;                
                 int positionX = DviewParent.Columns[0].Width * CellColumnIndex;
                 Location = new Point(positionX, positionY);
@@ -586,6 +599,8 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
 
         private void mnuSchedule_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            // The menu is closed before acting, so it is not left open behind a dialog.
+            mnuSchedule.Close();
             switch (e.ClickedItem.Name)
             {
                 case "mnuHeading":
@@ -645,9 +660,9 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                     if (this.CanUndoCheckOut())
                         if (GlobalUtils.Confirm("Undo CheckOut?"))
                         {
-                            // Undoing a checkout sets the status to Deleted and raises
-                            // StatusChanged. The handler is left to act on that status.
-                            Status = ScheduleItemStatusEnumeration.Deleted;
+                            // Undoing a checkout sets the status to UndoCheckOut and raises
+                            // StatusChanged, whose handler undoes the checkout.
+                            Status = ScheduleItemStatusEnumeration.UndoCheckOut;
                             if (StatusChanged != null) StatusChanged(this);
                         }
                     
@@ -911,6 +926,19 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
             // HeadPanel is added last so that, with Windows Forms docking, it claims the top strip
             // first. The label then fills what remains above the bottom sizing strip.
             this.Controls.Add(HeadPanel);
+        }
+
+        /// <summary>
+        /// The body and the bottom strip of a booking are painted in the booking's theme, which
+        /// carries its status colour, rather than in the panel theme the scheme gives them.
+        /// </summary>
+        private class StatusLabel : ccPanelThemedLabel
+        {
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                theme = (Parent as ccGradientPanel).Theme;
+                base.OnPaint(e);
+            }
         }
     }
 }
