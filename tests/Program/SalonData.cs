@@ -8,7 +8,6 @@ using Garrorio.Studio.BusinessLogic.Cache;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Forms.Main;
-using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Dialogs;
 using RalriNix;
 
@@ -29,12 +28,9 @@ namespace Garrorio.Studio.Tests.Program
 
         public SalonData()
         {
-            frmMain main = (frmMain)typeof(MainWindowTests).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            MainWindowTests.Main();
             formsBefore = Application.OpenForms.Cast<Form>().ToArray();
-            // Other tests give the UI library and the business logic hosts of their own, and the
-            // roster cache may still hold one's closed session: the program's are put back.
-            UIUtils.SetInteractBackInterface(main);
-            BLUtils.SetInteractBackInterface(main);
+            // The roster cache may still hold another test's closed session.
             typeof(RosterCache).GetField("rosterda", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             RosterCache.SetDirty();
             Session = GlobalUtils.GetSession();
