@@ -29,8 +29,8 @@ namespace Garrorio.Studio.BusinessLogic
             new OrderDA(BLUtils.GetSession()).Insert(order);
             DeleteOrderItemsAndInsert(order, ItemsList);
             
-            // Every save made while the status is Received adds the item quantities to stock, so
-            // saving the same received order twice adds them twice.
+            // An order saved with the status Received adds its item quantities to stock. The order
+            // form saves an order it opened as received without UpdateOrder, so that is done once.
             if (order.Status == OrderConstants.Status_Received)
                 UpdateCurrentStockOfOrder(order);
             return true;

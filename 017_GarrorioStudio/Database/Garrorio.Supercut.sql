@@ -170,7 +170,7 @@ CREATE TRIGGER tSkillService_NewId AFTER INSERT ON tSkillService WHEN NEW.cId IS
 CREATE TABLE tStocktake (cId INT PRIMARY KEY, cEmployeeId INT, cTakenOn DATETIME, cDescription TEXT);
 CREATE TRIGGER tStocktake_NewId AFTER INSERT ON tStocktake WHEN NEW.cId IS NULL BEGIN UPDATE tStocktake SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tStocktake) WHERE rowid = NEW.rowid; END;
 
-CREATE TABLE tStocktakeItem (cId INT PRIMARY KEY, cStocktakeId INT, cProductId INT);
+CREATE TABLE tStocktakeItem (cId INT PRIMARY KEY, cStocktakeId INT, cProductId INT, cRecordedQuantity DOUBLE, cCountedQuantity DOUBLE);
 CREATE TRIGGER tStocktakeItem_NewId AFTER INSERT ON tStocktakeItem WHEN NEW.cId IS NULL BEGIN UPDATE tStocktakeItem SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tStocktakeItem) WHERE rowid = NEW.rowid; END;
 
 CREATE TABLE tTax (cId INT PRIMARY KEY, cName TEXT, cRate DOUBLE, cIsDefault BIT, cReferenceId INT);
@@ -235,6 +235,11 @@ INSERT INTO tShift (cId, cName, cShiftType, cBackColorArgb, cTextColorArgb) VALU
 INSERT INTO tShift (cId, cName, cShiftType, cBackColorArgb, cTextColorArgb) VALUES (2, 'Annual Leave', 2, -256, -16777216);
 INSERT INTO tShift (cId, cName, cShiftType, cBackColorArgb, cTextColorArgb) VALUES (3, 'Sick Leave', 3, -32640, -16777216);
 INSERT INTO tDbVersion (cId, cVersion) VALUES (1, 1);
+-- UK VAT rates a salon starts with; the standard rate is the default. ReferenceId is the Sage tax
+-- code the consolidation posts with (T1 standard, T5 reduced, T0 zero rated).
+INSERT INTO tTax (cId, cName, cRate, cIsDefault, cReferenceId) VALUES (1, 'Standard 20%', 20, 1, 1);
+INSERT INTO tTax (cId, cName, cRate, cIsDefault, cReferenceId) VALUES (2, 'Reduced 5%', 5, 0, 5);
+INSERT INTO tTax (cId, cName, cRate, cIsDefault, cReferenceId) VALUES (3, 'Zero rated', 0, 0, 0);
 -- Settings groups (011 Extension: SettingsUtils.LoadFromDb), one row per SettingsKey with the
 -- group's default, so a new database opens with settings. Booleans written through
 -- GeneralUtils.BoolToString are '1'/'0'; the printout reminder is bool text. SMS is off and its

@@ -19,6 +19,7 @@ namespace Garrorio.Studio.Entity
         {
             get
             {
+                if (SupplierId == 0) return null;
                 if (_ProductSupplier == null || _ProductSupplier.Id != SupplierId)
                     _ProductSupplier = new BaseDA<ProductSupplier>(Session).GetById(SupplierId);
                 return _ProductSupplier;

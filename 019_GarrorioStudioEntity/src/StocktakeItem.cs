@@ -6,5 +6,12 @@ namespace Garrorio.Studio.Entity
     /// </summary>
     public class StocktakeItem : Garrorio.Studio.Entity.Bases._StocktakeItem
     {
+        /// <summary>
+        /// The counted product's name, for the Stock Take report.
+        /// </summary>
+        public string ProductName
+        {
+            get { return new RalriNix.BaseDA<Product>(Session).GetById(ProductId).Name; }
+        }
     }
 }

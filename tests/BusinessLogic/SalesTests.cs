@@ -44,17 +44,14 @@ namespace Garrorio.Studio.Tests.BusinessLogic
         {
             using (BLTestContext ctx = new BLTestContext())
             {
-                TaxDA taxes = new TaxDA(ctx.Session);
-                taxes.Insert(new Tax { Name = "Zero", Rate = 0 });
-                Tax vat = new Tax { Name = "VAT", Rate = 15, IsDefault = true };
-                taxes.Insert(vat);
+                Tax vat = new TaxDA(ctx.Session).GetAll().Cast<Tax>().Single(t => t.IsDefault);
                 TaxUtils taxUtils = new TaxUtils();
                 ComboBox combo = new ComboBox();
                 taxUtils.RefreshCombo(combo);
                 Assert.Equal(vat.Id, taxUtils.GetSelectedTax(combo).Id);
-                Assert.Equal(100, taxUtils.GetNetAmount(115, vat.Rate), 6);
-                Assert.Equal(115, BLUtils.GetTaxedAmount(100, vat.Rate), 6);
-                Assert.Equal(30, new SalesBL().GetTaxAmount(200, vat.Rate), 6);
+                Assert.Equal(100, taxUtils.GetNetAmount(120, vat.Rate), 6);
+                Assert.Equal(120, BLUtils.GetTaxedAmount(100, vat.Rate), 6);
+                Assert.Equal(40, new SalesBL().GetTaxAmount(200, vat.Rate), 6);
 
                 Client anna = AppointmentTests.NewClient(ctx, "Anna");
                 SalesHeader pending = new SalesBL().CheckAndCreateSalesHeaderEntry(anna, null, SalesHeaderTransactionType.Sale);

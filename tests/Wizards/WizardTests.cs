@@ -71,7 +71,6 @@ namespace Garrorio.Studio.Tests.Wizards
                 new ProductSupplierDA(ctx.Session).Insert(supplier);
                 ExpenseCategory stock = new ExpenseCategory { Name = "Stock" };
                 new ExpenseCategoryDA(ctx.Session).Insert(stock);
-                new TaxDA(ctx.Session).Insert(new Tax { Name = "VAT", Rate = 15, IsDefault = true });
                 DateTime invoiced = new DateTime(2024, 5, 6);
                 wizard.Execute();
 
@@ -85,12 +84,12 @@ namespace Garrorio.Studio.Tests.Wizards
                 wizard.Next();
                 Shown<ExpenseAmountControl>(wizard).txtNetAmount.Text = "100";
                 wizard.Next();
-                Assert.Equal(GeneralUtils.FormatCurrency(115), Shown<TaxControl>(wizard).lblTotalAmount.Caption);
+                Assert.Equal(GeneralUtils.FormatCurrency(120), Shown<TaxControl>(wizard).lblTotalAmount.Caption);
                 wizard.Next();
                 Assert.True(Shown<HasPaymentControl>(wizard).rbtYes.Checked);
                 wizard.Next();
                 Shown<PaymentDetailsControl>(wizard).txtCashAmount.Text = "50";
-                Shown<PaymentDetailsControl>(wizard).txtBankAmount.Text = "65";
+                Shown<PaymentDetailsControl>(wizard).txtBankAmount.Text = "70";
                 wizard.Next();
                 Shown<StartControl>(wizard).rbtBank.Checked = true;
                 wizard.Next();
@@ -101,7 +100,7 @@ namespace Garrorio.Studio.Tests.Wizards
                 wizard.Next();
 
                 FinishControl summary = Shown<FinishControl>(wizard);
-                Assert.Equal(GeneralUtils.FormatCurrency(115), summary.lblExpensesTotal.Caption);
+                Assert.Equal(GeneralUtils.FormatCurrency(120), summary.lblExpensesTotal.Caption);
                 Assert.Equal(GeneralUtils.FormatCurrency(200), summary.lblBankTotal.Caption);
                 Assert.Equal("Bank Transfers:  1", summary.lblCount.Caption);
                 Assert.True(wizard.Finish());
@@ -109,9 +108,9 @@ namespace Garrorio.Studio.Tests.Wizards
                 ExpenseHeader header = (ExpenseHeader)new ExpenseHeaderDA(ctx.Session).GetAll().Cast<ExpenseHeader>().Single();
                 Assert.Equal(new object[] { "INV-7", invoiced, supplier.Id, stock.Id }, new object[] { header.ReferenceNumber, header.InvoiceDate, header.ProductSupplierId, header.ExpenseCategoryId });
                 ExpenseDetail detail = new ExpenseDetailDA(ctx.Session).GetAll().Cast<ExpenseDetail>().Single();
-                Assert.Equal(new[] { 100.0, 15.0 }, new[] { detail.NetAmount, detail.TaxAmount });
+                Assert.Equal(new[] { 100.0, 20.0 }, new[] { detail.NetAmount, detail.TaxAmount });
                 Assert.Equal(header.Id, detail.ExpenseHeaderId);
-                Assert.Equal(new[] { "Cash 50", "Bank 65" }, new ExpensePaymentDA(ctx.Session).GetAll().Cast<ExpensePayment>().Select(p => p.PaymentTypeEnum + " " + p.Amount));
+                Assert.Equal(new[] { "Cash 50", "Bank 70" }, new ExpensePaymentDA(ctx.Session).GetAll().Cast<ExpensePayment>().Select(p => p.PaymentTypeEnum + " " + p.Amount));
                 Assert.Equal(0, new ProductSupplierDA(ctx.Session).GetById(supplier.Id).CurrentBalance, 6);
                 Assert.Equal(200, new EodBankAmountDA(ctx.Session).GetAmountByDate(invoiced));
             }

@@ -172,12 +172,12 @@ namespace Garrorio.Studio.UI.Forms
 		/// <summary>
 		/// Tips raise the amount due and the discount lowers it. For example, total 100, tips 5,
 		/// discount 10 and cash 50 give 45. The result goes negative once more has been received
-		/// than is due.
+		/// than is due. It is in whole pence, so 17.99 less 15 and 2.99 is 0, not 1.8e-15.
 		/// </summary>
 		private double GetOutstandingAmount()
 		{
-			return GetTransactionTotal() + Tips - Discount
-				 - CashPayment - ChequePayment - CardPayment - GiftCertPayment;
+			return Math.Round(GetTransactionTotal() + Tips - Discount
+				 - CashPayment - ChequePayment - CardPayment - GiftCertPayment, 2);
 		}
 
 		protected virtual double GetTaxTotal()

@@ -16,7 +16,7 @@ namespace Garrorio.Studio.Entity.Bases
         #region Membes
         private double _Amount;
         private int? _CreditNoteId;
-        private DateTime _Date;
+        private DateTime _Date = DateTime.Today;
         private string _Description;
         private int _ExpenseCategoryId;
         private int? _ExpenseId;

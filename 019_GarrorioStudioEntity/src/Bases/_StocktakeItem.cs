@@ -16,6 +16,8 @@ namespace Garrorio.Studio.Entity.Bases
         private int _Id;
         private int _ProductId;
         private int _StocktakeId;
+        private double _RecordedQuantity;
+        private double _CountedQuantity;
         #endregion
         #region Fields
         #region StocktakeItem Fields
@@ -38,6 +40,20 @@ namespace Garrorio.Studio.Entity.Bases
        {
           get{ return _StocktakeId;}
           set{ _StocktakeId = value;}
+       }
+
+       [FieldAttribute("cRecordedQuantity")]
+       public double RecordedQuantity
+       {
+          get{ return _RecordedQuantity;}
+          set{ _RecordedQuantity = value;}
+       }
+
+       [FieldAttribute("cCountedQuantity")]
+       public double CountedQuantity
+       {
+          get{ return _CountedQuantity;}
+          set{ _CountedQuantity = value;}
        }
 
         #endregion

@@ -260,7 +260,7 @@ namespace Garrorio.Studio.Stock.Ordering
 		private double GetTotal() {
 			double total = 0;
 			foreach(OrderItem item in ItemsList) 
-				total += item.OrderedPrice;
+				total += item.OrderedPrice * item.OrderedQuantity;
 			return total;
 		}
 		private void RefreshCallerAndClose() {
@@ -295,9 +295,10 @@ namespace Garrorio.Studio.Stock.Ordering
 			if (Mode == Constants.FormMode.New)	BL.CreateOrder(order, ItemsList);
 			else if (Mode == Constants.FormMode.Edit) {
 				order.InvoiceNumber = txtInvoiceNumber.Text;
-				// In Edit mode the order row is updated first, then its lines through BL.
+				// In Edit mode the order row is updated first, then its lines through BL. An order
+				// already received when opened keeps its lines, so its stock is not added again.
 				DA.Update(order);
-				BL.UpdateOrder(order, ItemsList);
+				if (!order.ReadOnly) BL.UpdateOrder(order, ItemsList);
 			}
 		}
 

@@ -14,8 +14,8 @@ namespace Garrorio.Studio.Stock.Stocktaking
 {
     /// <summary>
     /// Counts every product against its stock on record. Saving stores the stocktake with an item
-    /// for each product whose count differs, sets those products' stock to the count and shows
-    /// the stocktake's report.
+    /// (stock on record and count) for each product whose count differs, sets those products'
+    /// stock to the count and shows the stocktake's report.
     /// </summary>
     public partial class frmStocktake : frmBaseContent, IAccessRight
     {
@@ -73,6 +73,8 @@ namespace Garrorio.Studio.Stock.Stocktaking
                     StocktakeItem item = new StocktakeItem();
                     item.StocktakeId = stocktake.Id;
                     item.ProductId = count.Product.Id;
+                    item.RecordedQuantity = count.CurrentStock;
+                    item.CountedQuantity = count.Counted;
                     itemDA.Insert(item);
 
                     BL.SetProductCurrentStock(count.Product, count.Counted);

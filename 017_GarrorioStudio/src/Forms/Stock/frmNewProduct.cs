@@ -243,8 +243,8 @@ namespace Garrorio.Studio.Forms.Stock
             else product.ProductSupplierId = null;
 
             // Line, units and taxes set the related object when something is picked, but clear
-            // only the Id field when "- None -" is picked. Category, company and supplier set the
-            // Id either way.
+            // only the Id field when "- None -" is picked (the tax combos hold taxes only, so
+            // their first entry is a tax). Category, company and supplier set the Id either way.
             if (cmbLine.SelectedIndex > 0) product.ProductLine =
                 (GeneralUtils.IIf(cmbLine.SelectedItem == null, null, ((ProductLine)(cmbLine.SelectedItem)))) as ProductLine;
             else product.ProductLineId = null;
@@ -257,11 +257,11 @@ namespace Garrorio.Studio.Forms.Stock
                 (GeneralUtils.IIf(cmbSellingUnits.SelectedItem == null, null, ((Unit)(cmbSellingUnits.SelectedItem)))) as Unit;
             else product.SellingUnitId = null;
 
-            if (cmbBuyingTax.SelectedIndex > 0) product.BuyingTax =
+            if (cmbBuyingTax.SelectedIndex >= 0) product.BuyingTax =
                 (GeneralUtils.IIf(cmbBuyingTax.SelectedItem == null, null, ((Tax)(cmbBuyingTax.SelectedItem)))) as Tax;
             else product.BuyingTaxId = null;
 
-            if (cmbSellingTax.SelectedIndex > 0) product.SellingTax =
+            if (cmbSellingTax.SelectedIndex >= 0) product.SellingTax =
                 (GeneralUtils.IIf(cmbSellingTax.SelectedItem == null, null, ((Tax)(cmbSellingTax.SelectedItem)))) as Tax;
             else product.SellingTaxId = null;
 

@@ -962,7 +962,7 @@ public void ClientButtonClicked()
 {
 Garrorio.Studio.Forms.Setup.frmClients frmClient=GlobalUtils.CreateForm<Garrorio.Studio.Forms.Setup.frmClients>();
 System.Object returnValue=null;
-if(frmClient.ExecuteModal(Garrorio.Studio.UI.Constants.FormMode.New,null,ref returnValue))
+if(frmClient.ExecuteModal(Garrorio.Studio.UI.Constants.FormMode.Select,null,ref returnValue))
 {
 this.ClearAll();
 Garrorio.Studio.Entity.Client client=(Garrorio.Studio.Entity.Client)returnValue;
@@ -1197,7 +1197,7 @@ return true;
 }
 Garrorio.Studio.Forms.Others.frmEmployeesList frm=GlobalUtils.CreateForm<Garrorio.Studio.Forms.Others.frmEmployeesList>();
 frm.ActiveSalesHeader=GetActiveSalesHeader(false);
-if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.New,null,out obj))
+if(frm.Execute(Garrorio.Studio.UI.Constants.FormMode.Select,null,out obj))
 {
 ActiveGridItem.Employee=(Garrorio.Studio.Entity.Employee)obj;
 return true;

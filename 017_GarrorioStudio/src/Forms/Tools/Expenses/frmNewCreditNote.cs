@@ -159,6 +159,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
             creditnote.Description = txtDesc.Text;
             creditnote.NetAmount = txtNetAmount.GetDoubleValue();
             creditnote.TaxAmount = txtTaxAmount.GetDoubleValue();
+            creditnote.TotalAmount = txtTotalAmount.GetDoubleValue();
             creditnote.Tax = cmbTax.SelectedItem as Tax;
         }
 
@@ -228,7 +229,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
         private void cmbTax_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (txtNetAmount.GetDoubleValue() != 0)
-                txtTaxAmount.Text = GeneralUtils.FormatDouble(GetSelectedTax().Rate);
+                txtTaxAmount.Text = GeneralUtils.FormatDouble(txtNetAmount.GetDoubleValue() * GetSelectedTax().Rate / 100.0);
             // Changing the rate recalculates the values along the tax-amount path.
             ContextChange = ContextChangeEnum.Tax;
             DoCalculations();

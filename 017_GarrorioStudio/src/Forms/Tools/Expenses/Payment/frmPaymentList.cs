@@ -126,7 +126,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
             this.grdMain.DefaultCellStyle = dataGridViewCellStyle3;
             this.grdMain.Dock = DockStyle.Fill;
             this.grdMain.EmptyRowRequired = true;
-            this.grdMain.GridMode = GridMode.View;
+            this.grdMain.GridMode = GridMode.Edit;
             this.grdMain.HeaderGradientAngle = 90;
             this.grdMain.HeaderGradientColor1 = Color.FromArgb(132, 150, 165);
             this.grdMain.HeaderGradientColor2 = Color.FromArgb(198, 199, 214);
@@ -301,8 +301,8 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
                 GridList.Remove(e.Entity);
                 DA.Delete(entry);
 
-                // Deleting a payment removes its amount from the supplier's current balance.
-                expenseBL.UpdateCurrentBalance(entry.ProductSupplier, entry.Amount, UpdateTypeEnum.Decrease);
+                // Deleting a payment puts its amount back on what is owed to the supplier.
+                expenseBL.UpdateCurrentBalance(entry.ProductSupplier, entry.Amount, UpdateTypeEnum.Increase);
 
                 grdMain.RefreshRows(GridList);
             }

@@ -149,7 +149,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             }
 
             // Zero and negative amounts are refused, so the balance update on a new payment always
-            // adds a positive amount.
+            // takes off a positive amount.
             if( ( txtAmount.GetDoubleValue() <= 0 ) ) 
             {
                 txtAmount.Focus();
@@ -198,9 +198,9 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
         private void UpdateCurrentBalanceOfSupplier()
         {
             if( Mode == FormMode.New )
-                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount, UpdateTypeEnum.Increase );
+                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount, UpdateTypeEnum.Decrease );
             else if( Mode == FormMode.Edit )
-                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount - PreviousAmount, UpdateTypeEnum.Increase );
+                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount - PreviousAmount, UpdateTypeEnum.Decrease );
         }
 
         /// <summary>

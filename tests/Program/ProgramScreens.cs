@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Draroria.Empire.Utility;
+using Garrorio.Studio.BusinessLogic;
+using Garrorio.Studio.Forms.Main;
+using Garrorio.Studio.Forms.Misc.About;
+using Garrorio.Studio.UI;
+using Garrorio.Studio.UI.Constants;
+using Garrorio.Studio.UI.Dialogs;
+using RalriNix;
+
+namespace Garrorio.Studio.Tests.Program
+{
+    /// <summary>
+    /// The program's own screens on the main window MainWindowTests starts (the database the build
+    /// makes from the schema file, in the data folder), with the libraries' hosts handed back to
+    /// that window, since other tests give them their own. Message boxes are closed with Answer.
+    /// </summary>
+    public sealed class ProgramScreens : IDisposable
+    {
+        public MessageButton Answer = MessageButton.Yes;
+        private readonly List<Timer> timers = new List<Timer>();
+        private readonly List<Exception> failures = new List<Exception>();
+
+        public ProgramScreens()
+        {
+            frmMain main = (frmMain)typeof(MainWindowTests).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            GeneralUtils.SetInteractBackInterface(main);
+            UIUtils.SetInteractBackInterface(main);
+            BLUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Stock.StockUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Reports.ReportUtils.SetInteractBackInterface(main);
+            // The splash closes itself from a timer once the licence check is done, pumping
+            // messages as it goes; it is waited for so that it does not close in a screen's dialog.
+            for (DateTime until = DateTime.Now.AddSeconds(30); Application.OpenForms.OfType<AboutAndSplashForm>().Any() && DateTime.Now < until; )
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (MessageDialog dialog in Application.OpenForms.OfType<MessageDialog>().Where(d => d.Visible).ToArray())
+                {
+                    dialog.Result = Answer;
+                    dialog.Close();
+                }
+            };
+            timers.Add(answer);
+            answer.Start();
+        }
+
+        public RalriNixSession Session { get { return GlobalUtils.GetSession(); } }
+
+        /// <summary>
+        /// Runs act on the first shown form of type T, from the message loop of the dialog that the
+        /// next call opens, then closes that form if act left it open. A failure is thrown again by
+        /// Dispose.
+        /// </summary>
+        public void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                try { act(form); }
+                catch (Exception ex) { failures.Add(ex); }
+                form.Close();
+            };
+            timers.Add(timer);
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            foreach (Timer timer in timers)
+                timer.Dispose();
+            if (failures.Count > 0)
+                throw new AggregateException(failures);
+        }
+    }
+}
