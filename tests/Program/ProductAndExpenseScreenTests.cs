@@ -204,6 +204,8 @@ namespace Garrorio.Studio.Tests.Program
                 CreditNote saved = new CreditNoteDA(screens.Session).GetAll().Cast<CreditNote>().Single(c => c.SupplierId == supplier.Id);
                 Assert.Equal(new[] { 20.0, 4.0, 24.0 }, new[] { saved.NetAmount, saved.TaxAmount, saved.TotalAmount });
                 Assert.Equal(26, Owed(screens, supplier));
+                // End of Day posts every credit note; this one is for no account.
+                new CreditNoteDA(screens.Session).Delete(saved);
             }
         }
     }

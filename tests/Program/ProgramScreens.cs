@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Draroria.Empire.Utility;
-using Garrorio.Studio.BusinessLogic;
-using Garrorio.Studio.Forms.Main;
 using Garrorio.Studio.Forms.Misc.About;
-using Garrorio.Studio.UI;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Dialogs;
 using RalriNix;
@@ -16,8 +11,7 @@ namespace Garrorio.Studio.Tests.Program
 {
     /// <summary>
     /// The program's own screens on the main window MainWindowTests starts (the database the build
-    /// makes from the schema file, in the data folder), with the libraries' hosts handed back to
-    /// that window, since other tests give them their own. Message boxes are closed with Answer.
+    /// makes from the schema file, in the data folder). Message boxes are closed with Answer.
     /// </summary>
     public sealed class ProgramScreens : IDisposable
     {
@@ -27,12 +21,7 @@ namespace Garrorio.Studio.Tests.Program
 
         public ProgramScreens()
         {
-            frmMain main = (frmMain)typeof(MainWindowTests).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            GeneralUtils.SetInteractBackInterface(main);
-            UIUtils.SetInteractBackInterface(main);
-            BLUtils.SetInteractBackInterface(main);
-            Garrorio.Studio.Stock.StockUtils.SetInteractBackInterface(main);
-            Garrorio.Studio.Reports.ReportUtils.SetInteractBackInterface(main);
+            MainWindowTests.Main();
             // The splash closes itself from a timer once the licence check is done, pumping
             // messages as it goes; it is waited for so that it does not close in a screen's dialog.
             for (DateTime until = DateTime.Now.AddSeconds(30); Application.OpenForms.OfType<AboutAndSplashForm>().Any() && DateTime.Now < until; )

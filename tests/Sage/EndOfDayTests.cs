@@ -79,7 +79,7 @@ namespace Garrorio.Studio.Tests.Sage
         {
             server = new ServerProcess("Accounting.Sage.Server.exe",
                 "<appSettings><add key=\"Channel\" value=\"tcp\"/><add key=\"Port\" value=\"" + ServerProcess.FreePort() + "\"/></appSettings>",
-                "Accounting.Sage.Vb.Helper.dll", "Accounting.Sage.Entity.dll", "SageDataObject140.dll", "Draroria.Empire.Utility.dll");
+                "Accounting.Sage.Vb.Helper.dll", "Accounting.Sage.Entity.dll", "SageDataObject140.dll", "Draroria.Empire.Utility.dll", "Garrorio.Studio.Entity.dll", "RalriNix.dll");
             sage.ServerLocation = SageServerLocationEnum.Remote;
             sage.RemoteUrl = server.Url;
         }
