@@ -21,7 +21,7 @@ namespace Garrorio.Studio.Tests.Program
     {
         private static frmMain main;
 
-        private static frmMain Main()
+        internal static frmMain Main()
         {
             if (main == null)
             {

@@ -127,6 +127,7 @@ namespace Mivetro.SMS.Server.Classes
                 req.Method = "GET";
                 sutils.WriteLog("Sending SMS.  Url: " + sLogUrl);
                 HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
+                resp.Close();
                 response.Result = true;
             }
             catch (Exception ex)

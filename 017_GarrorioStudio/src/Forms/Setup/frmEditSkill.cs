@@ -192,6 +192,7 @@ namespace Garrorio.Studio.Forms.Setup
                 skill.Name = txtName.Text;
                 // The description always mirrors the name.
                 skill.Description = txtName.Text;
+                new SkillDA(GlobalUtils.GetSession()).Update(skill);
 
                 SkillService spcexist = new SkillService();
                 spcexist.SkillId = skill.Id;

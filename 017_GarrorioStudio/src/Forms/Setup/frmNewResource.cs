@@ -106,7 +106,7 @@ namespace Garrorio.Studio.Forms.Setup
             // Mode is passed so the existence check can treat New and Edit differently.
             validator.SetClass<ResourceDA, Resource>(res, "Name", this.Mode);
             EntityValidation<Garrorio.Studio.Entity.Resource> entityValidation = new EntityValidation<Garrorio.Studio.Entity.Resource>();
-            return entityValidation.ValidateEntity(resource);
+            return entityValidation.ValidateEntity(res);
         }
 
         /// <summary>

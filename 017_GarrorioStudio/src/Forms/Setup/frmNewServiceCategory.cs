@@ -90,8 +90,9 @@ namespace Garrorio.Studio.Forms.Setup
                     AndFilter andFilter = new AndFilter();
 
                     andFilter.Add(new EqualsFilter("Name", this.txtCategory.Text));
+                    andFilter.Add(new NotEqualsFilter("Id", this.category.Id));
 
-                    valid = new ExpenseCategoryDA(GlobalUtils.GetSession()).FindAll(andFilter).Count == 0;  
+                    valid = new ServiceCategoryDA(GlobalUtils.GetSession()).FindAll(andFilter).Count == 0;  
                 }
 
                 if (!valid)

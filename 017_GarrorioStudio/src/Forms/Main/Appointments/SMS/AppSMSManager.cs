@@ -350,12 +350,12 @@ namespace Garrorio.Studio.Forms.Main.Appointments.SMS
             // Spaces are turned into '+' before and after placeholder substitution so that the
             // inserted names and dates are also encoded this way.
             text = text.Replace(" ", "+");
-            text = text.Replace("<salon>", GlobalUtils.GetSettings().SalonSettings.Name);
-            text = text.Replace("<tl>", appointment.Client.Title);
-            text = text.Replace("<fname>", appointment.Client.FirstName);
-            text = text.Replace("<lname>", appointment.Client.LastName);
-            text = text.Replace("<appdate>", GeneralUtils.FormatDate(appointment.Date));
-            text = text.Replace("<apptime>", GeneralUtils.FormatTime(appointment.AppointmentService.StartTime));
+            text = text.Replace("<SalonName>", GlobalUtils.GetSettings().SalonSettings.Name);
+            text = text.Replace("<ClientTitle>", appointment.Client.Title);
+            text = text.Replace("<ClientFirstName>", appointment.Client.FirstName);
+            text = text.Replace("<ClientLastName>", appointment.Client.LastName);
+            text = text.Replace("<AppointmentDate>", GeneralUtils.FormatDate(appointment.Date));
+            text = text.Replace("<AppointmentTime>", GeneralUtils.FormatTime(appointment.AppointmentService.StartTime));
             text = text.Replace(" ", "+");
             return text;
         }
