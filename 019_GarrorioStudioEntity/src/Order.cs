@@ -8,6 +8,7 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : Order
     /// Inherits       : Garrorio.Studio.Entity.Bases._Order
     /// </summary>
+    [System.Serializable]
     public class Order : Garrorio.Studio.Entity.Bases._Order
     {
         private ProductSupplier _ProductSupplier;
@@ -19,6 +20,7 @@ namespace Garrorio.Studio.Entity
         {
             get
             {
+                if (SupplierId == 0) return null;
                 if (_ProductSupplier == null || _ProductSupplier.Id != SupplierId)
                     _ProductSupplier = new BaseDA<ProductSupplier>(Session).GetById(SupplierId);
                 return _ProductSupplier;

@@ -4,7 +4,15 @@ namespace Garrorio.Studio.Entity
     /// Class Name     : StocktakeItem
     /// Inherits       : Garrorio.Studio.Entity.Bases._StocktakeItem
     /// </summary>
+    [System.Serializable]
     public class StocktakeItem : Garrorio.Studio.Entity.Bases._StocktakeItem
     {
+        /// <summary>
+        /// The counted product's name, for the Stock Take report.
+        /// </summary>
+        public string ProductName
+        {
+            get { return new RalriNix.BaseDA<Product>(Session).GetById(ProductId).Name; }
+        }
     }
 }

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.DataAccess;
-using Garrorio.Studio.Employees;
 using Garrorio.Studio.Employees.Login;
 using Garrorio.Studio.Entity;
-using Garrorio.Studio.Extension.PluginManager;
 using Garrorio.Studio.Forms.Main;
-using Garrorio.Studio.UI;
+using Garrorio.Studio.Forms.Misc.About;
 using Garrorio.Studio.UI.Dialogs;
 using Garrorio.Studio.UI.Widgets;
 using Xunit;
@@ -27,17 +24,18 @@ namespace Garrorio.Studio.Tests.Program
         internal static readonly Employee Administrator = new Employee { FirstName = "Administrator", IsAdministrator = true };
 
         /// <summary>
-        /// The running program (MainWindowTests) with the hosts it hands its libraries, which other
-        /// tests give to their own stand-ins, and the administrator signed in.
+        /// The running program (MainWindowTests) with the administrator signed in. The splash,
+        /// which closes itself once the licence check is done, is waited for so that it does not
+        /// close in a screen's dialog (as ProgramScreens does).
         /// </summary>
         internal static frmMain Main()
         {
             frmMain main = MainWindowTests.Main();
-            UIUtils.SetInteractBackInterface(main);
-            BLUtils.SetInteractBackInterface(main);
-            ConfigUtils.SetInteractBackInterface(main);
-            Garrorio.Studio.Themes.Utils.SetInteractBackInterface(main);
-            EmployeeUtils.SetInteractBackInterface(main);
+            for (DateTime until = DateTime.Now.AddSeconds(30); Application.OpenForms.OfType<AboutAndSplashForm>().Any() && DateTime.Now < until; )
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
             GlobalUtils.CurrentLoggedInEmployee = Administrator;
             return main;
         }

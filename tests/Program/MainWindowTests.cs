@@ -37,6 +37,17 @@ namespace Garrorio.Studio.Tests.Program
                 main.Show();
                 Application.DoEvents();
             }
+            // Other tests hand the static hosts and the data access to databases of their own;
+            // the program's are put back as AppUtils and DbManager set them.
+            Draroria.Empire.Utility.GeneralUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.UI.UIUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.BusinessLogic.BLUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Extension.PluginManager.ConfigUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Stock.StockUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Employees.EmployeeUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.Reports.ReportUtils.SetInteractBackInterface(main);
+            Garrorio.Studio.DataAccess.DA.GetInstance().Session = GlobalUtils.GetSession();
+            Garrorio.Studio.DataAccess.DAFactory.SetFactory(Garrorio.Studio.DataAccess.DA.GetInstance());
             return main;
         }
 
@@ -86,9 +97,7 @@ namespace Garrorio.Studio.Tests.Program
                 MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (FieldInfo field in typeof(frmMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
                 {
-                    // Packages: frmPackages opens under Mono once a grid's first row is current
-                    // (ccGridView, issue 17); PackagesTests clicks it.
-                    if (field.FieldType != typeof(ccOutlookButton) && field.Name != "btnAttendance" || field.Name == "btnPackages")
+                    if (field.FieldType != typeof(ccOutlookButton) && field.Name != "btnAttendance")
                         continue;
                     try
                     {
@@ -114,7 +123,7 @@ namespace Garrorio.Studio.Tests.Program
             screens.Sort(StringComparer.Ordinal);
             Assert.Equal(new[] { "frmAppointmentBook", "frmPointOfSale", "frmWalkinManager", "frmExpenses", "frmClients",
                 "frmReports", "frmWages", "frmBackup", "frmProducts", "frmOrderProducts", "frmStocktake",
-                "frmEmployeesList", "frmServices", "frmSkills", "frmEmployeeSkills", "frmResource", "frmSageConsolidation" }.OrderBy(n => n, StringComparer.Ordinal), screens);
+                "frmEmployeesList", "frmServices", "frmSkills", "frmEmployeeSkills", "frmResource", "frmPackages", "frmSageConsolidation" }.OrderBy(n => n, StringComparer.Ordinal), screens);
         }
     
 

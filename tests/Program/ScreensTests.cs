@@ -85,12 +85,8 @@ namespace Garrorio.Studio.Tests.Program
             frmMain main = Main();
             ccOutlookButton packages = Get<ccOutlookButton>(main, "btnPackages");
             Assert.Equal("Packages", packages.Caption);
-            // Under Mono frmPackages throws on opening until a grid's first row is current (issue 17).
-            Record.Exception(() => Click(packages));
-            Form screen = main.GetFormsList().Cast<Form>().Single(f => f is frmPackages);
-            // The main window's list of screens is left as the other tests expect it.
-            main.GetFormsList().Remove(screen);
-            screen.Dispose();
+            Click(packages);
+            Assert.Contains(main.GetFormsList().Cast<Form>(), f => f is frmPackages && f.Visible);
 
             ServiceGroup group = new ServiceGroup { Name = "Pamper" };
             new ServiceGroupDA(GlobalUtils.GetSession()).Insert(group);

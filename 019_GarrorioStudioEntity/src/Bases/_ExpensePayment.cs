@@ -10,13 +10,14 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tExpensePayment
     /// </summary>
+    [Serializable]
     [TableAttribute("tExpensePayment")]
-    public class _ExpensePayment : BaseEntity
+    public class _ExpensePayment : StudioEntity
     {
         #region Membes
         private double _Amount;
         private int? _CreditNoteId;
-        private DateTime _Date;
+        private DateTime _Date = DateTime.Today;
         private string _Description;
         private int _ExpenseCategoryId;
         private int? _ExpenseId;

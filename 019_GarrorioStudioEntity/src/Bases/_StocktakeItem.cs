@@ -9,13 +9,16 @@ namespace Garrorio.Studio.Entity.Bases
 	/// Description	   : The class represents the properties and behaviors of 
     ///                  each row in the table tStocktakeItem
     /// </summary>
+    [System.Serializable]
     [TableAttribute("tStocktakeItem")]
-    public class _StocktakeItem : BaseEntity
+    public class _StocktakeItem : StudioEntity
     {
         #region Membes
         private int _Id;
         private int _ProductId;
         private int _StocktakeId;
+        private double _RecordedQuantity;
+        private double _CountedQuantity;
         #endregion
         #region Fields
         #region StocktakeItem Fields
@@ -38,6 +41,20 @@ namespace Garrorio.Studio.Entity.Bases
        {
           get{ return _StocktakeId;}
           set{ _StocktakeId = value;}
+       }
+
+       [FieldAttribute("cRecordedQuantity")]
+       public double RecordedQuantity
+       {
+          get{ return _RecordedQuantity;}
+          set{ _RecordedQuantity = value;}
+       }
+
+       [FieldAttribute("cCountedQuantity")]
+       public double CountedQuantity
+       {
+          get{ return _CountedQuantity;}
+          set{ _CountedQuantity = value;}
        }
 
         #endregion
