@@ -7,7 +7,6 @@ using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Employees.Login;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Forms.Main;
-using Garrorio.Studio.Forms.Misc.About;
 using Garrorio.Studio.UI.Dialogs;
 using Garrorio.Studio.UI.Widgets;
 using Xunit;
@@ -24,18 +23,11 @@ namespace Garrorio.Studio.Tests.Program
         internal static readonly Employee Administrator = new Employee { FirstName = "Administrator", IsAdministrator = true };
 
         /// <summary>
-        /// The running program (MainWindowTests) with the administrator signed in. The splash,
-        /// which closes itself once the licence check is done, is waited for so that it does not
-        /// close in a screen's dialog (as ProgramScreens does).
+        /// The running program (MainWindowTests) with the administrator signed in.
         /// </summary>
         internal static frmMain Main()
         {
             frmMain main = MainWindowTests.Main();
-            for (DateTime until = DateTime.Now.AddSeconds(30); Application.OpenForms.OfType<AboutAndSplashForm>().Any() && DateTime.Now < until; )
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
             GlobalUtils.CurrentLoggedInEmployee = Administrator;
             return main;
         }

@@ -36,6 +36,13 @@ namespace Garrorio.Studio.Tests.Program
                 GlobalUtils.CurrentLoggedInEmployee = new Garrorio.Studio.Entity.Employee { FirstName = "Administrator", IsAdministrator = true };
                 main.Show();
                 Application.DoEvents();
+                // The splash closes itself from a timer once the licence check is done; it is
+                // waited for so that it does not close in a screen's dialog (the screen then hangs).
+                for (DateTime until = DateTime.Now.AddSeconds(30); Application.OpenForms.OfType<Garrorio.Studio.Forms.Misc.About.AboutAndSplashForm>().Any() && DateTime.Now < until; )
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
             }
             // Other tests hand the static hosts and the data access to databases of their own;
             // the program's are put back as AppUtils and DbManager set them.
