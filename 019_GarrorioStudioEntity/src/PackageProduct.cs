@@ -7,5 +7,22 @@ namespace Garrorio.Studio.Entity
     [System.Serializable]
     public class PackageProduct : Garrorio.Studio.Entity.Bases._PackageProduct
     {
+        /// <summary>
+        /// The packaged product, whose name and category the Packages screen lists.
+        /// </summary>
+        public Product Product
+        {
+            get { return new RalriNix.BaseDA<Product>(Session).GetById(ProductId); }
+        }
+
+        public string Name
+        {
+            get { return Product.Name; }
+        }
+
+        public string ProductCategoryName
+        {
+            get { return Product.ProductCategoryName; }
+        }
     }
 }

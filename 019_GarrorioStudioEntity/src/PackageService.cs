@@ -7,5 +7,27 @@ namespace Garrorio.Studio.Entity
     [System.Serializable]
     public class PackageService : Garrorio.Studio.Entity.Bases._PackageService
     {
+        /// <summary>
+        /// The packaged service, whose name, category and time the Packages screen lists.
+        /// </summary>
+        public Service Service
+        {
+            get { return new RalriNix.BaseDA<Service>(Session).GetById(ServiceId); }
+        }
+
+        public string Name
+        {
+            get { return Service.Name; }
+        }
+
+        public string CategoryName
+        {
+            get { return Service.CategoryName; }
+        }
+
+        public int Time
+        {
+            get { return Service.Time; }
+        }
     }
 }

@@ -33,6 +33,9 @@ namespace Garrorio.Studio.Tests.BusinessLogic
         public BLTestContext()
         {
             BLUtils.SetInteractBackInterface(this);
+            // The roster cache keeps the data access of the first session it was used with.
+            typeof(Garrorio.Studio.BusinessLogic.Cache.RosterCache).GetField("rosterda", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+            Garrorio.Studio.BusinessLogic.Cache.RosterCache.SetDirty();
         }
 
         public RalriNixSession Session { get { return Db.Session; } }

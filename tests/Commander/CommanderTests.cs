@@ -19,7 +19,7 @@ namespace Garrorio.Studio.Tests.Commander
             File.WriteAllText(Path.Combine(folder, "Database", "Garrorio.Supercut.mdb"), content);
 
             string target = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Garrorio", "Garrorio.Supercut.mdb");
-            string saved = File.Exists(target) ? File.ReadAllText(target) : null;
+            byte[] saved = File.Exists(target) ? File.ReadAllBytes(target) : null;
             try
             {
                 ProcessStartInfo start = new ProcessStartInfo("mono", Path.GetFileName(exe)) { WorkingDirectory = folder, UseShellExecute = false };
@@ -32,7 +32,7 @@ namespace Garrorio.Studio.Tests.Commander
             }
             finally
             {
-                if (saved != null) File.WriteAllText(target, saved);
+                if (saved != null) File.WriteAllBytes(target, saved);
                 Directory.Delete(folder, true);
             }
         }

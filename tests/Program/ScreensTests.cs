@@ -118,6 +118,9 @@ namespace Garrorio.Studio.Tests.Program
             PackageDA da = new PackageDA(GlobalUtils.GetSession());
             List<PackageService> links = da.GetPackageServiceList((Package)package).Cast<PackageService>().ToList();
             Assert.Equal(new[] { wash.Id, massage.Id }, links.Select(l => l.ServiceId).OrderBy(i => i));
+            frmPackages screen = main.GetFormsList().Cast<Form>().OfType<frmPackages>().Single();
+            Call(screen, "RefreshData");
+            Assert.Equal(new[] { "Massage", "Wash" }, Get<ccGridView>(screen, "grdServices").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["gcolService"].Value)).OrderBy(n => n));
 
             foreach (PackageService link in links)
                 new PackageServiceDA(GlobalUtils.GetSession()).Delete(link);
