@@ -49,6 +49,18 @@ namespace Garrorio.Studio.Tests.Sms
             Assert.Equal("See you at 10:00 & bring this", sent.Text);
         }
 
+        /// <summary>
+        /// Each response is closed, so the two connections allowed per host are not used up.
+        /// </summary>
+        [Fact]
+        public void ThreeMessagesInARowAllReachTheGateway()
+        {
+            foreach (int i in new[] { 1, 2, 3 })
+                Assert.True(new SMSManager().SendSMS(Request("salon", "secret", "3301")).Result);
+
+            Assert.Equal(3, gateway.Messages.Count);
+        }
+
         [Fact]
         public void MessageWithoutUserPasswordOrApiIdIsRefused()
         {
