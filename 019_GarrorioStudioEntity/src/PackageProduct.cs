@@ -12,8 +12,14 @@ namespace Garrorio.Studio.Entity
         /// </summary>
         public Product Product
         {
-            get { return new RalriNix.BaseDA<Product>(Session).GetById(ProductId); }
+            get
+            {
+                if (_Product == null || _Product.Id != ProductId)
+                    _Product = new RalriNix.BaseDA<Product>(Session).GetById(ProductId);
+                return _Product;
+            }
         }
+        private Product _Product;
 
         public string Name
         {

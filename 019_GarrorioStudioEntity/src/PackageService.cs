@@ -12,8 +12,14 @@ namespace Garrorio.Studio.Entity
         /// </summary>
         public Service Service
         {
-            get { return new RalriNix.BaseDA<Service>(Session).GetById(ServiceId); }
+            get
+            {
+                if (_Service == null || _Service.Id != ServiceId)
+                    _Service = new RalriNix.BaseDA<Service>(Session).GetById(ServiceId);
+                return _Service;
+            }
         }
+        private Service _Service;
 
         public string Name
         {

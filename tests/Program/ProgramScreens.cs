@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Garrorio.Studio.Forms.Misc.About;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Dialogs;
 using RalriNix;
@@ -22,13 +21,6 @@ namespace Garrorio.Studio.Tests.Program
         public ProgramScreens()
         {
             MainWindowTests.Main();
-            // The splash closes itself from a timer once the licence check is done, pumping
-            // messages as it goes; it is waited for so that it does not close in a screen's dialog.
-            for (DateTime until = DateTime.Now.AddSeconds(30); Application.OpenForms.OfType<AboutAndSplashForm>().Any() && DateTime.Now < until; )
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
             Timer answer = new Timer { Interval = 50 };
             answer.Tick += (s, e) =>
             {

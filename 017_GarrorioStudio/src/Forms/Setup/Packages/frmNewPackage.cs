@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using RalriNix;
 using Garrorio.Studio.BusinessLogic;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
@@ -155,9 +154,9 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             {
                 da.Update(package);
                 // The product and service links are written anew: the stored ones go first.
-                foreach (PackageProduct link in productDA.FindAll(new EqualsFilter("PackageId", package.Id)))
+                foreach (PackageProduct link in da.GetPackageProductList(package))
                     productDA.Delete(link);
-                foreach (PackageService link in serviceDA.FindAll(new EqualsFilter("PackageId", package.Id)))
+                foreach (PackageService link in da.GetPackageServiceList(package))
                     serviceDA.Delete(link);
             }
             else
