@@ -36,7 +36,7 @@ namespace Garrorio.Studio.BusinessLogic
         {
             // The returned list mixes ExpenseHeader and CreditNote objects, with credit notes
             // appended after expenses, so callers must check each item's type.
-            IList ExpenseHeaderList = new ExpenseHeaderDA(session).GetUnpostedList();
+            IList ExpenseHeaderList = new ExpenseHeaderDA(session).FindAll(new EqualsFilter("Paid", false));
             CreditNoteDA cnDA = new CreditNoteDA(session);
             
             foreach (Object item in cnDA.GetUnpostedList())

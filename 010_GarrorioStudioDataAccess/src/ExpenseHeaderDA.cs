@@ -31,8 +31,7 @@ namespace Garrorio.Studio.DataAccess
     public IList GetUnpostedList()
     {
         AndFilter filter = new AndFilter();
-        // Unposted here means Paid is false.
-        filter.Add(new EqualsFilter("Paid", false));
+        filter.Add(new EqualsFilter("Posted", false));
         return FindAll(filter);
     }
 

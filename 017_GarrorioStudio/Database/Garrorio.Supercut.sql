@@ -39,7 +39,8 @@ CREATE TABLE tBankCode (cId INT PRIMARY KEY, cCode TEXT);
 CREATE TRIGGER tBankCode_NewId AFTER INSERT ON tBankCode WHEN NEW.cId IS NULL BEGIN UPDATE tBankCode SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tBankCode) WHERE rowid = NEW.rowid; END;
 
 CREATE TABLE tClient (cId INT PRIMARY KEY, cFirstName TEXT, cLastName TEXT, cTitle TEXT, cType TEXT, cActive BIT, cAddressLine1 TEXT, cAddressLine2 TEXT, cHomePhone TEXT, cMobilePhone TEXT, cDateOfBirth DATETIME, cOccupationId INT, cPreferredEmployeeId INT, cReferredByClientId INT, cUsageHistory TEXT, cMessage TEXT, cWarningMessage TEXT, cEmail TEXT, cSuburb TEXT, cState TEXT, cZip TEXT, cWorkPhone TEXT, cFax TEXT, cGender TEXT, cMaritalStatus TEXT, cAgeGroup TEXT);
-CREATE TRIGGER tClient_NewId AFTER INSERT ON tClient WHEN NEW.cId IS NULL BEGIN UPDATE tClient SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tClient) WHERE rowid = NEW.rowid; END;
+-- Ids 1 and 2 are kept for the program's own clients (ClientDA.GetReferredByList), so user clients start at 3.
+CREATE TRIGGER tClient_NewId AFTER INSERT ON tClient WHEN NEW.cId IS NULL BEGIN UPDATE tClient SET cId = (SELECT MAX(IFNULL(MAX(cId), 0), 2) + 1 FROM tClient) WHERE rowid = NEW.rowid; END;
 
 CREATE TABLE tCreditNote (cId INT PRIMARY KEY, cSupplierId INT, cExpenseCategoryId INT, cTaxId INT, cEntryDate DATETIME, cDescription TEXT, cNetAmount DOUBLE, cTaxAmount DOUBLE, cTotalAmount DOUBLE, cPosted BIT);
 CREATE TRIGGER tCreditNote_NewId AFTER INSERT ON tCreditNote WHEN NEW.cId IS NULL BEGIN UPDATE tCreditNote SET cId = (SELECT IFNULL(MAX(cId), 0) + 1 FROM tCreditNote) WHERE rowid = NEW.rowid; END;

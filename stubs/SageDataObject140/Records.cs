@@ -390,7 +390,10 @@ namespace SageDataObject140
 				return false;
 			}
 			object account = Company.Get(header.Buffer, "ACCOUNT_REF");
-			if (Convert.ToString(account).Length > 0 && !Exists(company.Table("PurchaseRecord"), account))
+			// A purchase-ledger posting (types 6 to 10: invoice, credit, payment, payment on
+			// account, discount) needs its supplier's account, an empty one included.
+			int type = Convert.ToInt32(Company.Get(header.Buffer, "TYPE"));
+			if ((type >= 6 && type <= 10 || Convert.ToString(account).Length > 0) && !Exists(company.Table("PurchaseRecord"), account))
 			{
 				workspace.Fail("Account " + account + " does not exist.");
 				return false;

@@ -22,11 +22,13 @@ namespace Garrorio.Studio.Tests.BusinessLogic
                 new ExpenseCategoryDA(ctx.Session).Insert(stock);
                 ExpenseHeader bill = new ExpenseHeader { ProductSupplierId = supplier.Id, ExpenseCategoryId = stock.Id, InvoiceDate = DateTime.Today, TotalAmount = 100 };
                 new ExpenseHeaderDA(ctx.Session).Insert(bill);
+                new ExpenseHeaderDA(ctx.Session).Insert(new ExpenseHeader { ProductSupplierId = supplier.Id, ExpenseCategoryId = stock.Id, InvoiceDate = DateTime.Today, TotalAmount = 600, Paid = true });
                 new CreditNoteDA(ctx.Session).Insert(new CreditNote { SupplierId = supplier.Id, ExpenseCategoryId = stock.Id, EntryDate = DateTime.Today, TotalAmount = 30 });
                 ExpenseBL bl = new ExpenseBL();
                 bl.UpdateCurrentBalance(supplier, 100, UpdateTypeEnum.Increase);
 
                 IList pending = bl.GetPendingList();
+                Assert.Equal(2, pending.Count);
                 Assert.IsType<ExpenseHeader>(pending[0]);
                 Assert.IsType<CreditNote>(pending[1]);
                 Assert.Single(bl.GetPendingCreditNoteList());

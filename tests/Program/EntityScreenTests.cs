@@ -52,9 +52,11 @@ namespace Garrorio.Studio.Tests.Program
                 Employee anna = new Employee { Alias = "Anna", FirstName = "Anna", LastName = "Smith" };
                 new EmployeeDA(host.Session).Insert(anna);
                 ClientDA da = new ClientDA(host.Session);
-                Client dave = new Client { FirstName = "Dave", LastName = "Evans" };
-                da.Insert(new Client { FirstName = "Carol", LastName = "Baker" });
-                da.Insert(dave);
+                // The first client a user adds, Carol, is offered as a referrer (Ids 1 and 2 are
+                // the program's own).
+                Client carol = new Client { FirstName = "Carol", LastName = "Baker" };
+                da.Insert(carol);
+                da.Insert(new Client { FirstName = "Dave", LastName = "Evans" });
 
                 DoneOn<frmNewClient>(dialog =>
                 {
@@ -73,14 +75,14 @@ namespace Garrorio.Studio.Tests.Program
                 DoneOn<frmNewClient>(dialog => shown = new[] { Get<ccComboBox>(dialog, "cmbPreferredEmployee").Text, Get<ccComboBox>(dialog, "cmbReferredBy").Text });
                 Assert.True(new frmNewClient().Execute(FormMode.Edit, da.GetById(id)));
 
-                Assert.Equal(new[] { "Anna", "Dave Evans" }, shown);
+                Assert.Equal(new[] { "Anna", "Carol Baker" }, shown);
                 Client eve = da.GetById(id);
-                Assert.Equal(new object[] { anna.Id, dave.Id, "eve@example.com", "Female" }, new object[] { eve.PreferredEmployeeId, eve.ReferredByClientId, eve.Email, eve.Gender });
+                Assert.Equal(new object[] { anna.Id, carol.Id, "eve@example.com", "Female" }, new object[] { eve.PreferredEmployeeId, eve.ReferredByClientId, eve.Email, eve.Gender });
             });
         }
 
         [Fact]
-        public void AServiceEditedUnchangedFindsItsCategoryByName()
+        public void AServiceEditedUnchangedFindsItsCategoryByNameAndKeepsTheDefaultTax()
         {
             WithProgramSession(host =>
             {
@@ -91,14 +93,14 @@ namespace Garrorio.Studio.Tests.Program
                 new ServiceGroupDA(host.Session).Insert(beauty);
                 Level junior = new Level { Name = "Junior" };
                 new LevelDA(host.Session).Insert(junior);
-                Tax zero = new Tax { Name = "Zero" };
-                new TaxDA(host.Session).Insert(zero);
-                Service manicure = new Service { Name = "Manicure", Price = 18, Time = 30, ServiceCategoryId = nails.Id, ServiceGroupId = beauty.Id, LevelId = junior.Id, TaxId = zero.Id };
+                Service manicure = new Service { Name = "Manicure", Price = 18, Time = 30, ServiceCategoryId = nails.Id, ServiceGroupId = beauty.Id, LevelId = junior.Id, TaxId = 1 };
                 new ServiceDA(host.Session).Insert(manicure);
 
                 DoneOn<frmNewService>(dialog => { });
                 Assert.True(new frmNewService().Execute(FormMode.Edit, new ServiceDA(host.Session).GetById(manicure.Id)));
-                Assert.Equal(nails.Id, new ServiceDA(host.Session).GetById(manicure.Id).ServiceCategoryId);
+                Service saved = new ServiceDA(host.Session).GetById(manicure.Id);
+                // Tax 1, "Standard 20%", is the first item of the tax list.
+                Assert.Equal(new int?[] { nails.Id, 1 }, new int?[] { saved.ServiceCategoryId, saved.TaxId });
             });
         }
     }

@@ -172,7 +172,9 @@ namespace Garrorio.Studio.Tests.Program
                 Assert.Equal(FormMode.Edit, opened);
                 Assert.Equal(52.10, Owed(screens, supplier));
 
-                Call(grid, "CellClickEvent", grid, new DataGridViewCellEventArgs(-1, row));
+                // A pointer click on the row header, which Mono reports as a MouseClick alone.
+                int y = grid.ColumnHeadersHeight + grid.Rows.Cast<DataGridViewRow>().Take(row).Sum(r => r.Height) + grid.Rows[row].Height / 2;
+                Call(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, grid.RowHeadersWidth / 2, y, 0));
                 Assert.Null(new ExpensePaymentDA(screens.Session).GetById(payment.Id));
                 Assert.Equal(142.10, Owed(screens, supplier));
             }

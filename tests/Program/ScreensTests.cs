@@ -77,7 +77,8 @@ namespace Garrorio.Studio.Tests.Program
         }
 
         /// <summary>
-        /// The services are picked with the service picker's group, category and service buttons.
+        /// The services are picked with the service picker's group, category and service buttons;
+        /// Edit shows the package's price and saves it unchanged.
         /// </summary>
         [Fact]
         public void TheSetupBarOpensPackagesAndANewPackageHoldsTheServicesPicked()
@@ -115,6 +116,19 @@ namespace Garrorio.Studio.Tests.Program
 
             object package = null;
             Assert.True(GlobalUtils.CreateForm<frmNewPackage>().Execute(FormMode.New, null, out package));
+            string price = null;
+            List<string> messages = new List<string>();
+            Timer closer = CloseMessages(messages);
+            WhenShown<frmNewPackage>(form =>
+            {
+                price = Get<ccTextBox>(form, "txtPrice").Text;
+                Call(form, "Done");
+                if (!form.IsDisposed) Call(form, "Cancel");
+            });
+            bool edited = GlobalUtils.CreateForm<frmNewPackage>().Execute(FormMode.Edit, package);
+            closer.Dispose();
+            Assert.Equal("35.00", price);
+            Assert.True(edited);
             PackageDA da = new PackageDA(GlobalUtils.GetSession());
             List<PackageService> links = da.GetPackageServiceList((Package)package).Cast<PackageService>().ToList();
             Assert.Equal(new[] { wash.Id, massage.Id }, links.Select(l => l.ServiceId).OrderBy(i => i));

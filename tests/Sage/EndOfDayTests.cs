@@ -139,6 +139,38 @@ namespace Garrorio.Studio.Tests.Sage
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// The bank, cash, tax and voucher codes of the default Sage settings; the logs and
+        /// consolidations that submitting writes are deleted afterwards.
+        /// </summary>
+        private void ReadyToSubmit()
+        {
+            foreach (string[] code in new[] { new[] { "Bank", "1200" }, new[] { "Cash", "1230" }, new[] { "Tax", "2200" }, new[] { "Vouchers", "4090" } })
+                Code(code[0], int.Parse(code[1]));
+            undo.Add(() => new SageLogDA(GlobalUtils.GetSession()).GetAll().Cast<SageLog>().ToList().ForEach(log => new SageLogDA(GlobalUtils.GetSession()).Delete(log)));
+            undo.Add(() => new SageConsolidationDA(GlobalUtils.GetSession()).GetAll().Cast<SageConsolidation>().ToList().ForEach(c => new SageConsolidationDA(GlobalUtils.GetSession()).Delete(c)));
+        }
+
+        /// <summary>
+        /// A supplier's expense invoice of net plus 20% tax (tax 1), in a category posting to code.
+        /// </summary>
+        private ExpenseHeader Invoice(string supplierName, SageNominalCode code, DateTime day, double net, bool paid)
+        {
+            RalriNixSession session = GlobalUtils.GetSession();
+            ProductSupplier supplier = Add(new ProductSupplierDA(session), new ProductSupplier { Name = supplierName });
+            ExpenseCategory category = Add(new ExpenseCategoryDA(session), new ExpenseCategory { Name = supplierName });
+            GlobalUtils.GetSageManagerLocal().SetNominalCode<ExpenseCategory>(category.Id, code);
+            undo.Add(() => GlobalUtils.GetSageManagerLocal().RemoveNominalCode<ExpenseCategory>(category.Id));
+            ExpenseHeader invoice = Add(new ExpenseHeaderDA(session), new ExpenseHeader { ProductSupplierId = supplier.Id, ExpenseCategoryId = category.Id, InvoiceDate = day, TotalAmount = net * 1.2, Paid = paid, Description = supplierName });
+            Add(new ExpenseDetailDA(session), new ExpenseDetail { ExpenseHeaderId = invoice.Id, NetAmount = net, TaxId = 1, TaxAmount = net * 0.2 });
+            return invoice;
+        }
+
+        private bool Posted(ExpenseHeader invoice)
+        {
+            return new ExpenseHeaderDA(GlobalUtils.GetSession()).GetById(invoice.Id).Posted;
+        }
+
         [Fact]
         public void EndOfDayOpensWithTheDaysSalesByStylistAndTheExpensesOnce()
         {
@@ -197,13 +229,10 @@ namespace Garrorio.Studio.Tests.Sage
         {
             DateTime day = new DateTime(2030, 2, 5);
             Remote();
-            foreach (string[] code in new[] { new[] { "Bank", "1200" }, new[] { "Cash", "1230" }, new[] { "Tax", "2200" }, new[] { "Vouchers", "4090" } })
-                Code(code[0], int.Parse(code[1]));
+            ReadyToSubmit();
             Employee anna = Stylist(Code("Sales - Anna", 4020));
             Sale(anna, day, 120);
             Sale(anna, day.AddDays(1), 60);
-            undo.Add(() => new SageLogDA(GlobalUtils.GetSession()).GetAll().Cast<SageLog>().ToList().ForEach(log => new SageLogDA(GlobalUtils.GetSession()).Delete(log)));
-            undo.Add(() => new SageConsolidationDA(GlobalUtils.GetSession()).GetAll().Cast<SageConsolidation>().ToList().ForEach(c => new SageConsolidationDA(GlobalUtils.GetSession()).Delete(c)));
 
             using (frmSageConsolidation screen = new frmSageConsolidation())
             {
@@ -228,6 +257,65 @@ namespace Garrorio.Studio.Tests.Sage
                 if (splits.Fields.Item("NOMINAL_CODE").Value.Equals("4020"))
                     sales.Add(Math.Round((double)splits.Fields.Item("NET_AMOUNT").Value + (double)splits.Fields.Item("TAX_AMOUNT").Value, 2));
             Assert.Equal(new[] { 120.0, 60.0 }, sales);
+        }
+
+        /// <summary>
+        /// Two End of Day runs post an unpaid and a paid expense invoice once each.
+        /// </summary>
+        [Fact]
+        public void EachExpenseInvoicePaidOrNotIsPostedOnce()
+        {
+            DateTime day = new DateTime(2030, 3, 4);
+            sage.ServerLocation = SageServerLocationEnum.Local;
+            ReadyToSubmit();
+            SageNominalCode utilities = Code("Utilities", 7200);
+            ExpenseHeader electricity = Invoice("Power Co", utilities, day, 100, false);
+            ExpenseHeader rent = Invoice("Landlord Ltd", utilities, day, 500, true);
+
+            for (int run = 0; run < 2; run++)
+                using (frmSageConsolidation screen = new frmSageConsolidation())
+                {
+                    Show(screen, day.AddDays(run));
+                    Submit(screen);
+                }
+
+            Assert.True(Posted(electricity) && Posted(rent));
+            WorkSpace workspace = (WorkSpace)new SDOEngineClass().Workspaces.Add("test");
+            Assert.True(workspace.Connect(company, "manager", "", "test"));
+            HeaderData headers = (HeaderData)workspace.CreateObject("HeaderData");
+            List<string> invoices = new List<string>();
+            for (bool found = headers.MoveFirst(); found; found = headers.MoveNext())
+                if (Convert.ToInt32(headers.Fields.Item("TYPE").Value) == 6)
+                    invoices.Add(headers.Fields.Item("DETAILS").Value.ToString());
+            Assert.Equal(new[] { "Landlord Ltd", "Power Co" }, invoices.OrderBy(n => n));
+        }
+
+        /// <summary>
+        /// A supplier the sync gave no account (the Sage server here lacks the entity assembly)
+        /// gets neither its invoice nor its payment posted; both stay unposted.
+        /// </summary>
+        [Fact]
+        public void NothingIsPostedForASupplierWithoutAnAccount()
+        {
+            DateTime day = new DateTime(2030, 4, 1);
+            server = new ServerProcess("Accounting.Sage.Server.exe",
+                "<appSettings><add key=\"Channel\" value=\"tcp\"/><add key=\"Port\" value=\"" + ServerProcess.FreePort() + "\"/></appSettings>",
+                "Accounting.Sage.Vb.Helper.dll", "Accounting.Sage.Entity.dll", "SageDataObject140.dll", "Draroria.Empire.Utility.dll");
+            sage.ServerLocation = SageServerLocationEnum.Remote;
+            sage.RemoteUrl = server.Url;
+            ReadyToSubmit();
+            ExpenseHeader electricity = Invoice("Power Co", Code("Utilities", 7200), day, 100, false);
+            ExpensePayment payment = Add(new ExpensePaymentDA(GlobalUtils.GetSession()), new ExpensePayment { ProductSupplierId = electricity.ProductSupplierId, ExpenseCategoryId = electricity.ExpenseCategoryId, PaymentType = 0, Date = day, Amount = 50 });
+
+            using (frmSageConsolidation screen = new frmSageConsolidation())
+            {
+                Show(screen, day);
+                Submit(screen);
+            }
+
+            Assert.False(Posted(electricity));
+            Assert.False(new ExpensePaymentDA(GlobalUtils.GetSession()).GetById(payment.Id).Posted);
+            Assert.Contains(messages, m => m.StartsWith("Errors occurred during Submission!"));
         }
     }
 }

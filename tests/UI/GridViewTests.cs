@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Garrorio.Studio.UI.Constants;
@@ -93,6 +95,28 @@ namespace Garrorio.Studio.Tests.UI
             deleted = null;
             Click(grid, -1, 1);
             Assert.Null(deleted);
+        }
+
+        private static string Drawn(ButtonBase box, bool on)
+        {
+            box.GetType().GetProperty("Checked").SetValue(box, on, null);
+            box.Size = new Size(80, 24);
+            using (Bitmap bitmap = new Bitmap(80, 24))
+            {
+                box.DrawToBitmap(bitmap, new Rectangle(0, 0, 80, 24));
+                return string.Join(",", Enumerable.Range(0, 80 * 24).Select(i => bitmap.GetPixel(i % 80, i / 80).ToArgb()));
+            }
+        }
+
+        /// <summary>
+        /// A ticked box and a chosen radio button (drawn from the grid's and the radio button's
+        /// images) look otherwise than unticked ones.
+        /// </summary>
+        [Fact]
+        public void CheckedBoxesAndRadioButtonsDrawOtherwiseThanUnchecked()
+        {
+            Assert.NotEqual(Drawn(new ccCheckBox(), false), Drawn(new ccCheckBox(), true));
+            Assert.NotEqual(Drawn(new ccRadioButton(), false), Drawn(new ccRadioButton(), true));
         }
 
         [Fact]

@@ -97,6 +97,7 @@ namespace Garrorio.Studio.UI.Widgets
             CellPainting += new DataGridViewCellPaintingEventHandler(CellPaintingEvent);
             RowPrePaint += new DataGridViewRowPrePaintEventHandler(RowPrePaintEvent);
             CellClick += new DataGridViewCellEventHandler(CellClickEvent);
+            MouseClick += new MouseEventHandler(MouseClickEvent);
             DataError += new DataGridViewDataErrorEventHandler(DataErrorEvent);
         }
 
@@ -461,6 +462,17 @@ namespace Garrorio.Studio.UI.Widgets
         public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
         {
             
+        }
+
+        /// <summary>
+        /// Mono raises no CellClick for a row-header cell, only MouseClick (.NET raises CellClick
+        /// and no MouseClick), so the click is hit-tested here.
+        /// </summary>
+        private void MouseClickEvent(object sender, MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
+                CellClickEvent(sender, new DataGridViewCellEventArgs(-1, hit.RowIndex));
         }
 
         private void CellClickEvent(object sender, DataGridViewCellEventArgs e)

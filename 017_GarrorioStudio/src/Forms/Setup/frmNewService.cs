@@ -116,9 +116,9 @@ namespace Garrorio.Studio.Forms.Setup
                 // parses as an int once an item is selected.
                 this.service.Time = Convert.ToInt32(this.cmbTime.Text);
 
-                // Index 0 of the tax list stands for "no tax", so only a later index stores a Tax
-                // and anything else clears it to null.
-                if (cmbTax.SelectedIndex > 0)
+                // The tax list holds the taxes alone, so any selected index stores a Tax and no
+                // selection clears it to null.
+                if (cmbTax.SelectedIndex >= 0)
                     service.Tax = cmbTax.SelectedItem as Tax;
                 else
                     service.Tax = null;

@@ -54,6 +54,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
             AddRow("Price", this.txtPrice, 40);
             AddRow("Expiry Date", this.dteExpiryDate, 73);
             this.txtName.MaxLength = 50;
+            this.txtPrice.InputType = InputType.Double;
             // 
             // btnProducts
             // 
