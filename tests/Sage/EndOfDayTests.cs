@@ -73,13 +73,15 @@ namespace Garrorio.Studio.Tests.Sage
         }
 
         /// <summary>
-        /// Sage as the README's Sage server, on a port of its own.
+        /// Sage as the README's Sage server, on a port of its own; without the salon's entity
+        /// assemblies, it cannot take the suppliers End of Day sends.
         /// </summary>
-        private void Remote()
+        private void Remote(bool entities = true)
         {
             server = new ServerProcess("Accounting.Sage.Server.exe",
                 "<appSettings><add key=\"Channel\" value=\"tcp\"/><add key=\"Port\" value=\"" + ServerProcess.FreePort() + "\"/></appSettings>",
-                "Accounting.Sage.Vb.Helper.dll", "Accounting.Sage.Entity.dll", "SageDataObject140.dll", "Draroria.Empire.Utility.dll", "Garrorio.Studio.Entity.dll", "RalriNix.dll");
+                new[] { "Accounting.Sage.Vb.Helper.dll", "Accounting.Sage.Entity.dll", "SageDataObject140.dll", "Draroria.Empire.Utility.dll" }
+                    .Concat(entities ? new[] { "Garrorio.Studio.Entity.dll", "RalriNix.dll" } : new string[0]).ToArray());
             sage.ServerLocation = SageServerLocationEnum.Remote;
             sage.RemoteUrl = server.Url;
         }
@@ -291,18 +293,13 @@ namespace Garrorio.Studio.Tests.Sage
         }
 
         /// <summary>
-        /// A supplier the sync gave no account (the Sage server here lacks the entity assembly)
-        /// gets neither its invoice nor its payment posted; both stay unposted.
+        /// A supplier the sync gave no account gets neither its invoice nor its payment posted; both stay unposted.
         /// </summary>
         [Fact]
         public void NothingIsPostedForASupplierWithoutAnAccount()
         {
             DateTime day = new DateTime(2030, 4, 1);
-            server = new ServerProcess("Accounting.Sage.Server.exe",
-                "<appSettings><add key=\"Channel\" value=\"tcp\"/><add key=\"Port\" value=\"" + ServerProcess.FreePort() + "\"/></appSettings>",
-                "Accounting.Sage.Vb.Helper.dll", "Accounting.Sage.Entity.dll", "SageDataObject140.dll", "Draroria.Empire.Utility.dll");
-            sage.ServerLocation = SageServerLocationEnum.Remote;
-            sage.RemoteUrl = server.Url;
+            Remote(false);
             ReadyToSubmit();
             ExpenseHeader electricity = Invoice("Power Co", Code("Utilities", 7200), day, 100, false);
             ExpensePayment payment = Add(new ExpensePaymentDA(GlobalUtils.GetSession()), new ExpensePayment { ProductSupplierId = electricity.ProductSupplierId, ExpenseCategoryId = electricity.ExpenseCategoryId, PaymentType = 0, Date = day, Amount = 50 });
