@@ -173,10 +173,26 @@ namespace Garrorio.Studio.Tests.Program
                 Assert.Equal(52.10, Owed(screens, supplier));
 
                 // A pointer click on the row header, which Mono reports as a MouseClick alone.
-                int y = grid.ColumnHeadersHeight + grid.Rows.Cast<DataGridViewRow>().Take(row).Sum(r => r.Height) + grid.Rows[row].Height / 2;
-                Call(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, grid.RowHeadersWidth / 2, y, 0));
+                Func<int, MouseButtons, MouseEventArgs> header = (r, button) => new MouseEventArgs(button, 1, grid.RowHeadersWidth / 2,
+                    grid.ColumnHeadersHeight + grid.Rows.Cast<DataGridViewRow>().Take(r).Sum(x => x.Height) + grid.Rows[r].Height / 2, 0);
+                Call(grid, "OnMouseClick", header(row, MouseButtons.Left));
                 Assert.Null(new ExpensePaymentDA(screens.Session).GetById(payment.Id));
                 Assert.Equal(142.10, Owed(screens, supplier));
+
+                // .NET raises CellClick and then MouseClick for one left click: one delete. A right
+                // click deletes nothing.
+                for (int i = 0; i < 2; i++)
+                    new ExpensePaymentDA(screens.Session).Insert(new ExpensePayment { ProductSupplier = supplier, ExpenseCategory = payment.ExpenseCategory, Amount = 10 });
+                Call(list, "RefreshData");
+                IList payments = Get<IList>(list, "GridList");
+                int count = payments.Count;
+                row = payments.Cast<ExpensePayment>().ToList().FindIndex(p => p.ProductSupplierId == supplier.Id);
+                Call(grid, "CellClickEvent", grid, new DataGridViewCellEventArgs(-1, row));
+                Call(grid, "OnMouseClick", header(row, MouseButtons.Left));
+                Assert.Equal(count - 1, payments.Count);
+                Call(grid, "OnMouseClick", header(row, MouseButtons.Right));
+                Assert.Equal(count - 1, payments.Count);
+                Assert.Equal(152.10, Owed(screens, supplier));
             }
         }
 

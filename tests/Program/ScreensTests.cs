@@ -98,8 +98,10 @@ namespace Garrorio.Studio.Tests.Program
             Service massage = new Service { Name = "Massage", Price = 30, Time = 30, ServiceGroupId = group.Id, ServiceCategoryId = category.Id };
             services.Insert(wash);
             services.Insert(massage);
+            string newPrice = null;
             WhenShown<frmNewPackage>(form =>
             {
+                newPrice = Get<ccTextBox>(form, "txtPrice").Text;
                 Get<ccTextBox>(form, "txtName").Text = "Pamper Day";
                 Get<ccTextBox>(form, "txtPrice").Text = "35";
                 WhenShown<frmServiceSelectionEx>(picker =>
@@ -116,6 +118,7 @@ namespace Garrorio.Studio.Tests.Program
 
             object package = null;
             Assert.True(GlobalUtils.CreateForm<frmNewPackage>().Execute(FormMode.New, null, out package));
+            Assert.Equal("", newPrice);
             string price = null;
             List<string> messages = new List<string>();
             Timer closer = CloseMessages(messages);

@@ -33,6 +33,7 @@ namespace Garrorio.Studio.UI.Widgets
         Color headerGradientColor2 = ColorConstants.LightBlue;
         int headerGradientAngle = 90;
         bool emptyRowRequired = true;
+        bool rowHeaderClicked;
 
         public delegate void OnDeleteRowEventHandler(object sender, OnDeleteRowEventArgs e);
         public delegate void OnSelectEntityRowEventHandler(object sender, OnSelectEntityRowEventArgs e);
@@ -465,18 +466,25 @@ namespace Garrorio.Studio.UI.Widgets
         }
 
         /// <summary>
-        /// Mono raises no CellClick for a row-header cell, only MouseClick (.NET raises CellClick
-        /// and no MouseClick), so the click is hit-tested here.
+        /// Mono raises no CellClick for a row-header cell, only MouseClick; .NET raises CellClick
+        /// (left button only) and then MouseClick. So a left click on a row header is hit-tested
+        /// here, unless its CellClick came just before.
         /// </summary>
         private void MouseClickEvent(object sender, MouseEventArgs e)
         {
+            bool handled = rowHeaderClicked;
+            rowHeaderClicked = false;
+            if (e.Button != MouseButtons.Left || handled) return;
+
             HitTestInfo hit = HitTest(e.X, e.Y);
             if (hit.Type == DataGridViewHitTestType.RowHeader)
                 CellClickEvent(sender, new DataGridViewCellEventArgs(-1, hit.RowIndex));
+            rowHeaderClicked = false;
         }
 
         private void CellClickEvent(object sender, DataGridViewCellEventArgs e)
         {
+            rowHeaderClicked = e.ColumnIndex == -1;
             // Mono raises CellClick before it selects the clicked row (.NET after), so the row is
             // selected here, before this and any later click handler reads the selection.
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !Rows[e.RowIndex].Selected)

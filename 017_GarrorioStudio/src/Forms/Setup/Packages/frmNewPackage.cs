@@ -130,7 +130,8 @@ namespace Garrorio.Studio.Forms.Setup.Packages
         protected override void RefreshData()
         {
             txtName.Text = package.Name;
-            txtPrice.DoubleValue = package.Price;
+            if (Mode == FormMode.Edit)
+                txtPrice.DoubleValue = package.Price;
             dteExpiryDate.Value = package.ExpiryDate;
             pnlProducts.Caption = products.Count.ToString() + " product(s)";
             pnlServices.Caption = services.Count.ToString() + " service(s)";
