@@ -472,13 +472,12 @@ namespace Garrorio.Studio.UI.Widgets
         /// </summary>
         private void MouseClickEvent(object sender, MouseEventArgs e)
         {
-            bool handled = rowHeaderClicked;
-            rowHeaderClicked = false;
-            if (e.Button != MouseButtons.Left || handled) return;
-
-            HitTestInfo hit = HitTest(e.X, e.Y);
-            if (hit.Type == DataGridViewHitTestType.RowHeader)
-                CellClickEvent(sender, new DataGridViewCellEventArgs(-1, hit.RowIndex));
+            if (e.Button == MouseButtons.Left && !rowHeaderClicked)
+            {
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader)
+                    CellClickEvent(sender, new DataGridViewCellEventArgs(-1, hit.RowIndex));
+            }
             rowHeaderClicked = false;
         }
 
