@@ -146,7 +146,7 @@ namespace SageDataObject140
 					company = new Company();
 					Dictionary<string, object> control = NewRow();
 					for (int i = 0; i <= 99; i++)
-						control["T" + i + "_DESCRIPTION"] = String.Empty;
+						control["T" + i + "_RATE"] = String.Empty;
 					company.Table("ControlData").Add(control);
 				}
 				company.file = file;

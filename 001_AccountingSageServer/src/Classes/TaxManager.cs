@@ -28,8 +28,8 @@ namespace Accounting.Sage.Server.Classes
                 SageTaxCode tc = new SageTaxCode();
                 tc.Id = i;
                 tc.Name = "T" + i;
-                object Key = "T" + i+ "_DESCRIPTION";
-                // The rate is parsed from the T<n>_DESCRIPTION field of the control record.
+                object Key = "T" + i+ "_RATE";
+                // The rate is parsed from the T<n>_RATE field of the control record.
                 tc.Rate = GeneralUtils.Dbl(cdata.Fields.Item(ref Key).Value.ToString());
                 list.Add(tc);
             }
