@@ -48,7 +48,7 @@ namespace Accounting.Sage.Vb.Helper
                 SplitData splitData = objectValue;
                 // Every split uses the expense-level nominal code, date and description; only the
                 // amounts and tax code vary per item.
-                splitData.Fields.Item("TYPE").Value = (byte)9;
+                splitData.Fields.Item("TYPE").Value = (byte)6;
                 splitData.Fields.Item("NOMINAL_CODE").Value = expense.ExpenseNominalCode.Code;
                 splitData.Fields.Item("NET_AMOUNT").Value = (double)expenseItem.NetAmount;
                 splitData.Fields.Item("TAX_AMOUNT").Value = (double)expenseItem.TaxAmount;
@@ -243,8 +243,9 @@ namespace Accounting.Sage.Vb.Helper
                         // step if the header type changes.
                         splitData.Fields.Item("TYPE").Value = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(transactionPost.Header, new object[] { "TYPE" }, null), null, "Value", new object[0], null, null, null);
                         splitData.Fields.Item("NOMINAL_CODE").Value = creditnote.NominalCode.Code;
+                        splitData.Fields.Item("TAX_CODE").Value = creditnote.TaxCodeId;
                         // NET_AMOUNT and TAX_AMOUNT are passed through without the double casts
-                        // used elsewhere. Unlike PostCreditNote_Old, no TAX_CODE is set on the
+                        // used elsewhere. As in PostCreditNote_Old, TAX_CODE is set on the
                         // split.
                         splitData.Fields.Item("NET_AMOUNT").Value = creditnote.NetAmount;
                         splitData.Fields.Item("TAX_AMOUNT").Value = creditnote.TaxAmount;
