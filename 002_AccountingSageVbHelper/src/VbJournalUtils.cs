@@ -36,8 +36,8 @@ namespace Accounting.Sage.Vb.Helper
 
         /// <summary>
         /// Posts the same amounts twice: a bank receipt (type 15) on the debtor account, then type
-        /// 16 on the creditor account. The two batches share one INV_REF. Returns only the second
-        /// Update result, so a failed first post is not reported.
+        /// 16 on the creditor account. The two batches share one INV_REF. Returns false without
+        /// posting the second batch if the first Update fails, otherwise the second Update result.
         /// </summary>
         public Boolean PostJournal(WorkSpace workspace, SageJournal journal)
         {
@@ -90,11 +90,14 @@ namespace Accounting.Sage.Vb.Helper
             sdItem.Fields.Item("TAX_AMOUNT").Value = (double)journal.TaxAmount;
             sdItem.Fields.Item("DATE").Value = Conversions.ToDate(GetHeaderValue(bt.Header, "DATE"));
             sdItem.Fields.Item("DETAILS").Value = Conversions.ToString(GetHeaderValue(bt.Header, "DETAILS"));  //描述
-            // flag is overwritten by the second post below; the first batch is already committed
-            // whatever happens next.
+            // A failed first post stops here so the second batch is not posted alone.
             flag = bt.Update();
             bt = null;
             sdItem = null;
+            if (!flag)
+            {
+                return false;
+            }
 
             /*
              * ************** Nominal Batch ***************************
