@@ -24,7 +24,7 @@ namespace Draroria.Empire.Utility.Compression
 			if (File.Exists(TargetFile))
 				File.Delete(TargetFile);
 			
-			FileStream SourceFileStream = new FileStream(SourceFile,FileMode.Open);
+			FileStream SourceFileStream = new FileStream(SourceFile,FileMode.Open,FileAccess.Read);
 			// The whole source is held in memory at once.
 			byte[] buffer = new byte[SourceFileStream.Length];
 			SourceFileStream.Read(buffer,0,buffer.Length);
