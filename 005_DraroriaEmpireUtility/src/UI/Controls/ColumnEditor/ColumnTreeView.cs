@@ -316,6 +316,7 @@ namespace Draroria.Empire.Utility.UI.Controls.ColumnEditor
 
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
+			base.OnMouseClick(e);
 			// A right click selects the node under the pointer. A click on empty space keeps the
 			// current selection.
 			if (e.Button == MouseButtons.Right)
