@@ -81,6 +81,7 @@ namespace Draroria.Empire.Utility.UI.Controls.FormulaEditor
 		public void RefreshView()
 		{
 			this.Nodes.Clear();
+			root = null;
 			if (RootCaption != null && RootCaption != string.Empty)
 			{
 				root = this.Nodes.Add(RootCaption);
