@@ -277,13 +277,14 @@ namespace Accounting.Sage.Client
                 return null;
             }
             else {
-                // The insert result is not looked at here. The caller gets back the same object
-                // that was handed to InsertNominalCode, named nameIfNew.
+                // When the insert succeeds, the caller gets back the same object that was handed
+                // to InsertNominalCode, named nameIfNew. Otherwise null is returned.
                 if (combo.SelectedIndex == 1)
                 {
                     SageNominalCode nominalCode = new SageNominalCode();
                     nominalCode.Name = nameIfNew;
-                    InsertNominalCode(nominalCode, CodeStart);
+                    if (!InsertNominalCode(nominalCode, CodeStart))
+                        return null;
                     return nominalCode;
                 }
                 else
