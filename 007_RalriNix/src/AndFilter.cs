@@ -26,8 +26,10 @@ namespace RalriNix
 				s = s + filter.GetCondition() + " and ";
 			}
 
-			// Remove(Length - 5) cuts the trailing " and ". With no children it throws, because
-			// the string is empty.
+			// Remove(Length - 5) cuts the trailing " and ". With no children the string is empty,
+			// so an always-true condition is returned instead.
+			if (s.Length == 0)
+				return "(1=1)";
 			return "(" + s.Remove(s.Length - 5) + ")";
 		}
 
@@ -40,6 +42,8 @@ namespace RalriNix
 				s = s + filter.GetConditionForView() + " and ";
 			}
 
+			if (s.Length == 0)
+				return "(1=1)";
 			return "(" + s.Remove(s.Length - 5) + ")";
 		}
 
