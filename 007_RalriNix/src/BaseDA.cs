@@ -35,6 +35,7 @@ namespace RalriNix {
             DbCommand Command = GetNewCommand();
             Command.CommandText = Sql;
             Command.Connection = GetConnection();
+            Command.Transaction = GetTransaction();
             if (filter != null) this.SetFilterParameters(Command, filter.GetDbParameters());
             PreprocessCommand(Command);
             DbDataReader r = Command.ExecuteReader();
@@ -69,6 +70,7 @@ namespace RalriNix {
             DbCommand Command = GetNewCommand();
             Command.CommandText = Sql;
             Command.Connection = GetConnection();
+            Command.Transaction = GetTransaction();
             if (filter != null) this.SetFilterParameters(Command, filter.GetDbParameters());
             PreprocessCommand(Command);
             DbDataReader r = Command.ExecuteReader();
@@ -93,6 +95,7 @@ namespace RalriNix {
             DbCommand Command = GetNewCommand();
             Command.CommandText = Sql;
             Command.Connection = GetConnection();
+            Command.Transaction = GetTransaction();
             if (filter != null) this.SetFilterParameters(Command, filter.GetDbParameters());
             PreprocessCommand(Command);
             DbDataReader r = Command.ExecuteReader();
@@ -128,6 +131,7 @@ namespace RalriNix {
             DbCommand Command = GetNewCommand();
             Command.CommandText = Sql;
             Command.Connection = GetConnection();
+            Command.Transaction = GetTransaction();
             if (filter != null) this.SetFilterParameters(Command, filter.GetDbParameters());
             PreprocessCommand(Command);
             DbDataReader r = Command.ExecuteReader();
@@ -179,12 +183,13 @@ namespace RalriNix {
         }
 
         /// <summary>
-        /// The caller must close the returned reader. No transaction is set on this command.
+        /// The caller must close the returned reader. The command uses the current transaction, if any.
         /// </summary>
         private DbDataReader InternalExecuteQuery(string Sql, Filter filter) {
             DbCommand Command = this.GetNewCommand();
             Command.CommandText = Sql;
             Command.Connection = this.GetConnection();
+            Command.Transaction = this.GetTransaction();
             if (filter != null) this.SetFilterParameters(Command, filter.GetDbParameters());
             PreprocessCommand(Command);
             DbDataReader dr = Command.ExecuteReader();
