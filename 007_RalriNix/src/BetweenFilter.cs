@@ -141,7 +141,7 @@ namespace RalriNix
 				DbParameter param2 = Session.ProviderFactory.CreateParameter();
 				param2.ParameterName = "FP_" + RemChars(FieldName) + index2;
 				param2.Value = GetParameterValue2();
-				param2.DbType = DbType.Date;
+				param2.DbType = DbType.DateTime;
 				list.Add(param2);
 
 				return list;
