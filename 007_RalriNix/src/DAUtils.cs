@@ -137,6 +137,8 @@ namespace RalriNix
 					{
 						if (pinfo.PropertyType == typeof(string))
 							parameter.Value = "";
+						else
+							parameter.Value = DBNull.Value;
                     }
 
                     command.Parameters.Add(parameter);
@@ -495,7 +497,7 @@ namespace RalriNix
 		
 		/// <summary>
 		/// Replaces only the first occurrence followed by a comma, space or closing bracket. The
-		/// search text must not end the string, or reading the next character throws.
+		/// search text may also end the string; an occurrence inside a longer word is skipped.
 		/// </summary>
 		public string ReplaceWholeWord(string s, 
 		                               string search, 
@@ -509,7 +511,9 @@ namespace RalriNix
 	        	
 	        	if (index > -1)
 	        	{
-	        		char ch = s[index + search.Length];
+	        		char ch = index + search.Length < s.Length ? s[index + search.Length] : ' ';
+	        		if (index > 0 && (char.IsLetterOrDigit(s[index - 1]) || s[index - 1] == '_'))
+	        			ch = '\0';
 	        		
 	        		if (ch == ','	             
 	        		    || ch == ' '
