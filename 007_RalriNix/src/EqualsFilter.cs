@@ -111,7 +111,7 @@ namespace RalriNix
                 DbParameter par2 = Session.ProviderFactory.CreateParameter();
                 par2.ParameterName = "FP_"+RemChars(FieldName) + index2;
                 par2.Value = GetParameterValue2();
-                par2.DbType = DbType.Date;
+                par2.DbType = Session.Options.DbType == SLDbType.MSAccess ? DbType.Date : DbType.DateTime;
                 pars.Add(par2);
 
                 return pars;
