@@ -54,7 +54,7 @@ namespace RalriNix
                 DbParameter param1 = Session.ProviderFactory.CreateParameter();
                 // The name has no ParameterSymbol and must match the name the condition text uses.
                 param1.ParameterName = "FP_" + RemChars(this.FieldName) + this.AssignedIndex;
-                param1.DbType = System.Data.DbType.Date;
+                param1.DbType = System.Data.DbType.DateTime;
                 param1.Value = dt1;
                 param1.Size = 11;
                 list.Add(param1);
