@@ -85,8 +85,8 @@ namespace RalriNix
 		{
 			IList<DbParameter> list = new List<DbParameter>();
 			int ix = 0;
-			// FieldsList must not be null here. Only the condition builders guard against a null
-			// list.
+			// A null list builds no parameters, as the condition builders use none for it.
+			if (FieldsList == null) return list;
 			foreach (object o in FieldsList)
 			{
 				DbParameter param = Session.ProviderFactory.CreateParameter();
