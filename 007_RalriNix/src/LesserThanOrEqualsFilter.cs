@@ -61,7 +61,7 @@ namespace RalriNix
 				dt = new DateTime(dt.Year, dt.Month, dt.Day, 23, 59, 59, 999);
 				DbParameter param = Session.ProviderFactory.CreateParameter();
 				param.ParameterName = "FP_" + RemChars(FieldName) + AssignedIndex;
-				param.DbType = DbType.Date;
+				param.DbType = DbType.DateTime;
 				param.Value = dt;
 				param.Size = 11;
 				list.Add(param);
