@@ -105,7 +105,7 @@ namespace RalriNix
 
                 DbParameter param2 = Session.ProviderFactory.CreateParameter();
                 param2.ParameterName = "FP_" + RemChars(FieldName) + this.index2;
-                param2.DbType = System.Data.DbType.Date;
+                param2.DbType = System.Data.DbType.DateTime;
                 param2.Value = GetParameterValue2();
                 list.Add(param2);
 
