@@ -21,8 +21,10 @@ namespace RalriNix
         
         public override string GetCondition()
         {
-            // The trailing ", " is removed after the loop. An empty FieldsList leaves just "(", so
-            // the Remove call throws.
+            // The trailing ", " is removed after the loop. An empty FieldsList excludes nothing, so
+            // the condition matches every row.
+            if (FieldsList.Count == 0)
+                return "1 = 1";
             string InStr = "(";
 
             // The loop casts each item to string, so a non-string item throws
@@ -37,6 +39,8 @@ namespace RalriNix
 
         public override string GetConditionForView()
         {
+            if (FieldsList.Count == 0)
+                return "1 = 1";
             string InStr = "(";
 
             foreach (string val in FieldsList)
