@@ -27,7 +27,7 @@ namespace RalriNix
 
 		/// <summary>
 		/// Hides the inherited field, so a value set through the Session property never reaches
-		/// this field and the lookups below use it as it stands.
+		/// this field; the lookups below read the session through the Session property.
 		/// </summary>
 		protected new RalriNixSession session;
 		
@@ -45,7 +45,7 @@ namespace RalriNix
 
 		protected string GetFieldName(System.Type type, string Property)
 		{
-			string name = new DAUtils(session).GetFieldName(type, Property);
+			string name = new DAUtils(Session).GetFieldName(type, Property);
 			
 			if (name != string.Empty)
 				return name;
@@ -57,7 +57,7 @@ namespace RalriNix
 
 		protected string GetFieldName(object obj, string Property)
 		{
-			string name = new DAUtils(session).GetFieldName(obj, Property);
+			string name = new DAUtils(Session).GetFieldName(obj, Property);
 			
 			if (name != string.Empty)
 				return name;
