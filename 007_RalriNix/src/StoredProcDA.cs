@@ -103,15 +103,20 @@ namespace RalriNix
             // execute
             DbDataReader reader = command.ExecuteReader();
 
-            while (reader.Read())
+            try
             {
-                ReturnType obj = (ReturnType)Activator.CreateInstance<ReturnType>();
-                new DAUtils(session).AssignPropertiesFromFields(obj, reader);
-                list.Add(obj);
+                while (reader.Read())
+                {
+                    ReturnType obj = (ReturnType)Activator.CreateInstance<ReturnType>();
+                    new DAUtils(session).AssignPropertiesFromFields(obj, reader);
+                    list.Add(obj);
+                }
             }
-
-            // The reader is closed before the output parameters are read.
-            reader.Close();
+            finally
+            {
+                // The reader is closed before the output parameters are read.
+                reader.Close();
+            }
 
             // set parameters
             this.SetParametersToEntity(command, entity);
@@ -153,7 +158,7 @@ namespace RalriNix
 						if (field.Direction == StoredProcDirection.Output || field.Direction == StoredProcDirection.InputOutput)
 						{
 							if (field.FieldName.Equals(parameter.ParameterName))
-								property.SetValue(entity, parameter.Value, null);
+								property.SetValue(entity, parameter.Value == DBNull.Value ? null : parameter.Value, null);
 						}
 					}
 				}
