@@ -20,7 +20,7 @@ namespace Garrorio.Studio.BusinessLogic.Classes
                 // Only the date is stored, so activities from the same day cannot be ordered by
                 // time.
                 log.Date = DateTime.Today;
-                log.XtraInfo = String.Empty;
+                log.XtraInfo = info;
                 new ActivityLogDA(BLUtils.GetInteractBackInterface().GetSession()).Insert(log);
             }
             catch (Exception exception)
