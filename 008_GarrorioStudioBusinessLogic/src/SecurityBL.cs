@@ -204,7 +204,7 @@ namespace Garrorio.Studio.BusinessLogic
             {
                 foreach (ApplicationResource aresourc in list)
                 {
-                    if (aresourc.ResourceId.Equals(right.ResourceId) && aresourc.Action.Equals(right.Action))
+                    if (aresourc.ResourceId != null && aresourc.ResourceId.Equals(right.ResourceId) && aresourc.Action.Equals(right.Action))
                         aresourc.IsAllowed = right.IsAllowed;
                 }
             }
@@ -276,7 +276,7 @@ namespace Garrorio.Studio.BusinessLogic
 
         private bool IsSupportingInterface(Type type)
         {
-            if (type.IsInterface) return false;
+            if (type.IsInterface || type.IsAbstract || type.ContainsGenericParameters) return false;
 
             Type[] iFaceTypes = type.GetInterfaces();
 
