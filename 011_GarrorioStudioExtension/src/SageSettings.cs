@@ -154,11 +154,11 @@ namespace Garrorio.Studio.Extension
         }
 
         /// <summary>
-        /// Saves the shared instance, even when called on an object returned by GetDefault.
+        /// Saves this object, including one returned by GetDefault.
         /// </summary>
         public void Save()
         {
-            new SageSettingsManager().Save(instance);
+            new SageSettingsManager().Save(this);
         }
 
         /// <summary>
