@@ -723,7 +723,7 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
         }
 
         /// <summary>
-        /// Copies the text fields and the working day list into the shared settings, saves them,
+        /// Copies the text fields, the working day list and the logos into the shared settings, saves them,
         /// then refreshes dependent screens.
         /// </summary>
         protected override void Save()
@@ -733,6 +733,8 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             // The working list itself is assigned, not a copy, so after a save DayList and the
             // stored settings share one list until the next RefreshData.
             Extension.Settings.GetInstance().SalonSettings.DaySettings = DayList;
+            Extension.Settings.GetInstance().SalonSettings.Logo = imgLogo.Image;
+            Extension.Settings.GetInstance().SalonSettings.ReportLogo = imgReportLogo.Image;
 
             //Save
             Extension.Settings.GetInstance().Save();
@@ -801,7 +803,6 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             if (dlgOpen.ShowDialog() == DialogResult.OK)
             {
                 Image logo = Image.FromFile(dlgOpen.FileName);
-                Extension.Settings.GetInstance().SalonSettings.Logo = logo;
                 imgLogo.Image = logo;
                 ChangesExists = true;
             }
@@ -812,7 +813,6 @@ namespace Garrorio.Studio.Plugin.Settings.Forms
             if (dlgOpen.ShowDialog() == DialogResult.OK)
             {
                 Image logo = Image.FromFile(dlgOpen.FileName);
-                Extension.Settings.GetInstance().SalonSettings.ReportLogo = logo;
                 imgReportLogo.Image = logo;
                 ChangesExists = true;
             }
