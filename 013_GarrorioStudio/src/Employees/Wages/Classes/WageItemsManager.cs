@@ -16,7 +16,7 @@ namespace Garrorio.Studio.Employees.Wages.Classes
             ItemsContainer = control;
         }
         Control ItemsContainer;
-        public void Clear() { ItemsContainer.Controls.Clear(); }
+        public void Clear() { ItemsContainer.Controls.Clear(); LastTop = 2; }
 
         private WagesBL BL = new WagesBL();
 
