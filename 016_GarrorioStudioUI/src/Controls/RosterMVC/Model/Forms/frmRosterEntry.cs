@@ -167,7 +167,7 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC.Model.Forms
             // empty.
             TrimAll();
 
-            if (cmbShift.SelectedIndex == 0)
+            if (cmbShift.SelectedIndex <= 0)
             {
                 UIUtils.GetInteractBackInterface().Warn("Please select a vaild Working Pattern!");
                 cmbShift.Focus();
@@ -300,19 +300,14 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC.Model.Forms
         private void cmbShiftTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Everything is disabled first so the "- Select -" item (index 0) leaves no inputs
-            // open. Index 1 is the first shift loaded, and only that one gets the time pickers.
+            // open. Work shifts get the time pickers; other shifts get the description.
             dteToTime.Enabled = dteFromTime.Enabled = txtDesc.Enabled = false;
 
-            if (cmbShift.SelectedIndex > 1)
+            if (cmbShift.SelectedIndex > 0)
             {
-                dteToTime.Enabled = dteFromTime.Enabled = false;
-                txtDesc.Enabled = true;
-            }
-
-            if (cmbShift.SelectedIndex == 1)
-            {
-                dteToTime.Enabled = dteFromTime.Enabled = true;
-                txtDesc.Enabled = false;
+                bool work = GetShift().ShiftTypeEnumeration == Shift.ShiftTypeEnum.Working;
+                dteToTime.Enabled = dteFromTime.Enabled = work;
+                txtDesc.Enabled = !work;
             }
 
             // The theme is applied again after the Enabled changes.
