@@ -175,11 +175,16 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC
 
         public void Clear()
         {
-            // Clear reuses CreateSlotList. With a single marked cell its layout depends on
-            // CopyList, so a leftover copy of several cells can widen the cleared area beyond the
-            // marked cell.
+            // Clear reuses CreateSlotList for a marked block. A single marked cell is cleared on
+            // its own, since CreateSlotList would lay it out from CopyList.
             rosterDA = new RosterDA(UIUtils.GetInteractBackInterface().GetSession());
-            CreateSlotList();
+            if (SelectedList.Count == 1)
+            {
+                SlotList.Clear();
+                SlotList.Add(FirstSel);
+            }
+            else
+                CreateSlotList();
 
             foreach (SelectionInfo slot in SlotList)
             {
@@ -371,8 +376,8 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC
                     SlotList.Add(slot);
 
                     employeeIndex++;
-                    // Only the column index is compared here, so LastSel.EmployeeIndex must hold
-                    // the grid column of the last selected employee.
+                    // Only the employee index is compared here, so LastSel.EmployeeIndex must hold
+                    // the stylist index of the last selected employee.
                     if (employeeIndex > LastSel.EmployeeIndex)
                     {
                         employeeIndex = FirstSel.EmployeeIndex;
@@ -634,7 +639,7 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC
                 {
                     FirstSel = new SelectionInfo();
                     FirstSel.Employee = panel.EmployeeHeaderPanel.Employee;
-                    FirstSel.EmployeeIndex = panel.ColumnIndex;
+                    FirstSel.EmployeeIndex = Model.StartingEmployeeIndex + panel.ColumnIndex;
                     FirstSel.Date = panel.DayHeaderPanel.Day;
                     FirstSel.CellPanel = panel;
                     SetSelectionList();
@@ -648,7 +653,7 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC
                 {
                     LastSel = new SelectionInfo();
                     LastSel.Employee = panel.EmployeeHeaderPanel.Employee;
-                    LastSel.EmployeeIndex = panel.ColumnIndex;
+                    LastSel.EmployeeIndex = Model.StartingEmployeeIndex + panel.ColumnIndex;
                     LastSel.Date = panel.DayHeaderPanel.Day;
                     LastSel.CellPanel = panel;
                     SetSelectionList();
@@ -687,15 +692,24 @@ namespace Garrorio.Studio.UI.Controls.RosterMVC
 
                 if (beginIndex != -1 && endIndex != -1)
                 {
-                    // The two clicks can come in any order. Swapping makes FirstSel the earlier
-                    // corner, and the indexes are then recomputed. If the column and date orders
-                    // disagree (for example later date but lower column), the swap fixes one order
-                    // and reverses the other, and the date loop may then run zero times.
-                    if (beginIndex > endIndex || FirstSel.Date > LastSel.Date)
+                    // The two clicks can come in any order. Dates and employees are swapped
+                    // separately, so FirstSel holds the earlier date and the lower column, and
+                    // the indexes are then recomputed.
+                    if (FirstSel.Date > LastSel.Date)
                     {
-                        SelectionInfo temp = FirstSel;
-                        this.FirstSel = LastSel;
-                        this.LastSel = temp;
+                        DateTime tempDate = FirstSel.Date;
+                        FirstSel.Date = LastSel.Date;
+                        LastSel.Date = tempDate;
+                    }
+
+                    if (beginIndex > endIndex)
+                    {
+                        Employee tempEmployee = FirstSel.Employee;
+                        int tempIndex = FirstSel.EmployeeIndex;
+                        FirstSel.Employee = LastSel.Employee;
+                        FirstSel.EmployeeIndex = LastSel.EmployeeIndex;
+                        LastSel.Employee = tempEmployee;
+                        LastSel.EmployeeIndex = tempIndex;
 
                         this.FindStartAndEndIndex(out beginIndex, out endIndex);
                     }
