@@ -58,7 +58,7 @@ namespace Garrorio.Studio.Tests.UI
                 Assert.Equal(new ArrayList { " Total Sales", "140.00", "50.00", "10.00", "200.00" }, sales.GetCurrentRowData());
                 Assert.Equal(new ArrayList { " Total Expenses", "30.00", "0.00", "0.00", "30.00" }, expenses.GetCurrentRowData());
                 Assert.Equal(new ArrayList { " Net Cash", "110.00", "50.00", "10.00", "170.00" }, net.GetCurrentRowData());
-                Assert.Equal(new ArrayList { " Cash B/Fwd", "20.00", "130.00", "180.00", "180.00" }, broughtForward.GetCurrentRowData());
+                Assert.Equal(new ArrayList { " Cash B/Fwd", "20.00", "130.00", "180.00", "20.00" }, broughtForward.GetCurrentRowData());
                 Assert.Equal(new ArrayList { " Cash C/Fwd", "130.00", "180.00", "190.00", "190.00" }, carryForward.GetCurrentRowData());
                 Assert.Equal(190, control.ClosingBalance);
 

@@ -199,7 +199,7 @@ namespace Garrorio.Studio.UI.Controls.Sage
 			CalculateTotals();
 
 			// For the total column
-			TotalCashBroughtFwdArray[AmountColumnsCount - 1] = TotalCashBroughtFwdArray[AmountColumnsCount - 2];
+			TotalCashBroughtFwdArray[AmountColumnsCount - 1] = TotalCashBroughtFwdArray[0];
 			TotalCashCarryFwdArray[AmountColumnsCount - 1] = TotalCashCarryFwdArray[AmountColumnsCount - 2];
 		}
 		
