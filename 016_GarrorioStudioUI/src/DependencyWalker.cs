@@ -58,6 +58,7 @@ namespace Garrorio.Studio.UI
                 // found holds only the last table's result. The list and the dependent string
                 // carry the total.
                 found = reader.HasRows;
+                reader.Close();
                 String referringType = GetDisplayName(rinfo);
 				// Two keys may share a display name; each name is shown only once.
 				if (found && !IsAlreadyInList(list, referringType)) 
@@ -123,6 +124,7 @@ namespace Garrorio.Studio.UI
                 DbDataReader result = dautils.ExecuteQuery(session, String.Format("DELETE FROM [{0}] WHERE [{1}]={2}", rinfo.ReferringTableAttribute.TableName, 
                                                                                                                         rinfo.ForeignKeyAttribute.ForeignKeyFieldName, 
                                                                                                                         GetIdValue(entity).ToString()));
+                result.Close();
             }
         }
 
