@@ -181,7 +181,9 @@ namespace Garrorio.Studio.UI.Dialogs
                         break;
 
                     case 3:
+                        dtPickerFocus = false;
                         dtToDate.Value = dtFromDate.Value.AddMonths(1);
+                        dtPickerFocus = true;
                         break;
                 }
             }
@@ -208,7 +210,9 @@ namespace Garrorio.Studio.UI.Dialogs
                         break;
 
                     case 3:
+                        dtPickerFocus = false;
                         dtFromDate.Value = dtToDate.Value.AddMonths(-1);
+                        dtPickerFocus = true;
                         break;
                 }
             }
