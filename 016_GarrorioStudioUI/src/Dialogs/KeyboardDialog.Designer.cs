@@ -887,7 +887,7 @@ namespace Garrorio.Studio.UI.Dialogs
             this.ccButton24.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.ccButton24.ToolTipText = null;
             this.ccButton24.Transparent = false;
-            this.ccButton24.XtraInfo = "[/{";
+            this.ccButton24.XtraInfo = "[|{";
             this.ccButton24.Click += new System.EventHandler(this.AlphaNumeric_Click);
             // 
             // ccButton25
