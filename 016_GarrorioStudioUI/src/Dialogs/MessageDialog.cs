@@ -563,9 +563,11 @@ namespace Garrorio.Studio.UI.Dialogs
 
         private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Does nothing when the help label is empty, leaving the clipboard as it was.
-            if(!string.IsNullOrEmpty(lblHelp.Text))
-            Clipboard.SetText(lblHelp.Text);
+            // Copies the label the menu was opened on; does nothing when that label is empty,
+            // leaving the clipboard as it was.
+            string text = contextMenuStrip1.SourceControl == lblMessage ? lblMessage.Text : lblHelp.Text;
+            if(!string.IsNullOrEmpty(text))
+            Clipboard.SetText(text);
         }
 
         public string BlinkingText
