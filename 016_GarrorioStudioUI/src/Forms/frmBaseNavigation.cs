@@ -31,7 +31,7 @@ namespace Garrorio.Studio.UI.Forms
         {
             get { return currentPage; }
             // Every assignment rebuilds the page, even when the value is unchanged; there is no
-            // bounds check, so MovePrev from page 1 gives 0.
+            // bounds check here, so MovePrev itself stops at page 1.
             set { currentPage = value; 
                 CreatePage();
             }
@@ -212,7 +212,8 @@ namespace Garrorio.Studio.UI.Forms
         }
         protected void MovePrev()
         {
-            CurrentPage -= 1;
+            if (CurrentPage > 1)
+                CurrentPage -= 1;
         }
         private void btnUp_Click(object sender, EventArgs e)
         {
