@@ -198,6 +198,7 @@ namespace Garrorio.Studio.UI.Forms
         }
         public void Popout()
         {
+            TimerPopup.Enabled = false;
             TimerPopout.Enabled = true;
         }
         void TimerOpacity_Tick(object sender, EventArgs e)
