@@ -16,13 +16,13 @@ namespace Garrorio.Studio.UI.Widgets
         }
 
         /// <summary>
-        /// Height and caption are reset before insertion. List.Add raises OnInsertComplete, which
+        /// Height is reset and a caption never set becomes empty before insertion. List.Add raises OnInsertComplete, which
         /// invalidates too.
         /// </summary>
         public void Add(ccBar bar)
         {
             bar.Height = 30;
-            bar.Caption = string.Empty;
+            if (bar.Caption == null) bar.Caption = string.Empty;
             List.Add(bar);
             if (OutlookBar != null)
             {
