@@ -853,13 +853,13 @@ namespace Garrorio.Studio.UI.Widgets.Core
                 );
 
             graphics.DrawLine(p2
-                , new Point(0, rect.Height)
-                , new Point(rect.Width, rect.Height)
+                , new Point(0, rect.Height - 1)
+                , new Point(rect.Width, rect.Height - 1)
                 );
 
             // Starting at BorderWidth/2 keeps this line off the corner where the top edge already
             // drew with its own half-width overlap.
-            graphics.DrawLine(p2, new Point(rect.Width, BorderWidth/2), new Point(rect.Width, rect.Height));
+            graphics.DrawLine(p2, new Point(rect.Width - 1, BorderWidth/2), new Point(rect.Width - 1, rect.Height));
 
         }
 
