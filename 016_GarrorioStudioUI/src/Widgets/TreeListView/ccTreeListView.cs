@@ -50,7 +50,7 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
 
         string _Caption = string.Empty;
         Font _NodeFont = System.Windows.Forms.Control.DefaultFont;
-        Font _ItemFont = System.Windows.Forms.Control.DefaultFont;
+        Font _ItemFont = new Font("Calibri",12,FontStyle.Regular);
 
         /// <summary>
         /// Recomputed on every header or item paint. The double-click hit test and the edit box
@@ -117,7 +117,7 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
 
         public Font ItemFont
         {
-            get { return new Font("Calibri",12,FontStyle.Regular); }
+            get { return _ItemFont; }
             set { _ItemFont =  value; }
         }
 
@@ -235,7 +235,8 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
 
         void txtEditBox_Leave(object sender, EventArgs e)
         {
-            txtEditBox.Text = string.Empty;
+            if (!txtEditBox.Visible)
+                txtEditBox.Text = string.Empty;
         }
         #endregion
 
@@ -411,14 +412,14 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
                                     e.Graphics.DrawRectangle(p1, ColumnRect);
                             }
                          
-                            text = Node1.NodeItems[i].ToString();
+                            text = Node1.NodeItems[i] == null ? string.Empty : Node1.NodeItems[i].ToString();
                                 switch (Columns[i].Columntype)
                                 {
                                     case ColumnType.CheckColumn:
                                        
                                         // bool true prints as "True". Any other value, including a
                                         // lowercase "true" string, draws the unchecked image.
-                                        if (Node1.NodeItems[i].ToString() == "True")
+                                        if (text == "True")
                                         {
                                             Bitmap check = TreeListViewResource.Check;
                                             // Centres the image in the cell. A 150-pixel column
@@ -531,7 +532,7 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
             {
 
                 txtEditBox.Text = string.Empty;
-                int columnCount = (e.X - _TreeWidth) / Columwidth;
+                int columnCount = Columwidth > 0 ? (e.X - _TreeWidth) / Columwidth : 0;
                 if (e.X < _TreeWidth)
                 {
                     txtEditBox.Hide();
@@ -542,7 +543,7 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
 
                     TreeListViewNode Node1 = (TreeListViewNode)e.Node;
                     // Only cells that have a NodeItems entry can be edited.
-                    if (Node1.NodeItems.Count > 0 && columnCount < Node1.NodeItems.Count)
+                    if (Columwidth > 0 && Node1.NodeItems.Count > 0 && columnCount < Node1.NodeItems.Count)
                     {
 
                         int x = columnCount * Columwidth + _TreeWidth;
@@ -580,6 +581,7 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
         {
 
             SelectedNode = e.Node;
+            base.OnNodeMouseClick(e);
             if (e.Location.X < 40 && (e.Node as TreeListViewNode).Nodetype != NodeType.TreeListViewHeading)
             {
                 if (e.Node.IsExpanded)
@@ -596,11 +598,12 @@ namespace Garrorio.Studio.UI.Widgets.TreeListView
             {
                 if (txtEditBox.Node == e.Node)
                 {
-                    e.Node.Text = txtEditBox.CellIndex.ToString();
+                    txtEditBox.Top = e.Node.Bounds.Top;
                 }
             }
             // Expanding shifts every owner-drawn row below, so the whole control is repainted.
             this.Invalidate();
+            base.OnAfterExpand(e);
         }
 
         public void FillTree(IList List, string  key)
