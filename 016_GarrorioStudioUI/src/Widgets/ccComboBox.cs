@@ -170,8 +170,8 @@ namespace Garrorio.Studio.UI.Widgets {
             foreach (Object n in list)
                 Items.Add(n);
             SelectedIndex = 0;
-            // Each call with a callback adds another handler, so repeated fills make the callback
-            // run once per fill.
+            // The handler is attached at most once, and only while a callback is set.
+            SelectedIndexChanged -= new EventHandler(ccComboBox_SelectedIndexChanged);
             if (newclicked != null)
                 SelectedIndexChanged += new EventHandler(ccComboBox_SelectedIndexChanged);
         }
