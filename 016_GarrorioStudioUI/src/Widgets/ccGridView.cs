@@ -536,7 +536,7 @@ namespace Garrorio.Studio.UI.Widgets
                         CheckAndShowEditor(e, column, canargs);
                     }
                 }
-                else
+                else if (e.RowIndex >= 0)
                 {
                     if (OnSelectEmptyRow != null) SelectEmptyRow(e);
                 }
