@@ -71,8 +71,11 @@ namespace Garrorio.Studio.UI.Widgets {
                             Rectangle rect = new Rectangle(textwidth + e.Bounds.X + 2, e.Bounds.Y, size.Width, e.Bounds.Height);
                             painter.DrawScaledImage(item.Image, e.Graphics, e.Bounds.Height, rect);
                         }
-                        else
-                            painter.DrawImage(e.Graphics, GetRectangle(item.Image, e, out width), item.Image, true);
+                        else {
+                            Rectangle rect = GetRectangle(item.Image, e, out width);
+                            rect.X += textwidth;
+                            painter.DrawImage(e.Graphics, rect, item.Image, true);
+                        }
                     }
                 }
                 else if (item.Positioning == ImageTextPositioning.ImageThenText) {
