@@ -128,6 +128,7 @@ namespace Garrorio.Studio.UI.Widgets
             // Rows are fixed height, so the height follows the font to keep one line of text
             // fitting each row.
             this.ItemHeight = this.Font.Height;
+            base.OnFontChanged(e);
         }
         #endregion
         #endregion
