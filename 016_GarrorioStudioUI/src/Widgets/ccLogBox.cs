@@ -124,7 +124,7 @@ namespace Garrorio.Studio.UI.Widgets
 
             control.Theme = theme;
             control.Left = 0;
-            control.Top = NextTop;
+            control.Top = NextTop + this.AutoScrollPosition.Y;
             control.Width = this.Width - 20;
             control.Height = 20;
             control.Font = new System.Drawing.Font("Verdana", 8, System.Drawing.FontStyle.Bold);
