@@ -165,8 +165,8 @@ namespace Garrorio.Studio.UI.Widgets
 
         /// <summary>
         /// Detach first so that setting InputType again never leaves TextBoxKeyDown attached twice.
-        /// Only Integer, Double and PhoneNumber get the key filter; any other kind keeps the
-        /// MaxLength it already had, unless it is General.
+        /// Integer, Double, PhoneNumber and the time kinds get the key filter; the time kinds and
+        /// any other kind keep the MaxLength they already had, unless it is General.
         /// </summary>
         private void InputTypeChanged()
         {
@@ -190,6 +190,12 @@ namespace Garrorio.Studio.UI.Widgets
             {
                 MaxLength = 50;
 
+                KeyDown += new KeyEventHandler(TextBoxKeyDown);
+            }
+            else if ( InputType == InputType.Hour
+                    || InputType == InputType.Minute
+                    || InputType == InputType.Second )
+            {
                 KeyDown += new KeyEventHandler(TextBoxKeyDown);
             }
             else if ( InputType == InputType.General )
@@ -362,7 +368,7 @@ namespace Garrorio.Studio.UI.Widgets
         /// </summary>
         protected override void OnDoubleClick( EventArgs e )
         {
-            Point p = PointToScreen( new Point( Location.X, Location.Y + Height ) );
+            Point p = PointToScreen( new Point( 0, Height ) );
             
             // Numeric kinds open the number pad; every other kind, including the time kinds, opens
             // the full keyboard at point p.
