@@ -64,7 +64,7 @@ namespace Garrorio.Studio.UI.Widgets {
         }
 
         public Font NodeFont {
-            get { return new Font("Calibri", 12, FontStyle.Regular); }
+            get { return _NodeFont ?? new Font("Calibri", 12, FontStyle.Regular); }
             set {
                 _NodeFont = value;
             }
