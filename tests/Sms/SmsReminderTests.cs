@@ -56,6 +56,10 @@ namespace Garrorio.Studio.Tests.Sms
                 sending.Start(new ArrayList { new AppointmentDA(session).GetById(appointment.Id) });
                 for (Stopwatch watch = Stopwatch.StartNew(); sending.IsAlive && watch.Elapsed.TotalSeconds < 20; Thread.Sleep(50))
                     Application.DoEvents();
+
+                // An unreachable gateway is logged as a failed send, not thrown.
+                gateway.Stop();
+                new AppSMSManager().SendSMS(new ArrayList { new AppointmentDA(session).GetById(appointment.Id) });
                 closer.Dispose();
 
                 Message sent = Assert.Single(gateway.Messages);

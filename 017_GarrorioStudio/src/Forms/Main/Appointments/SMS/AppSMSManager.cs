@@ -5,6 +5,7 @@ namespace Garrorio.Studio.Forms.Main.Appointments.SMS
     using System.IO;
     using System.Net;
     using System.Text;
+    using System.Text.RegularExpressions;
     using System.Threading;
     using Garrorio.Studio.BusinessLogic;
     using Garrorio.Studio.DataAccess;
@@ -158,14 +159,26 @@ namespace Garrorio.Studio.Forms.Main.Appointments.SMS
                 {
                     string Message = this.GetClientSpecificMessage(appointment);
                     string Url = GetUrl() + "smssend.aspx";
-                    // The message and the credentials go into the query string as they are. Spaces
-                    // in the message were already turned into '+' by GetClientSpecificMessage.
-                    Url = Url + "?user=" + GlobalUtils.GetSettings().SMSSettings.User + "&password=" + GlobalUtils.GetSettings().SMSSettings.Password + "&api_id=" + GlobalUtils.GetSettings().SMSSettings.APIId + "&to=" + MobileNumber + "&text=" + Message;
+                    // The credentials go into the query string as they are. The message is escaped,
+                    // after the '+' that GetClientSpecificMessage put for spaces is turned back.
+                    Url = Url + "?user=" + GlobalUtils.GetSettings().SMSSettings.User + "&password=" + GlobalUtils.GetSettings().SMSSettings.Password + "&api_id=" + GlobalUtils.GetSettings().SMSSettings.APIId + "&to=" + MobileNumber + "&text=" + Uri.EscapeDataString(Message.Replace("+", " "));
                     smsAppointment.Url = Url;
                     // The password is masked in the log text only; the real URL is still stored on
                     // smsAppointment.
                     resp += "Url: " + Url.Replace("&password=" + GlobalUtils.GetSettings().SMSSettings.Password + "&", "&password=****&") + "\n";
-                    string Response = GeneralUtils.GetHttpResponse(Url);
+                    string Response;
+
+                    try
+                    {
+                        Response = GeneralUtils.GetHttpResponse(Url);
+                    }
+                    catch (Exception e)
+                    {
+                        GlobalUtils.WriteException(e);
+                        errorsOccurred = true;
+                        continue;
+                    }
+
                     smsAppointment.ResponseContent = Response;
 
                     // Success is detected by plain text matching on the gateway response, not by
@@ -294,15 +307,15 @@ namespace Garrorio.Studio.Forms.Main.Appointments.SMS
                             replyText = replyText.Trim().ToLower();
 
                             // "yes" is tested before "no", so a reply containing both confirms the
-                            // appointment. Matching is by substring, so words such as "know" also
-                            // count as "no".
+                            // appointment. "yes" is matched by substring and "no" only as a whole
+                            // word.
                             if (replyText.Contains("yes"))
                             {
                                 appointment.StatusEnum = ScheduleItemStatusEnumeration.Confirmed;
                                 appda.Update(appointment);
                                 resp += "Appointment with Id: " + appointment.Id.ToString() + " confirmed through sms reply: " + replyText + "\n";
                             }
-                            else if (replyText.Contains("no"))
+                            else if (Regex.IsMatch(replyText, @"\bno\b"))
                             {
                                 appointment.StatusEnum = ScheduleItemStatusEnumeration.NoShow;
                                 appda.Update(appointment);
