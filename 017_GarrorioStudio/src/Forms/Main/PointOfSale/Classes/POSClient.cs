@@ -67,9 +67,9 @@ namespace Garrorio.Studio.Forms.Main.PointOfSale.Classes
             string name = Header.Client.GetFullName();
             if (Header.Visit != null)
             {
-                // The identifier text is appended only for the Picture type. This is the reverse
-                // of GetImageComboBoxItem, which shows text for every other type.
-                if (Header.Visit.IdentifierType == (int)IdentifierTypeEnum.Picture)
+                // The identifier text is appended for every type except Picture, as in
+                // GetImageComboBoxItem.
+                if (Header.Visit.IdentifierType != (int)IdentifierTypeEnum.Picture)
                     name += " : " + Header.Visit.IdentifierText;
             }
 
