@@ -702,6 +702,7 @@ protected override double GetTransactionTotal()
 {
 double total=0;
 foreach(Garrorio.Studio.BusinessLogic.Models.PointOfSaleGridItemModel model in form.GridList)
+if(model!=null)
 total+=model.Total;
 return total;
 }
@@ -1236,6 +1237,8 @@ public double GetTaxTotal()
 double total=0;
 foreach(Garrorio.Studio.BusinessLogic.Models.PointOfSaleGridItemModel model in form.GridList)
 {
+if(model==null)
+continue;
 if(model.ItemType==Garrorio.Studio.BusinessLogic.Others.ItemTypeEnum.Product)
 {
 if(model.InternalProduct.SellingTax!=null)
