@@ -961,7 +961,11 @@ namespace Garrorio.Studio.Forms.Main
             for (int i = dgScheduler.Controls.Count - 1; i >= 0 ; i--)
             {
                 if (dgScheduler.Controls[i] is Garrorio.Studio.Forms.Main.Appointments.Controls.ScheduleItemPanel)
+                {
+                    Control removed = dgScheduler.Controls[i];
                     dgScheduler.Controls.RemoveAt(i);
+                    removed.Dispose();
+                }
             }
             return true;
 
@@ -1281,10 +1285,13 @@ namespace Garrorio.Studio.Forms.Main
             {
                 try
                 {
-                    // The reply callback may run off the UI thread. Cross-thread checks are turned
-                    // off for the whole process before the refresh, and any exception from the
-                    // refresh is swallowed.
-                    Control.CheckForIllegalCrossThreadCalls = false;
+                    // The reply callback may run off the UI thread, so the refresh is run on the
+                    // UI thread, and any exception from the refresh is swallowed.
+                    if (InvokeRequired)
+                    {
+                        Invoke(new MethodInvoker(delegate { RequestData(ScheduleDate, true); }));
+                        return;
+                    }
                     RequestData(ScheduleDate, true);
                 }
                 catch (Exception)
