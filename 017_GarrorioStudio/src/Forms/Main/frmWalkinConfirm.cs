@@ -99,13 +99,14 @@ namespace Garrorio.Studio.Forms.Main
                 // before the visit can start now.
                 if (check && attendancebl.IsAvailable(emp))
                 {
+                    this.walkinparam.WaitingTime = 0;
                     this.lblMsg.Text = "Service available now.";
                     this.btnInservice.Enabled = true;
                 }
                 else
                 {
                     // The wait is stored only when the employee cannot take the visit now.
-                    // Otherwise it keeps the 0 set on refresh, so the label below shows 0 minutes.
+                    // Otherwise it is reset to 0, so the label below shows 0 minutes.
                     this.walkinparam.WaitingTime = waitingTime;
                     this.btnInservice.Enabled = false;
                     this.lblMsg.Text = "Service in not available now.  Wait or Return?";
