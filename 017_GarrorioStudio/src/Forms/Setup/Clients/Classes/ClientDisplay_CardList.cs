@@ -41,6 +41,8 @@ namespace Garrorio.Studio.Forms.Setup.Clients.Classes
         public void Clear()
         {
             this.form.CardPanel.Controls.Clear();
+            foreach (ClientCard card in this.Cards)
+                card.Dispose();
             this.Cards.Clear();
             count = 0;
         }
