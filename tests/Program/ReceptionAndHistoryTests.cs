@@ -48,10 +48,14 @@ namespace Garrorio.Studio.Tests.Program
                 AppointmentService service = (AppointmentService)new AppointmentServiceDA(salon.Session).GetAll()[0];
                 new AppointmentBL().AddAppointmentToSalesHeader(appointment.Id, salon.Carol.Id, salon.Anna.Id, service.Id);
                 string[] lines = null;
+                string total = null;
                 WhenShown<frmClientHistoryEx>(history =>
                 {
                     ccClientHistoryTreeView tree = Get<ccClientHistoryTreeView>(history, "ClientHistoryTV");
                     lines = new[] { tree.Nodes[0], tree.Nodes[0].Nodes[0], tree.Nodes[0].Nodes[0].Nodes[0] }.Select(tree.GetNodeText).ToArray();
+                    // A second refresh shows the same totals, not twice them.
+                    Call(history, "RefreshData");
+                    total = Get<ccGradientPanel>(history, "pnlSalesTotal").Caption;
                     history.Close();
                 });
 
@@ -62,6 +66,7 @@ namespace Garrorio.Studio.Tests.Program
                 Assert.Contains(GeneralUtils.FormatCurrency(30), lines[1]);
                 Assert.StartsWith("Ladies Cut", lines[2]);
                 Assert.EndsWith(GeneralUtils.FormatCurrency(30), lines[2]);
+                Assert.Equal("Sales Total: " + GeneralUtils.FormatCurrency(30), total);
             }
         }
     }

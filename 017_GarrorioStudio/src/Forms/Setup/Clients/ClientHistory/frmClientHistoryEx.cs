@@ -61,6 +61,11 @@ namespace Garrorio.Studio.Forms.Setup.Clients.ClientHistory
             txtUsageHistory.Text = client.UsageHistory;
 
             int count = 0;
+            SalesTotal = 0;
+            TipsTotal = 0;
+            ProductsTotal = 0;
+            ServicesTotal = 0;
+            GiftVoucherTotal = 0;
             // Headers arrive newest first, so the tree lists the latest sale at the top under the
             // single "Client" root.
             foreach (SalesHeader header in headerDA.GetByClient_DateDescending(client))
