@@ -64,7 +64,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
         private void LoadPackageProducts()
         {
             int value = 0;
-            if (grdPackages.SelectedRows[0].Tag != null)
+            if (grdPackages.SelectedRows.Count > 0 && grdPackages.SelectedRows[0].Tag != null)
             {
                 value = (int)grdPackages.GetSelectedRowTag();
                 GridListProducts = packageDA.GetPackageProductList((new PackageDA(GlobalUtils.GetSession()).GetById(value)));
@@ -86,13 +86,13 @@ namespace Garrorio.Studio.Forms.Setup.Packages
 
         /// <summary>
         /// Runs only when the selected row carries a tag; with an untagged row the services grid
-        /// and the empty-list label keep whatever they last showed. SelectedRows[0] assumes at
-        /// least one row is selected.
+        /// and the empty-list label keep whatever they last showed, as they also do when no row
+        /// is selected.
         /// </summary>
         private void LoadPackageServices()
         {
             int value = 0;
-            if (grdPackages.SelectedRows[0].Tag != null)
+            if (grdPackages.SelectedRows.Count > 0 && grdPackages.SelectedRows[0].Tag != null)
             {
                 value = (int)grdPackages.GetSelectedRowTag();
                 // The old list is cleared before it is replaced. Any other holder of that same
