@@ -284,7 +284,7 @@ namespace Garrorio.Studio.Forms.Setup
             // 
             // cmbTitles
             // 
-            this.cmbTitles.BindingProperty = "Gender";
+            this.cmbTitles.BindingProperty = "Title";
             this.cmbTitles.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbTitles.FirstItemIsDataItem = false;
             this.cmbTitles.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
