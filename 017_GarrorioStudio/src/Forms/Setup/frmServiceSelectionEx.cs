@@ -700,7 +700,18 @@ namespace Garrorio.Studio.Forms.Setup
                 case "clmnResource":
                     Resource res = null;
                     Service s = new ServiceDA(GlobalUtils.GetSession()).GetById(item.Id);
-                    res = AllocateResource(s);
+                    IList allServices = servicelist;
+                    servicelist = new ArrayList();
+                    for (int i = 0; i < e.RowIndex; i++)
+                        servicelist.Add(allServices[i]);
+                    try
+                    {
+                        res = AllocateResource(s);
+                    }
+                    finally
+                    {
+                        servicelist = allServices;
+                    }
                     if (res != null)
                     {
                         item.Resource = res;
@@ -728,10 +739,10 @@ namespace Garrorio.Studio.Forms.Setup
         {
             servicelist.RemoveAt(e.RowIndex);
             dgSelected.RefreshRows(servicelist);
-            // Rebuilding the service page makes the removed service selectable again. The row
+            // Rebuilding the current page makes the removed service selectable again. The row
             // index is used directly against the list, so grid rows and list order must stay the
             // same.
-            RefreshService();
+            CurrentPage = CurrentPage;
         }
 
         /// <summary>
@@ -792,7 +803,9 @@ namespace Garrorio.Studio.Forms.Setup
                     return;
                 }
                 Service = (list[0] as SelectedService).Service;
+                OutputParameter = list;
                 base.Done();
+                return;
             }
             OutputParameter = list;
             if (list.Count > 0) base.Done();
