@@ -292,6 +292,11 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment
 
         private void DeletePayment(OnDeleteRowEventArgs e)
         {
+            if ((e.Entity as ExpensePayment).Posted)
+            {
+                GlobalUtils.Info("The selected Payment has been posted to Financials.\nDeleting is not allowed.");
+                return;
+            }
             if (GlobalUtils.ConfirmDelete())
             {
                 var entry = e.Entity as ExpensePayment;
