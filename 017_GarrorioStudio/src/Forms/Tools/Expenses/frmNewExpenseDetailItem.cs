@@ -476,7 +476,6 @@ namespace Garrorio.Studio.Forms.Tools.Expenses
 			this.txtDesc.Size = new System.Drawing.Size(368, 29);
 			this.txtDesc.TabIndex = 1;
 			this.txtDesc.XtraInfo = null;
-			this.txtDesc.TextChanged += new System.EventHandler(this.txtNetAmount_TextChanged);
 			// 
 			// frmNewExpenseDetailItem
 			// 
