@@ -48,6 +48,7 @@ namespace Garrorio.Studio.Wizards.Help.Classes
 		private int index;
 		private string displayText;
 
+		[XmlIgnore]
 		public Image Image 
 		{
 			get { return image; }
