@@ -722,12 +722,12 @@ namespace RalriNix {
         }
 
         /// <summary>
-        /// Parameters are added only when DuplicateFilterParametersExists returns true; when it
+        /// Parameters are added only when FilterParametersAreUnique returns true; when it
         /// returns false, nothing is added.
         /// </summary>
         private void SetFilterParameters(DbCommand command, IList<DbParameter> FilterParameters) {
             DAUtils utils = new DAUtils(this.session);
-            if (!utils.DuplicateFilterParametersExists(FilterParameters)) return;
+            if (!utils.FilterParametersAreUnique(FilterParameters)) return;
 
             if (FilterParameters != null) {
                 foreach (DbParameter parameter in FilterParameters) command.Parameters.Add(parameter);

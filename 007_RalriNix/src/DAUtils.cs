@@ -258,7 +258,7 @@ namespace RalriNix
 		/// Compares every pair, O(n^2); throws on the first repeated name and otherwise returns
 		/// true, also for an empty list. A null list returns false.
 		/// </summary>
-		public bool DuplicateFilterParametersExists(IList<DbParameter> parameters)
+		public bool FilterParametersAreUnique(IList<DbParameter> parameters)
 		{
 			if (parameters == null) return false;
 			

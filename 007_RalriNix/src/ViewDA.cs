@@ -269,14 +269,14 @@ namespace RalriNix
 		}
 
 		/// <summary>
-		/// Parameters are added only when the utility reports duplicates. When it returns false the
+		/// Parameters are added only when the utility finds their names unique. When it returns false the
 		/// method returns early and the command gets none of them.
 		/// </summary>
 		private void SetFilterParameters(DbCommand command, IList<DbParameter> FilterParameters)
 		{
 			if (FilterParameters != null && FilterParameters.Count > 0)
 			{
-				if (utils.DuplicateFilterParametersExists(FilterParameters)==false) return;
+				if (utils.FilterParametersAreUnique(FilterParameters)==false) return;
 				foreach (DbParameter param in FilterParameters)
 					command.Parameters.Add(param);
 			}
