@@ -25,12 +25,6 @@ namespace RalriNix
 		
 		string property;
 
-		/// <summary>
-		/// Hides the inherited field, so a value set through the Session property never reaches
-		/// this field; the lookups below read the session through the Session property.
-		/// </summary>
-		protected new RalriNixSession session;
-		
 		public string Property
 		{
 			get { return property; }
