@@ -103,13 +103,13 @@ namespace Draroria.Empire.Utility.UI.Controls.FormulaEditor
 
 		public IList GetAllNodes(TreeView tv)
 		{
-			IList Lsit = new System.Collections.ArrayList();
+			IList list = new System.Collections.ArrayList();
 			foreach (TreeNode treeNode in tv.Nodes)
 			{
-					Lsit.Add(treeNode);
-					AddToList(Lsit, treeNode);
+					list.Add(treeNode);
+					AddToList(list, treeNode);
         }
-			return Lsit;
+			return list;
 		}
     
 		private void AddToList(IList list, TreeNode treeNode)
