@@ -107,7 +107,7 @@ namespace RalriNix
             {
                 while (reader.Read())
                 {
-                    ReturnType obj = (ReturnType)Activator.CreateInstance<ReturnType>();
+                    ReturnType obj = Activator.CreateInstance<ReturnType>();
                     new DAUtils(session).AssignPropertiesFromFields(obj, reader);
                     list.Add(obj);
                 }
