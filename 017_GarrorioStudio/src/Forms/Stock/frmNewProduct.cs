@@ -301,8 +301,8 @@ namespace Garrorio.Studio.Forms.Stock
 
             EntityValidation<Product> ev = new EntityValidation<Product>();
 
-            // Only the form's product is validated here. The Name uniqueness check set up on p
-            // above is not run in this method.
+            // Only the form's product is validated here. The Name uniqueness found for p above is
+            // reported by the product's IsExistValidator rule in the configuration.
             if (!ev.ValidateEntity(this.product))
             {
                 valid = false;
