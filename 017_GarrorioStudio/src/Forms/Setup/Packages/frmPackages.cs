@@ -64,7 +64,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
         private void LoadPackageProducts()
         {
             int value = 0;
-            if (grdPackages.SelectedRows.Count > 0 && grdPackages.SelectedRows[0].Tag != null)
+            if (grdPackages.GetSelectedRowItem() != null)
             {
                 value = (int)grdPackages.GetSelectedRowTag();
                 GridListProducts = packageDA.GetPackageProductList((new PackageDA(GlobalUtils.GetSession()).GetById(value)));
@@ -92,7 +92,7 @@ namespace Garrorio.Studio.Forms.Setup.Packages
         private void LoadPackageServices()
         {
             int value = 0;
-            if (grdPackages.SelectedRows.Count > 0 && grdPackages.SelectedRows[0].Tag != null)
+            if (grdPackages.GetSelectedRowItem() != null)
             {
                 value = (int)grdPackages.GetSelectedRowTag();
                 // The old list is cleared before it is replaced. Any other holder of that same
