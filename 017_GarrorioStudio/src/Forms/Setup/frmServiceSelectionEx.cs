@@ -531,7 +531,7 @@ namespace Garrorio.Studio.Forms.Setup
             // services already listed.
             if (item.UseResource)
             {
-                r = AllocateResource(srv);
+                r = AllocateResource(srv, servicelist.Count);
             }
             
             if (args != null)
@@ -570,16 +570,16 @@ namespace Garrorio.Studio.Forms.Setup
         }
 
         /// <summary>
-        /// Opens the resource picker for the service's computed time window. Returns null when
-        /// there is no window or the picker is cancelled, and callers then keep the current
-        /// resource.
+        /// Opens the resource picker for the service's computed time window, which follows the
+        /// first listed services of the list. Returns null when there is no window or the picker
+        /// is cancelled, and callers then keep the current resource.
         /// </summary>
-        private Resource AllocateResource(Service service)
+        private Resource AllocateResource(Service service, int listed)
         {
             Resource res = null;
             frmResourceSelection frm = new frmResourceSelection();
             object retVal = null;
-            object inVal = GetPossibleAllocationTime(service);
+            object inVal = GetPossibleAllocationTime(service, listed);
             if (inVal != null)
                 if (frm.Execute(FormMode.Select, inVal, out retVal))
                     res = (Resource)retVal;
@@ -587,11 +587,11 @@ namespace Garrorio.Studio.Forms.Setup
         }
 
         /// <summary>
-        /// Builds the time window for the next pick: it starts after every service already in the
-        /// list, laid end to end from the selection start time, and lasts as long as the new
+        /// Builds the time window for the next pick: it starts after the first listed services of
+        /// the list, laid end to end from the selection start time, and lasts as long as the new
         /// service. Returns null when no input arguments were given, so no resource can be chosen.
         /// </summary>
-        private ResourceAllocation GetPossibleAllocationTime(Service s)
+        private ResourceAllocation GetPossibleAllocationTime(Service s, int listed)
         {
             ResourceAllocation ra = new ResourceAllocation();
             ServiceSelectionArgs args = (ServiceSelectionArgs)InputParameter;
@@ -599,8 +599,9 @@ namespace Garrorio.Studio.Forms.Setup
             {
                 ServiceDA sda = new ServiceDA(GlobalUtils.GetSession());
                 DateTime t = args.SelectionStartTime;
-                foreach (ServiceListItem item in servicelist)
+                for (int i = 0; i < listed; i++)
                 {
+                    ServiceListItem item = (ServiceListItem)servicelist[i];
                     int slotSec = 0;
                     int sId = item.Id;
                     if (item.Time == 0)
@@ -700,18 +701,7 @@ namespace Garrorio.Studio.Forms.Setup
                 case "clmnResource":
                     Resource res = null;
                     Service s = new ServiceDA(GlobalUtils.GetSession()).GetById(item.Id);
-                    IList allServices = servicelist;
-                    servicelist = new ArrayList();
-                    for (int i = 0; i < e.RowIndex; i++)
-                        servicelist.Add(allServices[i]);
-                    try
-                    {
-                        res = AllocateResource(s);
-                    }
-                    finally
-                    {
-                        servicelist = allServices;
-                    }
+                    res = AllocateResource(s, e.RowIndex);
                     if (res != null)
                     {
                         item.Resource = res;
