@@ -32,7 +32,7 @@ namespace Garrorio.Studio.UI.Widgets {
         [DllImport("User32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
 
-        private Font _NodeFont = null;
+        private Font _NodeFont = new Font("Calibri", 12, FontStyle.Regular);
         private bool selected = false;
         private int _nodeHeight = 30;
         #endregion
@@ -64,7 +64,7 @@ namespace Garrorio.Studio.UI.Widgets {
         }
 
         public Font NodeFont {
-            get { return _NodeFont ?? new Font("Calibri", 12, FontStyle.Regular); }
+            get { return _NodeFont; }
             set {
                 _NodeFont = value;
             }
