@@ -10,6 +10,7 @@ using Garrorio.Studio.Entity;
 using Garrorio.Studio.Forms.Main;
 using Garrorio.Studio.Forms.Setup.Clients.ClientHistory;
 using Garrorio.Studio.UI.Constants;
+using Garrorio.Studio.UI.Dialogs;
 using Garrorio.Studio.UI.Widgets;
 using Xunit;
 using static Garrorio.Studio.Tests.Modules.ModulesTestHost;
@@ -34,6 +35,20 @@ namespace Garrorio.Studio.Tests.Program
                 Assert.Equal("Wendy (red coat)", waiting.Rows[0].Cells["dgcWaiting"].Value);
                 using (Bitmap picture = new Bitmap(waiting.Width, waiting.Height))
                     waiting.DrawToBitmap(picture, new Rectangle(Point.Empty, waiting.Size));
+
+                // Wendy goes into service with Anna although a newer walk-in came in, and the
+                // minute tick re-sorted the list, while the stylist was being picked.
+                waiting.Rows[0].Cells[0].Selected = true;
+                WhenShown<frmEmployeeList>(list =>
+                {
+                    new VisitDA(salon.Session).Insert(new Visit { ClientId = 1, Date = DateTime.Today, StartTime = DateTime.Now.AddMinutes(1), EndTime = DateTime.Now,
+                        Status = (int)WalkinStatus.Waiting, Type = (int)WalkinType.Walkin, Position = 2, IdentifierType = (int)IdentifierType.Keyboard, IdentifierText = "Tom" });
+                    Call(reception, "timer1_Tick", null, EventArgs.Empty);
+                    SalonData.Answer(MessageButton.No);
+                    Call(list, "btnEmp_Click", Get<Panel>(list, "pnlEmployees").Controls.Cast<Control>().First(b => b.Tag is Employee e && e.Id == salon.Anna.Id), EventArgs.Empty);
+                });
+                Call(reception, "BtnDown_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Wendy (red coat) 1", "Tom 0" }, new VisitDA(salon.Session).GetAll().Cast<Visit>().Select(v => v.IdentifierText + " " + v.Status));
                 reception.CloseForm();
             }
         }

@@ -1128,15 +1128,14 @@ namespace Garrorio.Studio.Forms.Main
 
                 Employee emp=null;
 
-                // The employee is chosen before the row item is read, so the row index taken above
-                // must still be valid after the selection dialog closes; a timer tick during the
-                // dialog rebuilds the lists.
+                // Row index from the grid is used directly as an index into WaitingList; this
+                // holds because RefreshRows is fed the same list in the same sorted order, so
+                // any re-sort or filter of the grid alone would break the mapping. The item is
+                // read before the selection dialog opens, as a timer tick during the dialog
+                // rebuilds the lists.
+                IWalkinEntity w = WaitingList[rowIndex];
                 if (SelectEmployee(out emp))
                 {
-                    // Row index from the grid is used directly as an index into WaitingList; this
-                    // holds because RefreshRows is fed the same list in the same sorted order, so
-                    // any re-sort or filter of the grid alone would break the mapping.
-                    IWalkinEntity w = WaitingList[rowIndex];
                     w.AssgnEmployee(emp);
                     PutToInservice(w);
                 }
