@@ -308,6 +308,12 @@ namespace Garrorio.Studio.Tests.Sage
             {
                 Show(screen, day);
                 Submit(screen);
+
+                // A gift voucher journal that fails to post counts as an error of the submission.
+                typeof(frmSageConsolidation).GetField("ErrorsDuringSubmit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, false);
+                sage.IsEnabled = false;
+                Call(screen, "PostGiftCertificateTransactions");
+                Assert.True(Get<bool>(screen, "ErrorsDuringSubmit"));
             }
 
             Assert.False(Posted(electricity));

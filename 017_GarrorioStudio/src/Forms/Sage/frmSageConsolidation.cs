@@ -1004,6 +1004,11 @@ namespace Garrorio.Studio.Forms.Sage
             bool success = PostSalesJournals(GlobalUtils.GetSettings().SageSettings.GetCashNominalCode()
                 , GlobalUtils.GetSageManagerLocal().GetNominalCodeByCode(GlobalUtils.GetSettings().SageSettings.GiftCertificateNominalCode)
                 , "Garrorio Studio Posting", this.GiftCertificate_SalesTotal);
+            if (!success)
+            {
+                ErrorsDuringSubmit = true;
+                WriteLog("Posting Gift Voucher Journal Failure! Amount: " + this.GiftCertificate_SalesTotal, LogItemType.Error);
+            }
             WriteLog("Posting Gift Voucher Transactions... Completed", LogItemType.Information);
         }
 
