@@ -1,9 +1,12 @@
+using System;
+using System.Drawing;
 using System.Linq;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Forms.Main;
 using Garrorio.Studio.Forms.Setup;
 using Garrorio.Studio.Forms.Setup.Employees;
+using Garrorio.Studio.Forms.Setup.Employees.Entry.FingerPrint;
 using Garrorio.Studio.Plugin.Settings.Forms;
 using Garrorio.Studio.UI.Constants;
 using Garrorio.Studio.UI.Widgets;
@@ -22,11 +25,18 @@ namespace Garrorio.Studio.Tests.Program
         public void NewEmployeeIsSavedWithoutALevelAndTheMainWindowAnswersAgain()
         {
             frmMain main = MainWindowTests.Main();
+            Image enrolled = new Bitmap(4, 4), kept = null;
             WhenShown<frmNewEmployee>(dialog =>
             {
                 Get<ccTextBox>(dialog, "txtAlias").Text = "Dora";
                 Get<ccTextBox>(dialog, "txtFirstName").Text = "Dora";
                 Get<ccTextBox>(dialog, "txtLastName").Text = "Lane";
+                // Done in the fingerprint dialog without a scan keeps the enrolled print.
+                Employee employee = Get<Employee>(dialog, "employee");
+                employee.FingerprintImage = enrolled;
+                WhenShown<frmFingerprint>(scan => Call(scan, "Done"));
+                Call(dialog, "btnFingerPrint_Click", null, EventArgs.Empty);
+                kept = employee.FingerprintImage;
                 Call(dialog, "Done");
             });
 
@@ -34,6 +44,7 @@ namespace Garrorio.Studio.Tests.Program
             EmployeeDA da = new EmployeeDA(GlobalUtils.GetSession());
             Employee dora = da.GetAll().Cast<Employee>().Single(e => e.Alias == "Dora");
             Assert.Null(dora.LevelId);
+            Assert.Same(enrolled, kept);
             Assert.True(main.Enabled);
             da.Delete(dora);
         }

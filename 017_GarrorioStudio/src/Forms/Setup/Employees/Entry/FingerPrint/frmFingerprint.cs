@@ -52,12 +52,12 @@ namespace Garrorio.Studio.Forms.Setup.Employees.Entry.FingerPrint
 
 		/// <summary>
 		/// Copies only what the reader delivered during this session; if no finger was scanned,
-		/// both fields are set to null and the stored fingerprint is cleared.
+		/// the enrolled fingerprint is kept.
 		/// </summary>
 		protected override bool Save()
 		{
-			this.employee.FingerprintImage = this.localimage;
-			this.employee.FingerprintTemplate = this.localtemplate;
+			if (this.localimage != null) this.employee.FingerprintImage = this.localimage;
+			if (this.localtemplate != null) this.employee.FingerprintTemplate = this.localtemplate;
 			return base.Save();
 		}
 
