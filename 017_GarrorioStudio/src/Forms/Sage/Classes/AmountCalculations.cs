@@ -5,8 +5,8 @@ using Garrorio.Studio.Entity;
 namespace Garrorio.Studio.Forms.Sage.Classes
 {
     /// <summary>
-    /// Delegates daily totals to SalesBL and ExpenseBL, one instance of each per calculator, adding
-    /// no arithmetic of its own.
+    /// Delegates daily totals to SalesBL and ExpenseBL, one instance of each per calculator; only
+    /// the gift voucher total net of tax takes the tax out itself.
     /// </summary>
     public class AmountCalculations
     {
@@ -59,9 +59,13 @@ namespace Garrorio.Studio.Forms.Sage.Classes
 
         #region Walkin
 
+        /// <summary>
+        /// The gift voucher total less the tax it holds at the Sage settings' tax percentage.
+        /// </summary>
         public double GetGiftCertificateTotal_MinusTax(DateTime ondate)
         {
-              return salesBL.GetGiftCertificateTotal(ondate);
+              double total = salesBL.GetGiftCertificateTotal(ondate);
+              return total - Draroria.Empire.Utility.GeneralUtils.GetTaxAmountEx(total, GlobalUtils.GetSettings().SageSettings.TaxPercentage);
         }
         #endregion
 
