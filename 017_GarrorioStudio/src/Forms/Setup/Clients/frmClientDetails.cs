@@ -35,10 +35,8 @@ namespace Garrorio.Studio.Forms.Setup.Clients
             if(FormMode.New == Mode)
             {
                 this.Title = "Client Details";
-                // The client is taken from InputParameter only in New mode, so in any other mode
-                // it stays null.
-                client = (Client)InputParameter;
             }
+            client = (Client)InputParameter;
 
             InitializeComboBoxes();
         }
