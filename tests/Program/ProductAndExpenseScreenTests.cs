@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Forms.Stock;
+using Garrorio.Studio.Forms.Tools;
 using Garrorio.Studio.Forms.Tools.Expenses;
 using Garrorio.Studio.Forms.Tools.Expenses.Payment;
 using Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry;
@@ -139,6 +140,25 @@ namespace Garrorio.Studio.Tests.Program
 
                 Assert.True(form.Execute(FormMode.New, null));
                 Assert.Equal(42.10, Owed(screens, supplier));
+
+                // A new payment by the supplier's own credit note is checked against the supplier
+                // chosen on the form.
+                CreditNote note = new CreditNote { SupplierId = supplier.Id, ExpenseCategoryId = category.Id, EntryDate = DateTime.Today, TotalAmount = 40 };
+                new CreditNoteDA(screens.Session).Insert(note);
+                screens.WhenShown<frmPaymentEntry>(f =>
+                {
+                    Get<ccComboBox>(f, "cmbSupplier").SetSelectionById(supplier.Id);
+                    Get<ccComboBox>(f, "cmbExpenseCategory").SetSelectionById(category.Id);
+                    screens.WhenShown<frmExpenses>(list => { });
+                    Get<ccRadioButton>(f, "rbtCreditNote").Checked = true;
+                    typeof(frmPaymentEntry).GetField("creditnote", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, note);
+                    Get<ccTextBox>(f, "txtAmount").Text = "40";
+                    Call(f, "Done");
+                });
+                using (frmPaymentEntry byNote = new frmPaymentEntry())
+                    Assert.True(byNote.Execute(FormMode.New, null));
+                Assert.Equal(2.10, Owed(screens, supplier));
+                new CreditNoteDA(screens.Session).Delete(note);
             }
         }
 

@@ -210,7 +210,7 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
         private void PopupCreditNoteList()
         {
             frmExpenses frm = new frmExpenses();
-            frm.ProductSupplier = payment.ProductSupplier;
+            frm.ProductSupplier = cmbSupplier.SelectedItem as ProductSupplier;
             object output = null;
             if (frm.ExecuteModal(FormMode.Select, null, ref output))
             {
@@ -223,13 +223,13 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
         }
 
         /// <summary>
-        /// The credit note must belong to the same supplier as the payment; a mismatch warns and
-        /// fails validation.
+        /// The credit note must belong to the supplier chosen for the payment; a mismatch warns
+        /// and fails validation.
         /// </summary>
         private bool IsCreditNoteValid()
         {
             bool result = 
-                payment.ProductSupplierId == creditnote.SupplierId;
+                (cmbSupplier.SelectedItem as ProductSupplier).Id == creditnote.SupplierId;
 
             if( !result )
             {
