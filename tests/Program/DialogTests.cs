@@ -1,10 +1,13 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
+using Garrorio.Studio.BusinessLogic.Cache;
 using Garrorio.Studio.DataAccess;
 using Garrorio.Studio.Entity;
 using Garrorio.Studio.Forms.Main;
 using Garrorio.Studio.Forms.Setup;
+using Garrorio.Studio.Forms.Setup.Clients;
 using Garrorio.Studio.Forms.Setup.Employees;
 using Garrorio.Studio.Forms.Setup.Employees.Entry.FingerPrint;
 using Garrorio.Studio.Plugin.Settings.Forms;
@@ -62,6 +65,49 @@ namespace Garrorio.Studio.Tests.Program
             object client = null;
             Assert.True(new frmClients().ExecuteModal(FormMode.Select, null, ref client));
             Assert.IsType<Client>(client);
+        }
+
+        /// <summary>
+        /// A typed search lists the active or, with the box ticked, the inactive clients; an edit
+        /// in the client card shows in the full list at once.
+        /// </summary>
+        [Fact]
+        public void TheClientListSearchesByActivityAndShowsACardEdit()
+        {
+            MainWindowTests.Main();
+            ClientDA da = new ClientDA(GlobalUtils.GetSession());
+            Client zara = new Client { FirstName = "Zara", LastName = "Quill", Type = "U", Active = true }, zane = new Client { FirstName = "Zane", LastName = "Quill", Type = "U", Active = false };
+            da.Insert(zara);
+            da.Insert(zane);
+            ClientCache.SetDirty();
+            string found = null;
+            WhenShown<frmClients>(form =>
+            {
+                ccListBox list = Get<ccListBox>(form, "lbClients");
+                TextBox search = Get<TextBox>(form, "txtSearchString");
+                search.Text = "Za";
+                found = string.Join(",", list.Items.Cast<Client>().Where(c => c.Type == "U").Select(c => c.FirstName));
+                Get<CheckBox>(form, "chkInactive").Checked = true;
+                search.Text = "Zan";
+                found += ";" + string.Join(",", list.Items.Cast<Client>().Where(c => c.Type == "U").Select(c => c.FirstName));
+                search.Text = "";
+                list.SelectedItem = list.Items.Cast<Client>().First(c => c.Id == zara.Id);
+                WhenShown<frmClientCard>(card =>
+                {
+                    Get<ccTextBox>(card, "txtLastName").Text = "Quinn";
+                    Call(card, "Done");
+                });
+                Call(form, "btnCard_Click", null, EventArgs.Empty);
+                found += ";" + list.Items.Cast<Client>().First(c => c.Id == zara.Id).LastName;
+                form.Close();
+            });
+
+            object client = null;
+            new frmClients().ExecuteModal(FormMode.Select, null, ref client);
+            da.Delete(zara);
+            da.Delete(zane);
+            ClientCache.SetDirty();
+            Assert.Equal("Zara;Zane;Quinn", found);
         }
 
         [Fact]

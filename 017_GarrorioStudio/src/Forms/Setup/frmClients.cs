@@ -119,7 +119,7 @@ namespace Garrorio.Studio.Forms.Setup
         }
 
         /// <summary>
-        /// Item order matters: index 0 is first name and index 1 is last name. GetBySearch, Compare
+        /// Item order matters: index 0 is first name and index 1 is last name. Compare
         /// and PopulateListBox all rely on these positions.
         /// </summary>
         private void RefreshSortItems()
@@ -242,10 +242,7 @@ namespace Garrorio.Studio.Forms.Setup
                 FindClient.LastName = TheSearchValue;
             }
             
-            if (chkInactive.Checked)
-            {
-                FindClient.Active = false;
-            }
+            FindClient.Active = !chkInactive.Checked;
             AndFilter theFilter = new AndFilter();
             EqualsFilter equalsFilter = new EqualsFilter("Active", FindClient.Active);
             LikeFilter likeFilter = new LikeFilter(SortField, Draroria.Empire.Utility.GeneralUtils.GetPropertyValue(FindClient, SortField));
@@ -315,12 +312,9 @@ namespace Garrorio.Studio.Forms.Setup
 
         private IList GetBySearch()
         {
-            LikeFilter likeFilter = new LikeFilter("FirstName", (txtSearchString.Text + "%"));
-            // Index 1 is the "Last Name" item; any other index searches by first name.
-            if (cmbSortBy.SelectedIndex == 1)
-                likeFilter = new LikeFilter("LastName", (txtSearchString.Text + "%"));
-
-            return clientDA.FindAll(likeFilter);
+            // The filter SetSortComboBox built for the typed text: the prefix on the sort field,
+            // the inactive box and the user client type.
+            return clientDA.FindAll(TheFilter);
         }
 
         private void AddApplicationClients()
@@ -413,6 +407,7 @@ namespace Garrorio.Studio.Forms.Setup
                 object output = null;
                 if (frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, cl, out output))
                 {
+                        ClientCache.SetDirty();
                         PopulateListBox();
                 }
             }
@@ -429,6 +424,7 @@ namespace Garrorio.Studio.Forms.Setup
                 object output = null;
                 if (frmX.Execute(Garrorio.Studio.UI.Constants.FormMode.Edit, cl, out output))
                 {
+                    ClientCache.SetDirty();
                     PopulateListBox();
                 }
             }
