@@ -68,6 +68,15 @@ namespace Garrorio.Studio.Tests.Modules
                 Assert.Equal("Please select a Supplier for Ordering!", host.Warnings.First());
                 Order order = (Order)Assert.Single(new OrderDA(host.Session).GetAll());
                 Assert.Equal(46.00, order.TotalPrice, 6);
+
+                // Received on an order saved days ago keeps its ordered date and stamps today as
+                // the received date.
+                order.OrderedDate = order.ReceivedDate = DateTime.Today.AddDays(-3);
+                new OrderDA(host.Session).Update(order);
+                OrderForm(FormMode.Edit, order, f => Call(f, "btnReceived_Click", null, EventArgs.Empty));
+                Order received = new OrderDA(host.Session).GetById(order.Id);
+                Assert.Equal(new[] { DateTime.Today.AddDays(-3), DateTime.Today }, new[] { received.OrderedDate.Date, received.ReceivedDate.Date });
+                Assert.Equal(18, new ProductDA(host.Session).GetById(shampoo.Id).CurrentStock);
             }
         }
 

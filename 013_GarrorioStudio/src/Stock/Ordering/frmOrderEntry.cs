@@ -247,7 +247,7 @@ namespace Garrorio.Studio.Stock.Ordering
 			} else if (Mode == Constants.FormMode.Edit) {
 				// In Edit mode Save leaves the status as it is; only Order and Received change it.
 				if (Command == UserCommand.Order) { order.OrderedDate = DateTime.Now; order.Status = "O"; }
-				else if (Command == UserCommand.Received) { order.OrderedDate = DateTime.Now; order.Status = "R"; }
+				else if (Command == UserCommand.Received) { order.ReceivedDate = DateTime.Now; order.Status = "R"; }
 			}
 			// The order is saved before the preview, so the preview shows the stored order.
 			// Closing comes last.
