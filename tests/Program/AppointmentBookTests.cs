@@ -68,6 +68,11 @@ namespace Garrorio.Studio.Tests.Program
                 ScheduleItemPanel tile = Tile(book);
                 Assert.Equal(row * grid.Rows[0].Height, tile.Top);
                 Assert.Equal(2 * grid.Rows[0].Height, tile.Height);
+
+                // Placed again with the book scrolled down two rows, it moves up with its slot.
+                grid.FirstDisplayedScrollingRowIndex = 2;
+                tile.PositionItem();
+                Assert.Equal((row - grid.FirstDisplayedScrollingRowIndex) * grid.Rows[0].Height, tile.Top);
                 book.CloseForm();
             }
         }

@@ -501,10 +501,10 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                 }
                 else
                 {
-                    // Unlike ShowItem, this off-screen estimate does not subtract the first
-                    // displayed row, and it leaves the size unchanged.
+                    // As in ShowItem, the off-screen estimate counts rows from the first
+                    // displayed row; it leaves the size unchanged.
                     int positionX = DviewParent.Columns[0].Width * CellColumnIndex;
-                    int positionY = DviewParent.Rows[0].Height * CellRowIndex;                    
+                    int positionY = DviewParent.Rows[0].Height * (CellRowIndex - DviewParent.FirstDisplayedScrollingRowIndex);                    
                     Location = new Point(positionX, positionY);
                 }
         }
