@@ -39,13 +39,13 @@ namespace CustomHeader
         }
 
         /// <summary>
-        /// Unlike Add, the sender passed to ColumnAdded here is the collection, not the column.
+        /// As with Add, the sender passed to ColumnAdded is the column.
         /// </summary>
         public void Insert(int index,MyColumn value)
         {
             this.List.Insert(index,value);
             if (this.ColumnAdded!=null)
-                this.ColumnAdded(this,new EventArgs());
+                this.ColumnAdded(value,new EventArgs());
         }
 
         public bool Contains(MyColumn value)
