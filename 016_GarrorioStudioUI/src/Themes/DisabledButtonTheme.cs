@@ -9,7 +9,7 @@ namespace Garrorio.Studio.UI.Themes
     {
         public DisabledButtonTheme()
         {
-            BackgroundDrawingType = ThemeDrawType.Glassy;
+            BackgroundDrawingType = ThemeDrawType.Color;
             HasHoverEffects = false;
             BackColor1 = Color.WhiteSmoke;
             BackColor2 = Color.LightGray;
