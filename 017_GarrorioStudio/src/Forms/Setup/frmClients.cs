@@ -119,8 +119,8 @@ namespace Garrorio.Studio.Forms.Setup
         }
 
         /// <summary>
-        /// Item order matters: index 0 is first name and index 1 is last name. Compare
-        /// and PopulateListBox all rely on these positions.
+        /// Item order matters: index 0 is first name and index 1 is last name. Compare and
+        /// PopulateListBox both rely on these positions.
         /// </summary>
         private void RefreshSortItems()
         {
