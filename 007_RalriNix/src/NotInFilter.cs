@@ -27,10 +27,10 @@ namespace RalriNix
                 return "1 = 1";
             string InStr = "(";
 
-            // The loop casts each item to string, so a non-string item throws
-            // InvalidCastException.
-            foreach (string val in FieldsList)
-                InStr =  InStr + GetFormattedValueForInFilters(this.EntityType, val, this.Property) + ", ";
+            // Each item is formatted from its string form, so ids may be given as numbers or as
+            // strings.
+            foreach (object val in FieldsList)
+                InStr =  InStr + GetFormattedValueForInFilters(this.EntityType, val.ToString(), this.Property) + ", ";
 
             InStr = InStr.Remove(InStr.Length -2 , 2) + ")";
 
@@ -43,8 +43,8 @@ namespace RalriNix
                 return "1 = 1";
             string InStr = "(";
 
-            foreach (string val in FieldsList)
-                InStr = InStr + GetFormattedValueForInFilters(this.EntityType, val, this.Property) + ", ";
+            foreach (object val in FieldsList)
+                InStr = InStr + GetFormattedValueForInFilters(this.EntityType, val.ToString(), this.Property) + ", ";
 
             InStr = InStr.Remove(InStr.Length - 2, 2) + ")";
 

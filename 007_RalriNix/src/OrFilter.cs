@@ -18,8 +18,8 @@ namespace RalriNix
 		}
 
 		/// <summary>
-		/// Each child takes the entity type of this group first. With no children, the Remove call
-		/// throws because the string is empty.
+		/// Each child takes the entity type of this group first. With no children nothing can match,
+		/// so an always-false condition is returned.
 		/// </summary>
 		public override string GetCondition()
 		{
@@ -31,6 +31,8 @@ namespace RalriNix
 			}
 
 			// Remove(Length - 4) cuts the trailing " or ".
+			if (s.Length == 0)
+				return "(1=0)";
 			return "(" + s.Remove(s.Length - 4) + ")";
 		}
 
@@ -43,6 +45,8 @@ namespace RalriNix
 				s = s + filter.GetConditionForView() + " or ";
 			}
 
+			if (s.Length == 0)
+				return "(1=0)";
 			return "(" + s.Remove(s.Length - 4) + ")";
 		}
 

@@ -66,7 +66,7 @@ namespace RalriNix
 		public IList GetAll<T>(params Option[] options)
 		{
 			SetOptionsProperties(options, typeof(T));
-			string sql = utils.GetViewSql(typeof(T));
+			string sql = AttachTopRows(utils.GetViewSql(typeof(T)), options);
 
 			sql += AttachOptions<T>(options);
 
@@ -125,6 +125,8 @@ namespace RalriNix
 			command.Connection = utils.GetConnection();
 
 			command.Transaction = GetTransaction();
+			// The session's converter rewrites what the database lacks, such as TOP on SQLite.
+			if (session.Options.Converter != null) session.Options.Converter.Convert(command);
 
 			SetFilterParameters(command, FilterParameters);
 
@@ -231,7 +233,7 @@ namespace RalriNix
 			sql += GetAndOrWhere(sql)
 				+ filter.GetConditionForView();
 
-			sql += AttachOptions<T>(options);
+			sql = AttachTopRows(sql, options) + AttachOptions<T>(options);
 
 			if (string.IsNullOrEmpty(sql)) throw new ApplicationException(typeof(T).ToString()+" - View Sql should not be empty!");
 
@@ -239,8 +241,19 @@ namespace RalriNix
 		}
 
 		/// <summary>
-		/// Builds the ORDER BY clause, with one item per option, separated by commas. An empty or
-		/// null array adds nothing.
+		/// A TopRowOption wraps the query as "SELECT TOP n * FROM (...) ViewRows", as BaseDA does on Access;
+		/// the ORDER BY is added after it, so the top rows are taken in that order.
+		/// </summary>
+		private string AttachTopRows(string sql, Option[] options)
+		{
+			foreach (Option option in options)
+				if (option is TopRowOption) return "SELECT" + option.GetCondition() + " * FROM (" + sql + ") ViewRows";
+			return sql;
+		}
+
+		/// <summary>
+		/// Builds the ORDER BY clause, with one item per sorter, separated by commas. An empty or
+		/// null array, or one with no sorter, adds nothing.
 		/// </summary>
 		private string AttachOptions<T>(params Option[] options)
 		{
@@ -251,6 +264,7 @@ namespace RalriNix
 				int ix = 0;
 				foreach (Option option in options)
 				{
+					if (option is TopRowOption) continue;
 					// Sorters need the entity type to resolve property names into field names, so
 					// it is set again before GetCondition runs.
 					if (option is Sorter) (option as Sorter).EntityType = typeof(T);
@@ -258,6 +272,7 @@ namespace RalriNix
 					Sql += option.GetCondition();
 					ix++;
 				}
+				if (ix == 0) Sql = string.Empty;
 			}
 			return Sql;
 		}

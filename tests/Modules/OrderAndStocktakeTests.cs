@@ -106,6 +106,10 @@ namespace Garrorio.Studio.Tests.Modules
 
                 Assert.Equal("DN-7781", new OrderDA(host.Session).GetById(received.Id).InvoiceNumber);
                 Assert.Equal(18, new ProductDA(host.Session).GetById(shampoo.Id).CurrentStock);
+
+                // Opened to view, a click in its grid only warns that it cannot be changed.
+                OrderForm(FormMode.View, new OrderDA(host.Session).GetById(received.Id), f => Call(f, "grdProducts_CellClick", null, new DataGridViewCellEventArgs(1, 0)));
+                Assert.Equal("ReadOnly Mode - Not Editable!", host.Warnings.Last());
             }
         }
 

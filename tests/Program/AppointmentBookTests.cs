@@ -61,18 +61,27 @@ namespace Garrorio.Studio.Tests.Program
             using (SalonData salon = new SalonData())
             {
                 salon.Book(DateTime.Today.AddHours(9));
+                salon.Book(DateTime.Today.AddHours(9.5));
                 frmAppointmentBook book = Open();
                 DataGridView grid = Get<DataGridView>(Schedule(book), "dgScheduler");
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToDateTime(r.Tag).TimeOfDay == TimeSpan.FromHours(9)).Index;
 
-                ScheduleItemPanel tile = Tile(book);
+                ScheduleItemPanel[] tiles = grid.Controls.OfType<ScheduleItemPanel>().OrderBy(t => t.Top).ToArray();
+                ScheduleItemPanel tile = tiles[0];
                 Assert.Equal(row * grid.Rows[0].Height, tile.Top);
                 Assert.Equal(2 * grid.Rows[0].Height, tile.Height);
 
                 // Placed again with the book scrolled down two rows, it moves up with its slot.
                 grid.FirstDisplayedScrollingRowIndex = 2;
-                tile.PositionItem();
+                foreach (ScheduleItemPanel placed in tiles)
+                    placed.PositionItem();
                 Assert.Equal((row - grid.FirstDisplayedScrollingRowIndex) * grid.Rows[0].Height, tile.Top);
+
+                // Stretched there over the booking after it, it keeps its two slots.
+                Call(tile, "SizingPanel_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Call(tile, "SizingPanel_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 0, grid.Rows[0].Height, 0));
+                Call(tile, "SizingPanel_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 0, grid.Rows[0].Height, 0));
+                Assert.Equal(2 * grid.Rows[0].Height, tile.Height);
                 book.CloseForm();
             }
         }

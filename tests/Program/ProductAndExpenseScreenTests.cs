@@ -213,6 +213,17 @@ namespace Garrorio.Studio.Tests.Program
                 Call(grid, "OnMouseClick", header(row, MouseButtons.Right));
                 Assert.Equal(count - 1, payments.Count);
                 Assert.Equal(152.10, Owed(screens, supplier));
+
+                // Moved to another supplier, a payment is owed again by the first and paid to the second.
+                ProductSupplier other = NewSupplier(screens, "Hair Co", 50);
+                screens.WhenShown<frmPaymentEntry>(f =>
+                {
+                    Get<ccComboBox>(f, "cmbSupplier").SetSelectionById(other.Id);
+                    Call(f, "Done");
+                });
+                using (frmPaymentEntry form = new frmPaymentEntry())
+                    Assert.True(form.Execute(FormMode.Edit, payments.Cast<ExpensePayment>().First(p => p.ProductSupplierId == supplier.Id)));
+                Assert.Equal(new[] { 162.10, 40.0 }, new[] { Owed(screens, supplier), Owed(screens, other) });
             }
         }
 

@@ -2,6 +2,7 @@ using System.Collections;
 using Mono.Data.Sqlite;
 using RalriNix;
 using RalriNix.Attributes;
+using RalriNix.Utilities.Converters;
 using Xunit;
 
 namespace Garrorio.Studio.Tests.RalriNixTests
@@ -16,6 +17,13 @@ namespace Garrorio.Studio.Tests.RalriNixTests
         public string Unmapped { get; set; }
     }
 
+    [View("SELECT * FROM tItem")]
+    public class ItemView : BaseEntity
+    {
+        [Field("cName")] public string Name { get; set; }
+        [Field("cQty")] public int Qty { get; set; }
+    }
+
     public class RalriNixQueryTests
     {
         private static RalriNixSession OpenSession()
@@ -26,6 +34,7 @@ namespace Garrorio.Studio.Tests.RalriNixTests
             options.ConnectionString = "Data Source=:memory:";
             options.PrimaryKeyFieldName = "cId";
             options.PrimaryKeyPropertyName = "Id";
+            options.Converter = new SQLiteCommandConverter();
             RalriNixSession session = new RalriNixManager().CreateSession(options);
             SqliteCommand cmd = (SqliteCommand)session.CreateCommand();
             cmd.CommandText = "CREATE TABLE tItem (cId INT PRIMARY KEY, cName TEXT, cQty INT, cNote TEXT);"
@@ -105,6 +114,14 @@ namespace Garrorio.Studio.Tests.RalriNixTests
                 Assert.Equal(2, both.Count);
                 Assert.Equal("Clip", ((Item)both[0]).Name);
                 Assert.Throws<RalriNix.Exceptions.SorterPropertyNotFoundException>(() => da.FindAll(or, new AscendingSorter("Unmapped")));
+
+                // Ids given as numbers leave out their rows, and an OR of nothing matches nothing.
+                Assert.Equal("Brush", ((Item)Assert.Single(da.FindAll(new NotInFilter(new ArrayList { 1, 3 }, "Id")))).Name);
+                Assert.Empty(da.FindAll(new OrFilter()));
+
+                // A view's top rows are taken in its sort order.
+                IList top = new ViewDA(session).FindAll<ItemView>(new LikeFilter("Name", "C%"), new TopRowOption(1), new DescendingSorter("Qty"));
+                Assert.Equal("Clip", ((ItemView)Assert.Single(top)).Name);
             }
         }
     }

@@ -239,6 +239,8 @@ namespace Garrorio.Studio.Tests.Sage
             using (frmSageConsolidation screen = new frmSageConsolidation())
             {
                 Show(screen, day);
+                // Turning to This Week after Go leaves the range that Go showed to be submitted.
+                Get<ccRadioButtonEx>(screen, "rbtThisWeek").Checked = true;
                 Submit(screen);
                 Submit(screen);
             }
@@ -251,6 +253,7 @@ namespace Garrorio.Studio.Tests.Sage
             }
 
             Assert.Equal(new[] { "Submission to Accounting completed successfully.", "Posting already done for this date range!", "Submission to Accounting completed successfully." }, messages);
+            Assert.Equal(new[] { day, day.AddDays(1) }, new SageLogDA(GlobalUtils.GetSession()).GetAll().Cast<SageLog>().Select(l => l.FromDate.Date).OrderBy(d => d));
             WorkSpace workspace = (WorkSpace)new SDOEngineClass().Workspaces.Add("test");
             Assert.True(workspace.Connect(company, "manager", "", "test"));
             SplitData splits = (SplitData)workspace.CreateObject("SplitData");
@@ -309,11 +312,15 @@ namespace Garrorio.Studio.Tests.Sage
                 Show(screen, day);
                 Submit(screen);
 
-                // A gift voucher journal that fails to post counts as an error of the submission.
-                typeof(frmSageConsolidation).GetField("ErrorsDuringSubmit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, false);
+                // A gift voucher or cash to bank journal that fails to post counts as an error of
+                // the submission.
                 sage.IsEnabled = false;
-                Call(screen, "PostGiftCertificateTransactions");
-                Assert.True(Get<bool>(screen, "ErrorsDuringSubmit"));
+                foreach (Action post in new Action[] { () => Call(screen, "PostGiftCertificateTransactions"), () => Call(screen, "PostCashToBankAdjJournal", 25.0, "Pdq total") })
+                {
+                    typeof(frmSageConsolidation).GetField("ErrorsDuringSubmit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(screen, false);
+                    post();
+                    Assert.True(Get<bool>(screen, "ErrorsDuringSubmit"));
+                }
             }
 
             Assert.False(Posted(electricity));

@@ -45,10 +45,10 @@ namespace Garrorio.Studio.Stock.Ordering
 
 		protected override void FormInit() {
 			base.FormInit();
-			// New mode starts with an empty order. Edit mode takes the order passed in as
+			// New mode starts with an empty order. Edit and View mode take the order passed in as
 			// InputParameter.
 			if (Mode == Constants.FormMode.New) order = new Order();
-			else if (Mode == Constants.FormMode.Edit) order = InputParameter as Order;
+			else if (Mode == Constants.FormMode.Edit || Mode == Constants.FormMode.View) order = InputParameter as Order;
 			ShowOrHideButtons();
 		}
 		#endregion

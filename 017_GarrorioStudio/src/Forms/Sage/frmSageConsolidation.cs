@@ -178,12 +178,15 @@ namespace Garrorio.Studio.Forms.Sage
 
         private void ShowOrHideDatePanel()
         {
-            // This always resets fromdate and todate to the current week, even when custom dates
-            // are chosen; InputsValidGo reads the pickers again before the grid is built.
+            // The label shows the current week; fromdate and todate are put back afterwards, so
+            // they keep the range of the grid that Go built, which Submit checks and saves.
+            DateTime gridFrom = this.fromdate, gridTo = this.todate;
             CalculateDaysOfWeek();
             pnlDates.Visible = rbtCustomDates.Checked;
             lblDateInfo.Caption = "(From " + GeneralUtils.FormatDate(this.fromdate)
                 + " to " + GeneralUtils.FormatDate(this.todate) + ")";
+            this.fromdate = gridFrom;
+            this.todate = gridTo;
             lblDateInfo.Visible = !pnlDates.Visible;
             lblDateInfo.Left = pnlDates.Left + 6;
         }
@@ -1103,8 +1106,8 @@ namespace Garrorio.Studio.Forms.Sage
 
         private void PostCashToBankAdjJournal(double amount, string description)
         {
-            // A zero or negative amount posts nothing. A failure here is logged but does not set
-            // ErrorsDuringSubmit.
+            // A zero or negative amount posts nothing. A failure is logged and sets
+            // ErrorsDuringSubmit, as a failed sales journal does.
             if (amount > 0)
             {
                 SageJournal journal = new SageJournal();
@@ -1118,7 +1121,10 @@ namespace Garrorio.Studio.Forms.Sage
 
                 bool success = GlobalUtils.GetSageManagerLocal().PostJournal(journal);
                 if (!success)
+                {
+                    ErrorsDuringSubmit = true;
                     WriteLog("Posting Cash/Credit Adjustment Failure! Amount: " + journal.NetAmount, LogItemType.Error);
+                }
             }
         }
 

@@ -498,6 +498,7 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                     Location = new Point(cellRect.X, cellRect.Y);
                     Width = cellRect.Width;
                     Height = cellRect.Height * Slots;
+                    prevTop = Top;
                 }
                 else
                 {
@@ -506,6 +507,7 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                     int positionX = DviewParent.Columns[0].Width * CellColumnIndex;
                     int positionY = DviewParent.Rows[0].Height * (CellRowIndex - DviewParent.FirstDisplayedScrollingRowIndex);                    
                     Location = new Point(positionX, positionY);
+                    prevTop = Top;
                 }
         }
         #endregion
@@ -542,7 +544,7 @@ namespace Garrorio.Studio.Forms.Main.Appointments.Controls
                     if (pan == this) continue;
 
                     // A resize counts as overlapping only for another item that starts below this
-                    // item's original top, sits at exactly the same Left, and whose top the new
+                    // item's placed top, sits at exactly the same Left, and whose top the new
                     // bottom now passes. When it overlaps, the height goes back to PrevHeight and
                     // neither the slots nor the times change.
                     if (Top + Height > pan.Top && pan.Top>prevTop && pan.Left == left)

@@ -43,6 +43,8 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
 
         double PreviousAmount;
 
+        ProductSupplier PreviousSupplier;
+
         public frmPaymentEntry()
         {
             InitializeComponent();
@@ -67,9 +69,10 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             else if( Mode == FormMode.Edit )
             {
                 payment = InputParameter as ExpensePayment;
-                // Kept so that saving an edit can adjust the supplier balance by the change in
-                // amount rather than by the whole amount again.
+                // Kept so that saving an edit can give the old amount back to the old supplier
+                // before the new amount is taken off the chosen one.
                 PreviousAmount = payment.Amount;
+                PreviousSupplier = payment.ProductSupplier;
             }
         }
 
@@ -200,7 +203,10 @@ namespace Garrorio.Studio.Forms.Tools.Expenses.Payment.Entry
             if( Mode == FormMode.New )
                 expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount, UpdateTypeEnum.Decrease );
             else if( Mode == FormMode.Edit )
-                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount - PreviousAmount, UpdateTypeEnum.Decrease );
+            {
+                expenseBL.UpdateCurrentBalance( PreviousSupplier, PreviousAmount, UpdateTypeEnum.Increase );
+                expenseBL.UpdateCurrentBalance( payment.ProductSupplier, payment.Amount, UpdateTypeEnum.Decrease );
+            }
         }
 
         /// <summary>
